@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class OnClickEvent : MonoBehaviour
+{
+    public EventDelegate onClickDelegate;
+
+    void OnClick()
+    {
+        onClickDelegate.Execute();
+    }
+}

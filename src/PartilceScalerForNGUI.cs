@@ -1,0 +1,76 @@
+using UnityEngine;
+
+/// <summary>
+/// Scales the particle shape, start size, gravity and x/y velocity to the ratio between the first
+/// UIRoot's manualHeight and activeHeight.
+/// </summary>
+[RequireComponent(typeof(ParticleSystem))]
+public class PartilceScalerForNGUI : MonoBehaviour
+{
+	private void Awake()
+	{
+		// Needs at least one UIRoot to exist before this Awake runs.
+		UIRoot uIRoot = UIRoot.list[0];
+		ParticleSystem component = GetComponent<ParticleSystem>();
+		ParticleSystem.MainModule main = component.main;
+		ParticleSystem.ShapeModule shape = component.shape;
+		ParticleSystem.VelocityOverLifetimeModule velocityOverLifetime = component.velocityOverLifetime;
+		// For example, with a manualHeight of 720 and an activeHeight of 1080, every value is
+		// scaled by about 0.667.
+		float num = (float)uIRoot.manualHeight / (float)uIRoot.activeHeight;
+		shape.radius *= num;
+		shape.scale *= num;
+		// Curve modes keep their curve shapes and scale only the multiplier.
+		switch (main.startSize.mode)
+		{
+		case ParticleSystemCurveMode.Constant:
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constant * num);
+			break;
+		case ParticleSystemCurveMode.TwoConstants:
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constantMin * num, main.startSize.constantMax * num);
+			break;
+		case ParticleSystemCurveMode.Curve:
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * num, main.startSize.curve);
+			break;
+		case ParticleSystemCurveMode.TwoCurves:
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * num, main.startSize.curveMin, main.startSize.curveMax);
+			break;
+		}
+		switch (main.gravityModifier.mode)
+		{
+		case ParticleSystemCurveMode.Constant:
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constant * num);
+			break;
+		case ParticleSystemCurveMode.TwoConstants:
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constantMin * num, main.gravityModifier.constantMax * num);
+			break;
+		case ParticleSystemCurveMode.Curve:
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * num, main.gravityModifier.curve);
+			break;
+		case ParticleSystemCurveMode.TwoCurves:
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * num, main.gravityModifier.curveMin, main.gravityModifier.curveMax);
+			break;
+		}
+		// The mode of the x axis decides how both x and y are rebuilt, so y is assumed to use the
+		// same mode. Z is not scaled.
+		switch (velocityOverLifetime.x.mode)
+		{
+		case ParticleSystemCurveMode.Constant:
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constant * num);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constant * num);
+			break;
+		case ParticleSystemCurveMode.TwoConstants:
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constantMin * num, velocityOverLifetime.x.constantMax * num);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constantMin * num, velocityOverLifetime.y.constantMax * num);
+			break;
+		case ParticleSystemCurveMode.Curve:
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * num, velocityOverLifetime.x.curve);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * num, velocityOverLifetime.y.curve);
+			break;
+		case ParticleSystemCurveMode.TwoCurves:
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * num, velocityOverLifetime.x.curveMin, velocityOverLifetime.x.curveMax);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * num, velocityOverLifetime.y.curveMin, velocityOverLifetime.y.curveMax);
+			break;
+		}
+	}
+}

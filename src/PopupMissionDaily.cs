@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using Com.Evlerel.Cydazo.Protocol.Common;
+using UnityEngine;
+
+public class PopupMissionDaily : MonoBehaviour
+{
+	public GameObject ItemDaily;
+
+	public InfiniteListPopulator InfiniteList;
+
+	private List<CydazoMissionInfo> _listMission = new List<CydazoMissionInfo>();
+
+	/// <summary>
+	/// Order is by status: claimable (2) first, then in progress (1), then done (3) or max level,
+	/// each group keeping its Order ranking. Items at max level always fall in the last group.
+	/// </summary>
+	public void ShowMissionDaily(List<CydazoMissionInfo> datas)
+	{
+		_listMission.Clear();
+		List<CydazoMissionInfo> value = datas;
+		// This sorts the caller's list in place.
+		datas.Sort((CydazoMissionInfo x, CydazoMissionInfo y) => x.Order.CompareTo(y.Order));
+		List<CydazoMissionInfo> list = new List<CydazoMissionInfo>();
+		List<CydazoMissionInfo> list2 = new List<CydazoMissionInfo>();
+		List<CydazoMissionInfo> list3 = new List<CydazoMissionInfo>();
+		foreach (CydazoMissionInfo item in value)
+		{
+			if (item.Status == 2 && !item.IsMaxLevel)
+			{
+				list.Add(item);
+			}
+			if (item.Status == 1 && !item.IsMaxLevel)
+			{
+				list2.Add(item);
+			}
+			if (item.Status == 3 || item.IsMaxLevel)
+			{
+				list3.Add(item);
+			}
+		}
+		_listMission.InsertRange(0, list);
+		_listMission.InsertRange(_listMission.Count, list2);
+		_listMission.InsertRange(_listMission.Count, list3);
+		InfiniteList.Clear();
+		InfiniteList.InitTableView(_listMission, 0);
+	}
+
+	public void OneMissionComple(ClaimCydazoMissionBonusResponse msg)
+	{
+		// Find returns null if the id is absent, and the next line assumes it is present.
+		CydazoMissionInfo cydazoMissionInfo = _listMission.Find((CydazoMissionInfo x) => x.Id == msg.ClaimedMission.Id);
+		cydazoMissionInfo.Progress = msg.ClaimedMission.Progress;
+		cydazoMissionInfo.Status = msg.ClaimedMission.Status;
+		InfiniteList.InitTableView(_listMission, 0);
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Component that defines no behaviour.
+/// </summary>
+public class RollbarNotifier : MonoBehaviour
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Declares no members of its own.
+/// </summary>
+public class RummyUIView : BaseView
+{
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+/// <summary>
+/// Example script showing how one inventory slot for the equipment panel works.
+/// </summary>
+
+[AddComponentMenu("NGUI/Examples/UI Equipment Slot")]
+public class UIEquipmentSlot : UIItemSlot
+{
+	public InvEquipment equipment;
+	public InvBaseItem.Slot slot;
+
+	// Returns the item that this slot belongs to
+	protected override InvGameItem observedItem
+	{
+        get { return (equipment != null) ? equipment.GetItem(slot) : null; }
+	}
+
+	/// <summary>
+	/// Helper function -- called when the item is being replaced to make transitions possible / check if the item can be swapped.
+	/// If the returned item is still valid and should not be replaced, InventoryManager.Equip function be called.
+	/// </summary>
+
+	override protected InvGameItem Replace (InvGameItem item) {return (equipment != null) ? equipment.Replace(slot, item) : item;}
+}
