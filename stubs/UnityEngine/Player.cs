@@ -1,0 +1,270 @@
+// Stand-in for the Unity player: runs the frames and takes typed commands (click, call, type, wait, show, quit) in place of taps.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+	public static class Player
+	{
+		sealed class FrameContext : SynchronizationContext
+		{
+			public override void Post(SendOrPostCallback d, object state) { Runtime.Post(() => d(state)); }
+			public override void Send(SendOrPostCallback d, object state) { Runtime.Post(() => d(state)); }
+		}
+
+		// frames keep pace with the clock (1/60 s each), so the network has its time; tests may turn it off
+		public static bool RealTime = true;
+		public static bool HasQuit { get; private set; }
+		static readonly System.Diagnostics.Stopwatch clock = new System.Diagnostics.Stopwatch();
+		static long framesPaced;
+
+		// A scene the host can load by name: the builder makes its objects (in build order)
+		public static void AddScene(string name, Action build)
+		{
+			int i = SceneManager.builders.FindIndex(b => b.Key == name);
+			if (i >= 0)
+				SceneManager.builders[i] = new KeyValuePair<string, Action>(name, build);
+			else
+				SceneManager.builders.Add(new KeyValuePair<string, Action>(name, build));
+		}
+
+		public static void Frame()
+		{
+			if (!(SynchronizationContext.Current is FrameContext))
+				SynchronizationContext.SetSynchronizationContext(new FrameContext());
+			if (RealTime)
+			{
+				if (!clock.IsRunning)
+					clock.Restart();
+				framesPaced++;
+				var ahead = framesPaced * 1000.0 / 60.0 - clock.Elapsed.TotalMilliseconds;
+				if (ahead > 0)
+					Thread.Sleep((int)ahead);
+				else if (ahead < -100)
+					clock.Restart();
+			}
+			Runtime.Frame();
+		}
+
+		public static void Wait(float seconds)
+		{
+			clock.Restart();
+			framesPaced = 0;
+			int frames = Math.Max(1, (int)Math.Round(seconds * 60f));
+			for (int i = 0; i < frames && !HasQuit; i++)
+				Frame();
+		}
+
+		// OnApplicationQuit to every script, PlayerPrefs saved, and the player stops
+		public static void Quit()
+		{
+			if (HasQuit)
+				return;
+			HasQuit = true;
+			Runtime.Broadcast("OnApplicationQuit", null);
+			PlayerPrefs.Save();
+		}
+
+		public static void ApplicationPause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
+
+		// Reads commands one a line until quit or the end, printing what each answers
+		public static void Run(TextReader input)
+		{
+			string line;
+			while (!HasQuit && (line = input.ReadLine()) != null)
+			{
+				var output = Execute(line);
+				if (output.Length > 0)
+					Console.WriteLine(output);
+			}
+		}
+
+		public static string Execute(string line)
+		{
+			line = line.Trim();
+			if (line.Length == 0 || line.StartsWith("#"))
+				return "";
+			int sp = line.IndexOf(' ');
+			string cmd = sp < 0 ? line : line.Substring(0, sp), rest = sp < 0 ? "" : line.Substring(sp + 1).Trim();
+			try
+			{
+				switch (cmd)
+				{
+					case "click": return After(Click(rest));
+					case "call": return After(Call(rest));
+					case "type":
+						int s2 = rest.IndexOf(' ');
+						return After(Type(s2 < 0 ? rest : rest.Substring(0, s2), s2 < 0 ? "" : rest.Substring(s2 + 1)));
+					case "wait": Wait(float.Parse(rest, CultureInfo.InvariantCulture)); return "";
+					case "show": return Show(rest.Length == 0 ? null : rest);
+					case "quit": Quit(); return "";
+					default: return "unknown command: " + cmd;
+				}
+			}
+			catch (Exception ex)
+			{
+				return "error: " + (ex is TargetInvocationException t ? t.InnerException : ex);
+			}
+		}
+		static string After(string output)
+		{
+			Frame();
+			return output;
+		}
+
+		// NAME or a path ending in it (Parent/Child)
+		static GameObject Find(string name)
+		{
+			var hit = Runtime.Live().FirstOrDefault(g => g.activeInHierarchy && (g.name == name || name.Contains('/') && Runtime.PathOf(g.transform).EndsWith("/" + name)));
+			if (hit == null)
+				throw new ArgumentException("no active object " + name);
+			return hit;
+		}
+
+		// A tap: a uGUI Button's onClick, then OnClick() on every script of the object (NGUI buttons and listeners answer it)
+		static string Click(string name)
+		{
+			var go = Find(name);
+			bool handled = false;
+			foreach (var b in go.GetComponents<UI.Button>())
+				if (b.enabled && b.interactable)
+				{
+					b.onClick.Invoke();
+					handled = true;
+				}
+			foreach (var c in go.components.ToArray())
+				if (Runtime.FindMethod(c.GetType(), "OnClick", 0) != null && (!(c is Behaviour b) || b.enabled))
+				{
+					Runtime.Send(c, "OnClick", null);
+					handled = true;
+				}
+			return handled ? "" : "nothing answers a click on " + name;
+		}
+
+		// TYPE.METHOD [ARGS]: the method on the live component of that type
+		static string Call(string rest)
+		{
+			var args = Split(rest);
+			string target = args[0];
+			int dot = target.LastIndexOf('.');
+			string typeName = target.Substring(0, dot), methodName = target.Substring(dot + 1);
+			var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
+				.FirstOrDefault(t => (t.Name == typeName || t.FullName == typeName) && typeof(Component).IsAssignableFrom(t));
+			if (type == null)
+				throw new ArgumentException("no component type " + typeName);
+			var comp = Runtime.FindAll(type).FirstOrDefault() ?? Runtime.Live().SelectMany(g => g.components).FirstOrDefault(type.IsInstanceOfType);
+			var method = type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+				.FirstOrDefault(m => m.Name == methodName && m.GetParameters().Length == args.Count - 1);
+			if (method == null)
+				throw new ArgumentException("no method " + methodName + " with " + (args.Count - 1) + " arguments on " + typeName);
+			if (comp == null && !method.IsStatic)
+				throw new ArgumentException("no live " + typeName);
+			var ps = method.GetParameters();
+			var values = ps.Select((p, i) => Convert(args[i + 1], p.ParameterType)).ToArray();
+			var result = method.Invoke(method.IsStatic ? null : comp, values);
+			if (result is System.Collections.IEnumerator e && comp is MonoBehaviour mb)
+				mb.StartCoroutine(e);
+			return method.ReturnType == typeof(void) || result == null || result is System.Collections.IEnumerator ? "" : result.ToString();
+		}
+		static object Convert(string s, Type t)
+		{
+			if (t == typeof(string))
+				return s;
+			if (t.IsEnum)
+				return Enum.Parse(t, s, true);
+			return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
+		}
+		static List<string> Split(string s)
+		{
+			var parts = new List<string>();
+			var sb = new StringBuilder();
+			bool quoted = false, any = false;
+			foreach (char ch in s)
+			{
+				if (ch == '"')
+				{
+					quoted = !quoted;
+					any = true;
+				}
+				else if (ch == ' ' && !quoted)
+				{
+					if (any || sb.Length > 0)
+						parts.Add(sb.ToString());
+					sb.Clear();
+					any = false;
+				}
+				else
+					sb.Append(ch);
+			}
+			if (any || sb.Length > 0)
+				parts.Add(sb.ToString());
+			return parts;
+		}
+
+		// Text into the input NAME: its `value` (NGUI UIInput) or `text` (InputField, TMP_InputField)
+		static string Type(string name, string text)
+		{
+			var go = Find(name);
+			foreach (var prop in new[] { "value", "text" })
+				foreach (var c in go.components)
+				{
+					var p = Property(c.GetType(), prop);
+					if (p != null && p.CanWrite && p.PropertyType == typeof(string))
+					{
+						p.SetValue(c, text);
+						return "";
+					}
+				}
+			return "no input on " + name;
+		}
+
+		static PropertyInfo Property(System.Type type, string name)
+		{
+			for (var t = type; t != null; t = t.BaseType)
+			{
+				var p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+				if (p != null)
+					return p;
+			}
+			return null;
+		}
+
+		// The screen as text: active objects, indented, with their labels' text and their sprites' names
+		public static string Show(string name = null)
+		{
+			var sb = new StringBuilder();
+			var roots = name == null ? Runtime.Live().Where(g => g.transform.parent == null && g.activeInHierarchy) : new[] { Find(name) };
+			foreach (var g in roots)
+				Show(g.transform, 0, sb);
+			return sb.ToString().TrimEnd('\n');
+		}
+		static void Show(Transform t, int depth, StringBuilder sb)
+		{
+			if (!t.gameObject.activeInHierarchy)
+				return;
+			sb.Append(' ', depth * 2).Append(t.name);
+			foreach (var c in t.gameObject.components)
+			{
+				var text = Property(c.GetType(), "text");
+				if (text != null && text.PropertyType == typeof(string) && text.GetValue(c) is string s && s.Length > 0)
+					sb.Append(" \"").Append(s.Replace("\n", "\\n")).Append('"');
+				var sprite = Property(c.GetType(), "spriteName") ?? Property(c.GetType(), "sprite");
+				var sn = sprite?.GetValue(c);
+				var spriteName = sn as string ?? (sn as Object)?.name;
+				if (!string.IsNullOrEmpty(spriteName))
+					sb.Append(" [").Append(spriteName).Append(']');
+			}
+			sb.Append('\n');
+			foreach (var child in t.children.ToArray())
+				Show(child, depth + 1, sb);
+		}
+	}
+}
