@@ -37,7 +37,7 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
     public void ResetData()
     {
         DestroyChannelItem();
-        if (Singleton<MyInfo>.Instance.IsInitialized)
+        if (MyInfo.Instance.IsInitialized)
         {
             SetInfo();
         }
@@ -162,7 +162,7 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
     {
         long moneyValue; 
         // The displayed saved gold is capped at the gold box maximum.
-        long savedGold = System.Math.Min(Singleton<MyInfo>.Instance.SavedGold, Singleton<MyInfo>.Instance.GetGoldBoxMaxGold());
+        long savedGold = System.Math.Min(MyInfo.Instance.SavedGold, MyInfo.Instance.GetGoldBoxMaxGold());
         moneyValue = savedGold;
         savedGoldText.text = PKUtil.ToMoneyString(moneyValue);
 
@@ -339,10 +339,10 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
     /// </summary>
     private bool IsValidChannel(AIOChannelItemInfo channel, int availableXitoLevel)
     {
-        GameMode currMode = GameModeManager.GetCurrentGameMode();
+        GameType currMode = GameModeManager.GetCurrentGameMode();
 
 		//friends channel // friends 채널은 클릭 활성화
-		if (currMode == GameMode.BasicMode && Singleton<MyInfo>.Instance.Level < availableXitoLevel)
+		if (currMode == GameType.BasicMode && MyInfo.Instance.Level < availableXitoLevel)
 		{
 			if (channel.channelType == (int)eChannelType.FRIENDS)
 			{
@@ -356,14 +356,14 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
 		}
 
 		// GameMoney 가  0 일 경우 loading 상태 이므로 channel 체크를 하지 않음.
-		if (Singleton<MyInfo>.Instance.GameMoney == 0)
+		if (MyInfo.Instance.GameMoney == 0)
 		{
 			return false;
 		}
 
 
 		// channel 에 입장 할 수 있으면 true 없으면 false
-		if (Singleton<MyInfo>.Instance.GameMoney >= channel.minJoinChannelMoney && Singleton<MyInfo>.Instance.GameMoney <= channel.maxJoinChannelMoney)
+		if (MyInfo.Instance.GameMoney >= channel.minJoinChannelMoney && MyInfo.Instance.GameMoney <= channel.maxJoinChannelMoney)
 		{
 			return true;
 		}

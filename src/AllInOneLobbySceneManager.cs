@@ -15,6 +15,8 @@ using Random = UnityEngine.Random;
 using Logger = SELRATRA.Logger;
 using static SELRATRA.Util;
 using System.Text;
+using Tardis;
+using Google.Protobuf;
 
 public class AllInOneLobbySceneManager : LobbySceneManager {
 	public static string GetCurrentLobbyID() {
@@ -319,7 +321,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     
     CheckingForShowEventPhatLoc();
     if (AllinOneAssetBundleManager.GetInstance().GetGameTypeFollowProductName() == GameType.AIO
-        && !Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+        && !MyInfo.Instance.GetUserInfo().IsSpecial)
     {
       SingletonLazyLoadDontDestroy<TopPopupManager>.Instance.GetTopPopup(GetTopPopupWindowTarget());
 	  GamebaseManager.LastUserLocation = "AIO:SPACE";
@@ -348,7 +350,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   }
   public void requestRutLoc()
   {
-    if (Singleton<MyInfo>.Instance.Level < (int)VPokerConfigData.Instance.GetClientSetting("sendGiftLevel"))
+    if (MyInfo.Instance.Level < (int)VPokerConfigData.Instance.GetClientSetting("sendGiftLevel"))
     {
       PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"), CompactExtend.Translate("@PopupSafe_LimitLevel"), "", null);
     }
@@ -359,18 +361,18 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   }
   private void AllActionsOnLobby()
   {
-    if (!Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+    if (!MyInfo.Instance.GetUserInfo().IsSpecial) return;
     if (GetState() == eLobbyState.InLobby)
     {
       ReqCompleteMailAuto();
     }
-    else if (GetState() == eLobbyState.InChannel && Singleton<MyInfo>.Instance.GetUserInfo().CurrencyInfo.GameMoney >= 100000)
+    else if (GetState() == eLobbyState.InChannel && MyInfo.Instance.GetUserInfo().CurrencyInfo.GameMoney >= 100000)
     {
       AutoJoinRoom();
     }
     else
     {
-      if (Singleton<MyInfo>.Instance.GetUserInfo().CurrencyInfo.GameMoney < 100000)
+      if (MyInfo.Instance.GetUserInfo().CurrencyInfo.GameMoney < 100000)
       {
         ReqSafeMoneyUserInfoAuto();
       }
@@ -418,8 +420,8 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   IEnumerator ChatLobbyIE()
   {
 	var response = new ChannelChatMessageToS();
-	int random = (int)Random.Range(0f, Singleton<MyInfo>.Instance.chatLobbyMess.Count - 1);
-	response.Message = VPokerConfigData.Instance.CheckForbiddenWords(Singleton<MyInfo>.Instance.chatLobbyMess[random]);
+	int random = (int)Random.Range(0f, MyInfo.Instance.chatLobbyMess.Count - 1);
+	response.Message = VPokerConfigData.Instance.CheckForbiddenWords(MyInfo.Instance.chatLobbyMess[random]);
     SELRATRANetworkSender.Send(response);
     yield return null;
   }
@@ -566,7 +568,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     {
       SELRATRANetworkSender.Send(new FindSafeMoneyPasswordRequest()
       {
-        CydazoId = Singleton<MyInfo>.Instance.CydazoID,
+        CydazoId = MyInfo.Instance.CydazoID,
         Email = email
       });
     }
@@ -767,10 +769,10 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
       Logger.Log("AIO--->" + packet.Result.ToString());
     }
     
-    if(lobbyState == eLobbyState.InLobby && Singleton<MyInfo>.Instance.GameMoney + Singleton<MyInfo>.Instance.SafeMoney < 5000)
+    if(lobbyState == eLobbyState.InLobby && MyInfo.Instance.GameMoney + MyInfo.Instance.SafeMoney < 5000)
     {
-		if (Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
-		if (Singleton<MyInfo>.Instance.FreeGoldCount == 0 && Singleton<MyInfo>.Instance.CheckMissionCount == 0 && Singleton<MyInfo>.Instance.NewGiftBoxCount == 0 && Singleton<MyInfo>.Instance.RewardAdsCount == 0)
+		if (MyInfo.Instance.GetUserInfo().IsSpecial) return;
+		if (MyInfo.Instance.FreeGoldCount == 0 && MyInfo.Instance.CheckMissionCount == 0 && MyInfo.Instance.NewGiftBoxCount == 0 && MyInfo.Instance.RewardAdsCount == 0)
 		{
 			
 			PopupUtil.ShowMessagePopup(CompactExtend.Translate("@PopupGetFreeGold_Title"),
@@ -1095,24 +1097,24 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     Logger.Log("AIO--------- RcvUserInfo" + message.ToString());
     Indicator.Instance.Hide();
     var packet = (UserInfoReply) message;
-    Singleton<MyInfo>.Instance.SetUserInfo(packet.UserInfo);
+    MyInfo.Instance.SetUserInfo(packet.UserInfo);
     userInfoUI.SetUserInfo(packet.UserInfo);
-    PlayerPrefs.SetString("LastLoginID", Singleton<MyInfo>.Instance.CydazoID);
+    PlayerPrefs.SetString("LastLoginID", MyInfo.Instance.CydazoID);
     var lobbyChatMessages = PKUtil.ToList(packet.LobbyMessages);
     var txChatMessages = PKUtil.ToList(packet.TxMessages);
     var roomChatMessages = PKUtil.ToList(packet.RoomMessages);
     var agentChatMessages = PKUtil.ToList(packet.AgentMessages);
 
-    Singleton<MyInfo>.Instance.chatLobbyMess = lobbyChatMessages;
-    Singleton<MyInfo>.Instance.chatTxMess = txChatMessages;
-    Singleton<MyInfo>.Instance.chatRoomMess = roomChatMessages;
-    Singleton<MyInfo>.Instance.chatAgentMess = agentChatMessages;
+    MyInfo.Instance.chatLobbyMess = lobbyChatMessages;
+    MyInfo.Instance.chatTxMess = txChatMessages;
+    MyInfo.Instance.chatRoomMess = roomChatMessages;
+    MyInfo.Instance.chatAgentMess = agentChatMessages;
 
-    if(!Singleton<MyInfo>.Instance.IsInitialized)
+    if(!MyInfo.Instance.IsInitialized)
     {
-      Singleton<MyInfo>.Instance.IsInitialized = true;
+      MyInfo.Instance.IsInitialized = true;
     }
-	if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+	if(MyInfo.Instance.GetUserInfo().IsSpecial)
 	{
 		int numRandom= Random.Range(30, 60);
 		CancelInvoke("AllActionsOnLobby");
@@ -1150,7 +1152,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   {
     PKUtil.ShowMessageLog(message);
     var packet = (SettingInfoReply) message;
-    Singleton<MyInfo>.Instance.SetSettingInfo(packet.SettingInfo);
+    MyInfo.Instance.SetSettingInfo(packet.SettingInfo);
   }
 
   public override void RcvSettingUpdate(UserAgent user, IMessage message)
@@ -1163,10 +1165,10 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   {
     PKUtil.ShowMessageLog(message);
     var packet = (MailInfoReply) message;
-    Singleton<MyInfo>.Instance.NewGiftBoxCount = packet.NewGiftboxCount;
-    Singleton<MyInfo>.Instance.NewMailBoxCount = packet.NewMailCount;
-    goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
-    topBottomUI.SetFriendMessageCount(Singleton<MyInfo>.Instance.NewMailBoxCount);
+    MyInfo.Instance.NewGiftBoxCount = packet.NewGiftboxCount;
+    MyInfo.Instance.NewMailBoxCount = packet.NewMailCount;
+    goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
+    topBottomUI.SetFriendMessageCount(MyInfo.Instance.NewMailBoxCount);
   }
 
   public void RcvGetTimeRemain(UserAgent user, IMessage message)
@@ -1203,8 +1205,8 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   
   public override void ChangeFriendMessageCount(int changeValue)
   {
-    Singleton<MyInfo>.Instance.NewMailBoxCount += changeValue;
-    topBottomUI.SetFriendMessageCount(Singleton<MyInfo>.Instance.NewMailBoxCount);
+    MyInfo.Instance.NewMailBoxCount += changeValue;
+    topBottomUI.SetFriendMessageCount(MyInfo.Instance.NewMailBoxCount);
   }
 
   public override void RcvGoldBoxInfo(UserAgent user, IMessage message)
@@ -1212,7 +1214,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     PKUtil.ShowMessageLog(message);
     var packet = (GoldBoxInfoReply) message;
     Logger.Log("RcvGoldBoxInfo--->" + packet.ToString());
-    Singleton<MyInfo>.Instance.SetGoldBoxInfo( packet);
+    MyInfo.Instance.SetGoldBoxInfo( packet);
     channelListUI.SetGoldBoxInfoText();
   }
   
@@ -1228,7 +1230,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     switch (packet.RetCode)
     {
       case FreeGoldToC.Types.eRetCode.RetOk:
-        if(!Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+        if(!MyInfo.Instance.GetUserInfo().IsSpecial)
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           string.Format(CompactExtend.Translate("@Popup_SuccessFreeGold"), PKUtil.ToMoneyString(packet.GameMoney), packet.RemainCount.ToString()),
           () => { UpdateUserCurrencyInfo(packet.CurrencyInfo); });
@@ -1236,27 +1238,27 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
         topBottomUI.freeGoldComponent.SetInfo(packet.RemainCount, (packet.NextTime - packet.ServerTime));
         break;
       case FreeGoldToC.Types.eRetCode.RetFail:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Popup_FailFreeGold"));
         break;
       case FreeGoldToC.Types.eRetCode.RetEarlyRequest:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Popup_WaitFreeGold"));
         break;
       case FreeGoldToC.Types.eRetCode.RetDeny:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Popup_TaiXiuFreeGold"));
         break;
       case FreeGoldToC.Types.eRetCode.RetNotConfirm:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Popup_WaitFreeGold"));
         break;
       default:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         Logger.Error($"FreeGoldToC RetCode = {packet.RetCode}");
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Popup_ErrorFreeGold"));
@@ -1275,7 +1277,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     var packet = (ExitChannelToC) message;
     if (packet.RetCode == ExitChannelToC.Types.eRetCode.RetOk)
     {
-      topBottomUI.freeGoldComponent.SetInfo(Singleton<MyInfo>.Instance.FreeGoldCount, 0);
+      topBottomUI.freeGoldComponent.SetInfo(MyInfo.Instance.FreeGoldCount, 0);
   	Logger.Log("<Color=red>RcvExitChannel </Color>");
 	SetState(eLobbyState.InLobby, "RcvExitChannel");
 	GamebaseManager.LastUserLocation = packet.ChannelId;
@@ -1300,15 +1302,15 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
       giftBoxUI.SetInfo(PKUtil.ToList(packet.MailInfos));
       goldRankingUI.Hide();
       giftBoxUI.Show();
-      Singleton<MyInfo>.Instance.NewGiftBoxCount = 0;
-      goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
+      MyInfo.Instance.NewGiftBoxCount = 0;
+      goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
     }
   }
 
   public override void UpdateMailboxCount(int change)
   {
-    Singleton<MyInfo>.Instance.NewGiftBoxCount += change;
-    goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
+    MyInfo.Instance.NewGiftBoxCount += change;
+    goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
   }
 
   public override void RcvReceiveMailItem(UserAgent user, IMessage message)
@@ -1320,12 +1322,12 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     if (packet.MailSids.Count == 0)
     {
       UpdateUserCurrencyInfo(packet.CurrencyInfo);
-      Singleton<MyInfo>.Instance.NewGiftBoxCount = 0;
-      goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
+      MyInfo.Instance.NewGiftBoxCount = 0;
+      goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
       return;
     }
     
-	if(!Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+	if(!MyInfo.Instance.GetUserInfo().IsSpecial)
     PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
       string.Format(CompactExtend.Translate("@Lobby_ReceiveGift"),
         PKUtil.ToMoneyString(giftBoxUI.GetTakeMoneyInfo(PKUtil.ToList(packet.MailSids)))),
@@ -1334,16 +1336,16 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
         giftBoxUI.TakeGift(PKUtil.ToList(packet.MailSids));
         ShowCoinEffect();
         UpdateUserCurrencyInfo(packet.CurrencyInfo);
-        Singleton<MyInfo>.Instance.NewGiftBoxCount -= packet.MailSids.Count;
-        goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
+        MyInfo.Instance.NewGiftBoxCount -= packet.MailSids.Count;
+        goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
       });
     else
     {
 		giftBoxUI.CleanGift();
         ShowCoinEffect();
         UpdateUserCurrencyInfo(packet.CurrencyInfo);
-        Singleton<MyInfo>.Instance.NewGiftBoxCount -= packet.MailSids.Count;
-        goldRankingUI.SetNewGiftBoxCount(Singleton<MyInfo>.Instance.NewGiftBoxCount);
+        MyInfo.Instance.NewGiftBoxCount -= packet.MailSids.Count;
+        goldRankingUI.SetNewGiftBoxCount(MyInfo.Instance.NewGiftBoxCount);
     }
 	
   }
@@ -1420,8 +1422,8 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     
     if (packet.EventInfo.EventId =="EVENT_GOLD_GIFT")
     {
-      Singleton<MyInfo>.Instance.SendGiftCount = (int)packet.EventInfo.Ival1;
-      Singleton<MyInfo>.Instance.MaxSendGiftCount = (int)packet.EventInfo.Ival2;
+      MyInfo.Instance.SendGiftCount = (int)packet.EventInfo.Ival1;
+      MyInfo.Instance.MaxSendGiftCount = (int)packet.EventInfo.Ival2;
     }
   }
 
@@ -1429,12 +1431,12 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
   {
     WarningSafeMoneyServiceExpiredToC response = (WarningSafeMoneyServiceExpiredToC) message;
     Logger.LogWarning($"RcvWarningSafeMoneyServiceExpiredToC ---> {response}");
-    if (Singleton<MyInfo>.Instance != null)
+    if (MyInfo.Instance != null)
     {
-      Singleton<MyInfo>.Instance.SafeMoney = 0;
+      MyInfo.Instance.SafeMoney = 0;
       topBottomUI.CheckSafeEffect();
-      Singleton<MyInfo>.Instance.GetUserInfo().SafeType = SafeMoneyInfo.Types.eUpgradePackType.Free;
-      topBottomUI.CheckStatusSafeBoxIcon(Singleton<MyInfo>.Instance.GetUserInfo());
+      MyInfo.Instance.GetUserInfo().SafeType = SafeMoneyInfo.Types.eUpgradePackType.Free;
+      topBottomUI.CheckStatusSafeBoxIcon(MyInfo.Instance.GetUserInfo());
     }
     if (PopupUtil.FindPopup<PopupFriend>() != null)
     {
@@ -1647,8 +1649,8 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         popupSafe.RemoveListItem();
         popupSafe.SetPopupInfo(response.Info);
 		topBottomUI.CheckSafeEffect();
-		Singleton<MyInfo>.Instance.GetUserInfo().SafeType = response.Info.CurrentSafeType;
-		topBottomUI.CheckStatusSafeBoxIcon(Singleton<MyInfo>.Instance.GetUserInfo());
+		MyInfo.Instance.GetUserInfo().SafeType = response.Info.CurrentSafeType;
+		topBottomUI.CheckStatusSafeBoxIcon(MyInfo.Instance.GetUserInfo());
       }
     }
 
@@ -1668,7 +1670,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
     switch (packet.RetCode)
     {
       case UpdateSafeMoneyReply.Types.eRetCode.RetOk:
-		Singleton<MyInfo>.Instance.SafeMoney = packet.SafeMoneyInfo.SafeMoney;
+		MyInfo.Instance.SafeMoney = packet.SafeMoneyInfo.SafeMoney;
 		topBottomUI.CheckSafeEffect();	  
         UpdateUserCurrencyInfo(packet.UserCurrencyInfo);
         Logger.LogWarning($"RcvUpdateSafeMoney -----> {packet}");
@@ -1681,13 +1683,13 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         break;
       
       case UpdateSafeMoneyReply.Types.eRetCode.RetMaxUseCount:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) break;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) break;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@PopupSafe_MaxUseCount"));
         break;
       
       case UpdateSafeMoneyReply.Types.eRetCode.RetNotEnough:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) break;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) break;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           packet.SafeType == 0
             ? CompactExtend.Translate("@PopupSafe_NotEnoughMoneyDeposit")
@@ -1695,7 +1697,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         break;
 
       case UpdateSafeMoneyReply.Types.eRetCode.RetMaxGoldBalanceAllow:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) break;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) break;
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@PopupSafeBox_MaxGoldBalanceAllowNoice"));
         break;
@@ -1703,7 +1705,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
       case UpdateSafeMoneyReply.Types.eRetCode.RetFail:
         break;
       default:
-        if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+        if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
         Logger.Error($"UpdateSafeMoneyReply RetCode = {packet.RetCode}");
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
           CompactExtend.Translate("@Lobby_CommonErrorMessage"));
@@ -1775,15 +1777,15 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
 
      PKUtil.ShowMessageLog(joinRoomResult);
 	 
-	   if(joinRoomResult.RetCode!=JoinRoomResult.Types.eRetCode.RetOk && Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
+	   if(joinRoomResult.RetCode!=JoinRoomResult.Types.eRetCode.RetOk && MyInfo.Instance.GetUserInfo().IsSpecial) return;
      Logger.Log("joinRoomResult--->" + joinRoomResult.ToString());
      switch (joinRoomResult.RetCode)
      {
        case JoinRoomResult.Types.eRetCode.RetOk:
-         Singleton<MyInfo>.Instance.timeJoinGame = DateTime.Now;
-         Singleton<MyInfo>.Instance.maxTimeJoinGame = Random.Range(50,80);
-         Singleton<MyInfo>.Instance.botClickLeaveRoom = false;
-         Singleton<MyInfo>.Instance.moneyJoinGame = Singleton<MyInfo>.Instance.GameMoney;
+         MyInfo.Instance.timeJoinGame = DateTime.Now;
+         MyInfo.Instance.maxTimeJoinGame = Random.Range(50,80);
+         MyInfo.Instance.botClickLeaveRoom = false;
+         MyInfo.Instance.moneyJoinGame = MyInfo.Instance.GameMoney;
          SceneManager.LoadScene(PKUtil.ConvertGameTypeToName(GameModeManager._instance.CurrentGameType));
          break;
        case JoinRoomResult.Types.eRetCode.RetFail:
@@ -1812,7 +1814,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
            CompactExtend.Translate("@Lobby_RoomJoinSameIP"));
          break;
        case JoinRoomResult.Types.eRetCode.RetLimitMoney:
-         if (Singleton<MyInfo>.Instance.GameMoney <= joinRoomResult.MinMoney)
+         if (MyInfo.Instance.GameMoney <= joinRoomResult.MinMoney)
          {
            PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
              string.Format(CompactExtend.Translate("@Lobby_JoinRoomNotEnoughMoney"),
@@ -1827,7 +1829,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
 
          break;
        case JoinRoomResult.Types.eRetCode.RetLimitMoneyViewer:
-         if (Singleton<MyInfo>.Instance.GameMoney <= joinRoomResult.MinMoney)
+         if (MyInfo.Instance.GameMoney <= joinRoomResult.MinMoney)
          {
            PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
              string.Format(CompactExtend.Translate("@Lobby_JoinRoomNotEnoughMoneyViewer"),
@@ -1888,11 +1890,11 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
     {
       case JoinRoomResult.Types.eRetCode.RetOk:
         PopupInviteGame.IsJoiningFriendRoom = false;
-        Singleton<MyInfo>.Instance.isViewer = joinRoomResult.IsViewer;
-        Singleton<MyInfo>.Instance.timeJoinGame = DateTime.Now;
-        Singleton<MyInfo>.Instance.botClickLeaveRoom = false;
-        Singleton<MyInfo>.Instance.maxTimeJoinGame = Random.Range(50,80);
-        Singleton<MyInfo>.Instance.moneyJoinGame = Singleton<MyInfo>.Instance.GameMoney;
+        MyInfo.Instance.isViewer = joinRoomResult.IsViewer;
+        MyInfo.Instance.timeJoinGame = DateTime.Now;
+        MyInfo.Instance.botClickLeaveRoom = false;
+        MyInfo.Instance.maxTimeJoinGame = Random.Range(50,80);
+        MyInfo.Instance.moneyJoinGame = MyInfo.Instance.GameMoney;
         SceneManager.LoadScene(PKUtil.ConvertGameTypeToName(GameModeManager._instance.CurrentGameType), LoadSceneMode.Single);
         break;
       case JoinRoomResult.Types.eRetCode.RetFail:
@@ -1923,7 +1925,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         });
         break;
       case JoinRoomResult.Types.eRetCode.RetLimitMoney:
-        if (Singleton<MyInfo>.Instance.GameMoney <= joinRoomResult.MinMoney)
+        if (MyInfo.Instance.GameMoney <= joinRoomResult.MinMoney)
           PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
             string.Format(CompactExtend.Translate("@Lobby_JoinRoomNotEnoughMoney"),
               PKUtils.MakeStringMoney(joinRoomResult.MinMoney)), "", () =>
@@ -1937,7 +1939,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
             });
         break;
       case JoinRoomResult.Types.eRetCode.RetLimitMoneyViewer:
-        if (Singleton<MyInfo>.Instance.GameMoney <= joinRoomResult.MinMoney)
+        if (MyInfo.Instance.GameMoney <= joinRoomResult.MinMoney)
         {
           PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
             string.Format(CompactExtend.Translate("@Lobby_JoinRoomNotEnoughMoneyViewer"),
@@ -1997,10 +1999,10 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
     {
       case CreateRoomResult.Types.eRetCode.RetOk:
         
-		Singleton<MyInfo>.Instance.timeJoinGame = DateTime.Now;
-		Singleton<MyInfo>.Instance.maxTimeJoinGame = Random.Range(50,80);
-		Singleton<MyInfo>.Instance.botClickLeaveRoom = false;
-        Singleton<MyInfo>.Instance.moneyJoinGame = Singleton<MyInfo>.Instance.GameMoney;
+		MyInfo.Instance.timeJoinGame = DateTime.Now;
+		MyInfo.Instance.maxTimeJoinGame = Random.Range(50,80);
+		MyInfo.Instance.botClickLeaveRoom = false;
+        MyInfo.Instance.moneyJoinGame = MyInfo.Instance.GameMoney;
         SceneManager.LoadScene(PKUtil.ConvertGameTypeToName(GameModeManager._instance.CurrentGameType));
         break;
       case CreateRoomResult.Types.eRetCode.RetFail:
@@ -2012,7 +2014,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
           });
         break;
       case CreateRoomResult.Types.eRetCode.RetLimitMoney:
-        if (Singleton<MyInfo>.Instance.GameMoney <= createRoomResult.MinMoney)
+        if (MyInfo.Instance.GameMoney <= createRoomResult.MinMoney)
           PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"),
             string.Format(CompactExtend.Translate("@Lobby_CreateRoomNotEnoughMoney"),
               PKUtils.MakeStringMoney(createRoomResult.MinMoney)), () =>
@@ -2116,7 +2118,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
             string.Format(CompactExtend.Translate("@PopupDuplicate_ShowOnKickedDV"), loginResult.Reason),
             CompactExtend.Translate("@Login_Retry"), () =>
             {
-              Singleton<MyInfo>.Instance.IsInitialized = false;
+              MyInfo.Instance.IsInitialized = false;
             });
           break;
         case LoginResult.Types.eRetCode.RetPlayingGame:
@@ -2124,7 +2126,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
             string.Format(CompactExtend.Translate("@PopupDuplicate_ShowOnKickerDV"), loginResult.Reason),
             CompactExtend.Translate("@Login_Retry"), () =>
             {
-              Singleton<MyInfo>.Instance.IsInitialized = false;
+              MyInfo.Instance.IsInitialized = false;
             });
           break;
         default:
@@ -2132,7 +2134,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
             string.Format(CompactExtend.Translate("@PopupDuplicate_ShowOnKickedDV"), loginResult.Reason),
             CompactExtend.Translate("@Login_Retry"), () =>
             {
-              Singleton<MyInfo>.Instance.IsInitialized = false;
+              MyInfo.Instance.IsInitialized = false;
             });
           break;
       }
@@ -2213,7 +2215,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
   
   public void RequestRefList(int page, int size)
   {
-    MonoSingleton<WebAPIManager>.Instance.GetRefList(Singleton<MyInfo>.Instance.CydazoID, page, size,
+    MonoSingleton<WebAPIManager>.Instance.GetRefList(MyInfo.Instance.CydazoID, page, size,
       ReceiveRefList);
   }
 
@@ -2244,7 +2246,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
       listRef.Sort(new FriendInfoComparer());
       if (listRef.Count > 0)
       {
-        FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+        FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
         int indexMe = 0;
         int index = listRef.FindIndex(temp => temp.Gold <= meInfo.Gold);
         if (index == -1)
@@ -2257,7 +2259,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
           listRef.Insert(index, meInfo);
           indexMe = index + 1;
         }
-        string key = "GlodRank_" + Singleton<MyInfo>.Instance.CydazoID;
+        string key = "GlodRank_" + MyInfo.Instance.CydazoID;
         int oldInt = PlayerPrefs.GetInt(key, 0);
         if (oldInt > 0 && indexMe <= 50 && !isSkipRankChangePopup)
         {
@@ -2286,9 +2288,9 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
       }
       else
       {
-        FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+        FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
         listRef.Add(meInfo);
-        PlayerPrefs.SetInt("GlodRank_" + Singleton<MyInfo>.Instance.CydazoID,0);
+        PlayerPrefs.SetInt("GlodRank_" + MyInfo.Instance.CydazoID,0);
       }
 
       refUI.Show();     
@@ -2300,7 +2302,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
     else
     {
       List<FriendInfo> list = new List<FriendInfo>();
-      FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+      FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
       list.Add(meInfo);
       refUI.SetInfo(list);
       refUI.Show();
@@ -2354,14 +2356,14 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
      if(!IsShowTaiXiu())	return;
      PopupUtil.ShowPopup<PopupTaiXiu>();
 	 if(PKUtil.GetVersionTaiXiu==MiniGameType.OverUnderV2)	PopupUtil.ShowPopup<PopupTutorial>().SetImageInfo(30);
-	 if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+	 if(MyInfo.Instance.GetUserInfo().IsSpecial)
 		CancelInvoke("AllActionsOnLobby");
 	 ReqTaiXiuInfo();
   }
 
   public override void RequestFriendFromMoralis(int page, int size)
   {
-    MonoSingleton<WebAPIManager>.Instance.GetMoralisFriendList(Singleton<MyInfo>.Instance.CydazoID, page, size,
+    MonoSingleton<WebAPIManager>.Instance.GetMoralisFriendList(MyInfo.Instance.CydazoID, page, size,
 		ReceiveFriendListFromMoralis);
 	    
   }
@@ -2421,7 +2423,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
       listFriendRank.Sort(new FriendInfoComparer());
       if (listFriendRank.Count > 0)
       {
-        FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+        FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
         int indexMe = 0;
         int index = listFriendRank.FindIndex(temp => temp.Gold <= meInfo.Gold);
         if (index == -1)
@@ -2435,7 +2437,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
           indexMe = index + 1;
         }
         
-        string key = "GlodRank_" + Singleton<MyInfo>.Instance.CydazoID;
+        string key = "GlodRank_" + MyInfo.Instance.CydazoID;
         int oldInt = PlayerPrefs.GetInt(key, 0);
         if (oldInt > 0 && indexMe <= 50 && !isSkipRankChangePopup)
         {
@@ -2464,9 +2466,9 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
       }
       else
       {
-        FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+        FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
         listFriendRank.Add(meInfo);
-        PlayerPrefs.SetInt("GlodRank_" + Singleton<MyInfo>.Instance.CydazoID,0);
+        PlayerPrefs.SetInt("GlodRank_" + MyInfo.Instance.CydazoID,0);
       }
 
       goldRankingUI.Show();
@@ -2479,7 +2481,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
     else
     {
       List<FriendInfo> list = new List<FriendInfo>();
-      FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
+      FriendInfo meInfo = MyInfo.Instance.MakeFriendInfo();
       list.Add(meInfo);
       goldRankingUI.SetInfo(list);
       goldRankingUI.Show();
@@ -2755,18 +2757,18 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
   public override void UpdateUserCurrencyInfo(UserCurrencyInfo currencyInfo)
   {
     Logger.Log("UpdateUserCurrencyInfo " + currencyInfo.ToString());
-    long oldLobbyMoney = Singleton<MyInfo>.Instance.GameMoney;
-    Singleton<MyInfo>.Instance.UpdateUserCurrencyInfo(currencyInfo);
+    long oldLobbyMoney = MyInfo.Instance.GameMoney;
+    MyInfo.Instance.UpdateUserCurrencyInfo(currencyInfo);
     userInfoUI.UpdateUserCurrencyInfo(currencyInfo);
     goldRankingUI.UpdateUserCurrencyInfo(currencyInfo);
     RefeshChannelList();
-    Singleton<MyInfo>.Instance.SafeMoney = currencyInfo.SafeMoney;
-    if (this.lobbyState == eLobbyState.InLobby || this.lobbyState == eLobbyState.InChannel || this.lobbyState == eLobbyState.Space)
+    MyInfo.Instance.SafeMoney = currencyInfo.SafeMoney;
+    if (lobbyState == eLobbyState.InLobby || lobbyState == eLobbyState.InChannel || lobbyState == eLobbyState.Space)
     {
-		if(Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial) return;
-		if (Singleton<MyInfo>.Instance.GameMoney + currencyInfo.SafeMoney < 5000)
+		if(MyInfo.Instance.GetUserInfo().IsSpecial) return;
+		if (MyInfo.Instance.GameMoney + currencyInfo.SafeMoney < 5000)
 		{
-			if (Singleton<MyInfo>.Instance.FreeGoldCount == 0 && Singleton<MyInfo>.Instance.CheckMissionCount == 0 && Singleton<MyInfo>.Instance.NewGiftBoxCount == 0 && Singleton<MyInfo>.Instance.RewardAdsCount == 0)
+			if (MyInfo.Instance.FreeGoldCount == 0 && MyInfo.Instance.CheckMissionCount == 0 && MyInfo.Instance.NewGiftBoxCount == 0 && MyInfo.Instance.RewardAdsCount == 0)
 			{
 				
 				PopupUtil.ShowMessagePopup(CompactExtend.Translate("@PopupGetFreeGold_Title"),

@@ -177,7 +177,7 @@ public class AllInOneLoginManager : LoginSceneManager
 				PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"), string.Format(CompactExtend.Translate("@PopupError_Banned"), loginResultNullParams.Reason), delegate
 				{
 					GamebaseManager.ClearLoginHistory("RetBanned");
-					LoginSceneManager.CloseTardisSocket(Is_Clear_Disconnect: false, "AUTO_LOGIN_FAIL");
+					LoginSceneManager.CloseTardisSocket(isShowPopup: false, "AUTO_LOGIN_FAIL");
 					StartStateLoadConfig();
 				});
 				break;
@@ -208,7 +208,7 @@ public class AllInOneLoginManager : LoginSceneManager
 		if (empty != string.Empty)
 		{
 			StartStateLoadConfig();
-			LoginSceneManager.CloseTardisSocket(Is_Clear_Disconnect: false, empty);
+			LoginSceneManager.CloseTardisSocket(isShowPopup: false, empty);
 			string text = string.Format(CompactExtend.Translate("@PopupError_ConfigLoad"), "Login : " + empty);
 			SELRATRA.Logger.Error($"RcvLogin Error code = {empty}");
 			ShowErrorPopup(text);
@@ -250,6 +250,6 @@ public class AllInOneLoginManager : LoginSceneManager
 
 	public void OnClickPopupTermOfServices()
 	{
-		PopupUtil.ShowPopup<PopupTermOfServices>().Setting(isJoinButtonActive: true);
+		PopupUtil.ShowPopup<PopupTermOfServices>().Setting(isEnable: true);
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using TMPro;
 using UnityEngine;
-using SELRATRA.Util;
 using Com.Evlerel.Cydazo.Protocol.Aiocommon;
 
 
@@ -233,7 +232,7 @@ public class BubbleManager : MonoBehaviour
         }
 
         // A viewer's -1 sender index is mapped to the last seat slot.
-        if (Singleton<MyInfo>.Instance.isViewer && playerClientIndex1 == -1)
+        if (MyInfo.Instance.isViewer && playerClientIndex1 == -1)
         {
             playerClientIndex1 = _createData.Count - 1;
         }

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using SELRATRA.Util;
 
 public class CardUI : RecycleMono
 {
@@ -109,7 +108,7 @@ public class CardUI : RecycleMono
 		ScaleAnimation(targetSize, time, null, delay);
 	}
 
-	public void Animation(Vector2 targetPos, Vector2 targetSize, float targetAlpha, float time, EventCallback moveEndCallback, float delay = 0f)
+	public void Animation(Vector2 targetPos, Vector2 targetSize, float targetAlpha, float time, EventCallback moveEndCallback = null, float delay = 0f)
 	{
 		MoveAnimation(targetPos, time, moveEndCallback, delay);
 		ScaleAnimation(targetSize, time, null, delay);
@@ -131,7 +130,7 @@ public class CardUI : RecycleMono
 		AlphaAnimation(targetAlpha, time, null, delay);
 	}
 
-	public void MoveAnimation(Vector2 targetPos, float time, EventCallback callback, float delay = 0f)
+	public void MoveAnimation(Vector2 targetPos, float time = 0.1f, EventCallback callback = null, float delay = 0f)
 	{
 		// Moving clears touch and drag callbacks, so the caller must enable them again afterwards.
 		DisableTouch();
@@ -146,7 +145,7 @@ public class CardUI : RecycleMono
 		});
 	}
 
-	public void ScaleAnimation(Vector2 targetSize, float time, EventCallback callback, float delay = 0f)
+	public void ScaleAnimation(Vector2 targetSize, float time, EventCallback callback = null, float delay = 0f)
 	{
 		// Converts a pixel size into a scale of the widget's own size. A 100x140 widget with
 		// target 50x70 gives scale 0.5, 0.5.
@@ -162,7 +161,7 @@ public class CardUI : RecycleMono
 		});
 	}
 
-	public void RotateAnimation(Vector3 rotate, float time, EventCallback callback, float delay = 0f)
+	public void RotateAnimation(Vector3 rotate, float time, EventCallback callback = null, float delay = 0f)
 	{
 		StartCoroutine(CoRotate(rotate, time, callback, delay));
     }
@@ -232,7 +231,7 @@ public class CardUI : RecycleMono
 	public float OpenFlip()
 	{
 		// Viewers skip the clip. The half and end callbacks fire at once, in that order.
-		if (!Singleton<MyInfo>.Instance.isViewer)
+		if (!MyInfo.Instance.isViewer)
 		{
 			_animationFlip.Stop();
 			_animationFlip.Rewind();
@@ -522,7 +521,7 @@ public class CardUI : RecycleMono
 		}, null);
 	}
 
-	public void PlayPingPong(Vector3 targetPos, float playTime, float delay, float halfDelay, EventCallback halfCallback, EventCallback endCallback)
+	public void PlayPingPong(Vector3 targetPos, float playTime, float delay, float halfDelay, EventCallback halfCallback, EventCallback endCallback = null)
 	{
 		// Half the time goes out and half comes back, with halfDelay as a pause at the target.
 		playTime *= 0.5f;

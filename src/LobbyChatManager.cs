@@ -141,7 +141,7 @@ public class LobbyChatManager : MonoBehaviour
     /// </summary>
     public static string GetChatMessageColor(string nickname)
     {
-        return nickname == Singleton<MyInfo>.Instance.NIckname ? "[dddddd]" : "[999999]";
+        return nickname == MyInfo.Instance.NIckname ? "[dddddd]" : "[999999]";
     }
     
     public void OnBtnChatting()

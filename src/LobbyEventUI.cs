@@ -81,7 +81,7 @@ public class LobbyEventUI : MonoBehaviour
         ImageLoader.Instance.LoadImage(url, true, true, DownloadComplete);
     }
 
-    public void DownloadComplete(DRM.Optional<Texture2D> result)
+    public void DownloadComplete(SELRATRA.DRM.Optional<Texture2D> result)
     {
         // The Unity null check catches a callback that arrives after this component has been
         // destroyed.

@@ -177,7 +177,7 @@ public class LobbyRoomListItem : InfiniteItemBehavior
             return;
         }
 
-        SingletonDontDestroy<LobbySceneManager>.Instance.ReqJoinRoom(roomInfo.roomID, isViewer:false);
+        LobbySceneManager.Instance.ReqJoinRoom(roomInfo.roomID, isViewer:false);
     }
 
     public void OnBtnViewRoom()
@@ -191,7 +191,7 @@ public class LobbyRoomListItem : InfiniteItemBehavior
             return;
         }
 
-        SingletonDontDestroy<LobbySceneManager>.Instance.ReqJoinRoom(roomInfo.roomID, isViewer:true);
+        LobbySceneManager.Instance.ReqJoinRoom(roomInfo.roomID, isViewer:true);
     }
 }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using SELRATRA;
-using SELRATRA.Util;
 using Tardis;
 using UnityEngine;
 
@@ -174,7 +173,7 @@ public class LobbyRoomListUI : MonoBehaviour
 		{
 			for (int i = 0; i < createRoomLimitMoneys.Length; i++)
 			{
-				if (Singleton<MyInfo>.Instance.GameMoney >= createRoomLimitMoneys[i])
+				if (MyInfo.Instance.GameMoney >= createRoomLimitMoneys[i])
 				{
 					quickSetting_SeedMoney = i;
 					break;
@@ -650,7 +649,7 @@ public class LobbyRoomListUI : MonoBehaviour
 		case GameType.TienlenVS:
 		{
 			PopupCreateRoom_Tienlen1vs1 popupCreateRoom_Tienlen1vs = PopupUtil.ShowPopup<PopupCreateRoom_Tienlen1vs1>();
-			popupCreateRoom_Tienlen1vs.SetPopupInfo(quickSetting_SeedMoney, currentChannelType, isCreateMode: true);
+			popupCreateRoom_Tienlen1vs.SetPopupInfo(quickSetting_SeedMoney, currentChannelType, isCreate: true);
 			break;
 		}
 		case GameType.Bixa:
@@ -710,7 +709,7 @@ public class LobbyRoomListUI : MonoBehaviour
 		case GameType.TienlenVS:
 		{
 			PopupCreateRoom_Tienlen1vs1 popupCreateRoom_Tienlen1vs = PopupUtil.ShowPopup<PopupCreateRoom_Tienlen1vs1>();
-			popupCreateRoom_Tienlen1vs.SetPopupInfo(quickSetting_SeedMoney, currentChannelType, isCreateMode: false);
+			popupCreateRoom_Tienlen1vs.SetPopupInfo(quickSetting_SeedMoney, currentChannelType, isCreate: false);
 			break;
 		}
 		case GameType.Bixa:

@@ -2294,7 +2294,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
         }
     }
 
-    public static void SetState(eLobbyState state, string whereCall)
+    public static void SetState(eLobbyState state, string whereCall = "")
     {
 
         Logger.Log("<Color=red>" + string.Format("StageCall-->:{0}-----Stage: {1}", whereCall, state) + "</Color>", Logger.CONSOLE, LogType.Log);

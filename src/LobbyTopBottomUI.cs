@@ -1,7 +1,6 @@
 using UnityEngine;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using System.Collections.Generic;
-using SELRATRA.Util;
 
 
 /// <summary>
@@ -119,10 +118,10 @@ public class LobbyTopBottomUI : MonoBehaviour
 
 	public void CheckSafeEffect()
 	{
-		if(Singleton<MyInfo>.Instance != null)
+		if(MyInfo.Instance != null)
 		{
 			// The effect is shown only while safe money is positive.
-			safeEffect.SetActive((Singleton<MyInfo>.Instance.SafeMoney > 0));
+			safeEffect.SetActive((MyInfo.Instance.SafeMoney > 0));
 		}
 	}
 

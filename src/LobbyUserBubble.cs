@@ -81,7 +81,9 @@ public class LobbyUserBubble : MonoBehaviour
 
         Idle,
 
-        ScaleOut
+        ScaleOut,
+
+        WaitCall
 
     }
 

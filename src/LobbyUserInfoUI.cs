@@ -14,7 +14,6 @@ using UnityEngine;
 
 using UnityEngine.UIElements;
 
-using SELRATRA.Util;
 
 using Debug = UnityEngine.Debug;
 #pragma warning disable CS0618

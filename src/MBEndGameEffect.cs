@@ -1,5 +1,4 @@
 using SELRATRA.Protocol.GameResult;
-using SELRATRA.Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using SELRATRA;
-using SELRATRA.Util;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Zenject;

@@ -11,7 +11,6 @@ using Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using Newtonsoft.Json;
 using Random = UnityEngine.Random;
 using Logger = SELRATRA.Logger;
-using Protocol.Section_AIO.BlackJackProtocol;
 
 //========================================
 //PACKET => TARGET: SERVER ==> HANDLER

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Com.Evlerel.Cydazo.Protocol;
 using Com.Evlerel.Cydazo.Protocol.Common;
-using SELRATRA.Util;
 
 public class MBPlayerUI : PlayerUGUI
 {

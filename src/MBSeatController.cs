@@ -509,7 +509,7 @@ public class MBSeatController : MonoBehaviour
             {
                 showPopupJackpot = (() =>
                 {
-                    var popupJackpot = PopupUtil.ShowPopup<PopupJackpot>(moveInForward: false);
+                    var popupJackpot = PopupUtil.ShowPopup<PopupJackpot>(null, false);
                     popupJackpot.SetMoney(jackpotMoney);
                 });
             }

@@ -1,6 +1,5 @@
 using System.Collections;
 using SELRATRA.Network;
-using SELRATRA.Util;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using Scm.Common.GameConfig;
 using Scm.Common.Packet;

@@ -159,7 +159,7 @@ public class PlayerUGUI : MonoBehaviour
 	/// The gauge is always updated; the label and icon change only when the whole-number level
 	/// rises, and the return value reports that rise.
 	/// </summary>
-	public bool RefreshLevel(float newLevel, bool isShowAnimation)
+	public bool RefreshLevel(float newLevel, bool isShowAnimation = true)
 	{
 		if( null != _progressBar )
 		{

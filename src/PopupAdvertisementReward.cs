@@ -159,8 +159,8 @@ public class PopupAdvertisementReward : PopupBase, IEscapeSignalReceiver
     {
         yield return new WaitForSeconds(0.5f);
         // The consume request waits until the reconnect has been restored and the network is
-        // READY, polling every 0.3 s after a 0.5 s delay.
-        while (!ReconnectManager._instance.IsRestoreComplete() || ReconnectManager._instance.GetNetWorkState() != ReconnectManager.NET_WORK_STATE.READY)
+        // back to Connect, polling every 0.3 s after a 0.5 s delay.
+        while (!ReconnectManager._instance.IsRestoreComplete() || ReconnectManager._instance.GetNetWorkState() != ReconnectManager.NetworkState.Connect)
         {
             yield return new WaitForSeconds(0.3f);
         }

@@ -11,7 +11,8 @@ public class PopupButton : UIEventTrigger
 	{
 		Normal,
 		Select,
-		Disable
+		Disable,
+		Down
 	}
 
 	public GameObject normalButton;

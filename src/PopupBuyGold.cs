@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Com.Evlerel.Cydazo.Protocol.Common.ShopEnum.Types;
+using static Com.Evlerel.Cydazo.Protocol.Common.ShopEnum.Types;
 using Com.Evlerel.Cydazo.Protocol.Common;
 
 public class PopupBuyGold : SELRATRA.PopupBase, IEscapeSignalReceiver

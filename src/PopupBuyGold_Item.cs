@@ -2,8 +2,7 @@ using UnityEngine;
 
 using Com.Evlerel.Cydazo.Protocol.Common;
 
-using SELRATRA.Util;
-using SELRATRA.LitJson;
+using LitJson;
 
 /// <summary>
 /// Field names match the JSON keys in ShopProductInfo.ExtraData, since JsonMapper maps by name.

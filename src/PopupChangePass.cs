@@ -1,5 +1,4 @@
 using UnityEngine;
-using SELRATRA.Util;
 using SELRATRA;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using SELRATRA;
-using SELRATRA.Util;
 using UnityEngine;
 
 public class PopupChannel_UserList : SELRATRA.PopupBase, IEscapeSignalReceiver

@@ -49,7 +49,7 @@ public class PopupCreateRoom_Holla : PopupBase, IEscapeSignalReceiver
         // the player's money meets. If the player can meet none, it falls back to index 0.
         for (int i = (AllInOneLobbySceneManager.createLimitMoneyList.Count - 1); i >= 0; i--)
         {
-            if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= Singleton<MyInfo>.Instance.GameMoney)
+            if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= MyInfo.Instance.GameMoney)
             {
                 // The button highlight and the stored index are set separately, so both calls are
                 // needed to keep them in step.
@@ -232,7 +232,7 @@ public class PopupCreateRoom_Tienlen : PopupBase, IEscapeSignalReceiver
 
         for (int i = (AllInOneLobbySceneManager.createLimitMoneyList.Count - 1); i >= 0; i--)
         {
-            if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= Singleton<MyInfo>.Instance.GameMoney)
+            if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= MyInfo.Instance.GameMoney)
             {
                 seedMoneyButtons.OnBtnClick(i);
                 ChangeSeedMoney(i);
@@ -391,7 +391,7 @@ public class PopupCreateRoom_Tienlen1vs1 : PopupBase, IEscapeSignalReceiver
 
             for (int i = (AllInOneLobbySceneManager.createLimitMoneyList.Count - 1); i >= 0; i--)
             {
-                if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= Singleton<MyInfo>.Instance.GameMoney)
+                if (AllInOneLobbySceneManager.createLimitMoneyList[i] <= MyInfo.Instance.GameMoney)
                 {
                     seedMoneyButtons.OnBtnClick(i);
                     ChangeSeedMoney(i);

@@ -67,7 +67,7 @@ public class PopupDetailMessage : PopupBase, IEscapeSignalReceiver
 		// Below the gift level, the two gift buttons are hidden and buttons 2 and 3 are centred at
 		// ±112. Otherwise all buttons are spaced 140 apart from -210, so four buttons sit at -210,
 		// -70, 70 and 210.
-		if ((int)Singleton<MyInfo>.Instance.Level < limitLevelForSendGift)	// 골드선물 비활성
+		if ((int)MyInfo.Instance.Level < limitLevelForSendGift)	// 골드선물 비활성
 		{
 			buttons[2].transform.localPosition = UnityEngine.Vector3.left * 112;
 			buttons[3].transform.localPosition = UnityEngine.Vector3.right * 112;
@@ -82,9 +82,9 @@ public class PopupDetailMessage : PopupBase, IEscapeSignalReceiver
 
 		// The friend check is skipped when the ID contains the player's own ID. This is a
 		// substring test, not equality.
-		if(!userInfo.zgameId.Contains(Singleton<MyInfo>.Instance.CydazoID))
+		if(!userInfo.zgameId.Contains(MyInfo.Instance.CydazoID))
 		{
-			MonoSingleton<WebAPIManager>.Instance.CheckUserFriend(userInfo.zgameId, Singleton<MyInfo>.Instance.CydazoID, ReceiveCheckUserFriend);
+			MonoSingleton<WebAPIManager>.Instance.CheckUserFriend(userInfo.zgameId, MyInfo.Instance.CydazoID, ReceiveCheckUserFriend);
 		}
 	}
 

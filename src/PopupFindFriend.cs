@@ -48,6 +48,6 @@ public class PopupFindFriend : PopupBase, IEscapeSignalReceiver
     public void OnBtnFind()
     {
         Indicator.Instance.Show();
-        WebAPIManager.Instance.GetUserFriend(Singleton<MyInfo>.Instance.CydazoID, input.value, RcvUserDetailInfo);
+        WebAPIManager.Instance.GetUserFriend(MyInfo.Instance.CydazoID, input.value, RcvUserDetailInfo);
     }
 }

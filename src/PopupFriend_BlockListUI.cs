@@ -81,8 +81,8 @@ public class PopupFriend_BlockListUI : MonoBehaviour
 
 	public void Show()
     {
-        newMessageText.transform.parent.gameObject.SetActive(Singleton<MyInfo>.Instance.NewMailBoxCount > 0);
-        newMessageText.text = Singleton<MyInfo>.Instance.NewMailBoxCount.ToString();
+        newMessageText.transform.parent.gameObject.SetActive(MyInfo.Instance.NewMailBoxCount > 0);
+        newMessageText.text = MyInfo.Instance.NewMailBoxCount.ToString();
         gameObject.SetActive(true);
     }
 

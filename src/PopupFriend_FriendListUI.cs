@@ -4,7 +4,6 @@ using UnityEngine;
 using Tardis;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using SELRATRA;
-using SELRATRA.Util;
 
 /// <summary>
 /// Row data for one friend, built in SetInfo and patched later by the VIP and location replies.
@@ -141,8 +140,8 @@ public class PopupFriend_FriendListUI : MonoBehaviour
 
     public void Show()
     {
-        newMessageText.transform.parent.gameObject.SetActive(Singleton<MyInfo>.Instance.NewMailBoxCount > 0);
-        newMessageText.text = Singleton<MyInfo>.Instance.NewMailBoxCount.ToString();
+        newMessageText.transform.parent.gameObject.SetActive(MyInfo.Instance.NewMailBoxCount > 0);
+        newMessageText.text = MyInfo.Instance.NewMailBoxCount.ToString();
 
         gameObject.SetActive(true);
     }

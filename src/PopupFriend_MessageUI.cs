@@ -4,7 +4,6 @@ using UnityEngine;
 using Tardis;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using SELRATRA;
-using SELRATRA.Util;
 
 public class MessageItemInfo
 {
@@ -168,8 +167,8 @@ public class PopupFriend_MessageUI : MonoBehaviour
     public void Show()
     {
         // Opening the mail tab counts all mail as seen and clears the badge in the top bar.
-        Singleton<MyInfo>.Instance.NewMailBoxCount = 0;
-        LobbySceneManager.Instance.topBottomUI.SetFriendMessageCount(Singleton<MyInfo>.Instance.NewMailBoxCount); //새로운 메세지 숫자 초기화하기
+        MyInfo.Instance.NewMailBoxCount = 0;
+        LobbySceneManager.Instance.topBottomUI.SetFriendMessageCount(MyInfo.Instance.NewMailBoxCount); //새로운 메세지 숫자 초기화하기
         gameObject.SetActive(true);
     }
 

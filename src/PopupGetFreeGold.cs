@@ -1,6 +1,5 @@
 using UnityEngine;
 using SELRATRA;
-using SELRATRA.Util;
 public class PopupGetFreeGold : global::SELRATRA.PopupBase, IEscapeSignalReceiver
 {
     public UILabel freeGoldText;
@@ -29,19 +28,19 @@ public class PopupGetFreeGold : global::SELRATRA.PopupBase, IEscapeSignalReceive
         vipBtn.SetState(PopupButton.State.Normal);
         if (LocalizingStringManager.GetLanguageSetting() == SystemLanguage.English)
         {
-            watchVideoText.text = Singleton<MyInfo>.Instance.RewardAdsCount > 1 ? (Singleton<MyInfo>.Instance.RewardAdsCount.ToString() + " times/day") : (Singleton<MyInfo>.Instance.RewardAdsCount.ToString() + " time/day");
-            freeGoldText.text = Singleton<MyInfo>.Instance.FreeGoldCount > 1 ? (Singleton<MyInfo>.Instance.FreeGoldCount.ToString() + " times/day") : (Singleton<MyInfo>.Instance.FreeGoldCount.ToString() + " time/day");
+            watchVideoText.text = MyInfo.Instance.RewardAdsCount > 1 ? (MyInfo.Instance.RewardAdsCount.ToString() + " times/day") : (MyInfo.Instance.RewardAdsCount.ToString() + " time/day");
+            freeGoldText.text = MyInfo.Instance.FreeGoldCount > 1 ? (MyInfo.Instance.FreeGoldCount.ToString() + " times/day") : (MyInfo.Instance.FreeGoldCount.ToString() + " time/day");
         }
         else
         {
-            watchVideoText.text = Singleton<MyInfo>.Instance.RewardAdsCount.ToString() + " lần/ngày";
-            freeGoldText.text = Singleton<MyInfo>.Instance.FreeGoldCount.ToString() + " lần/ngày";
+            watchVideoText.text = MyInfo.Instance.RewardAdsCount.ToString() + " lần/ngày";
+            freeGoldText.text = MyInfo.Instance.FreeGoldCount.ToString() + " lần/ngày";
         }
 
 
         // A count of zero disables the matching button; any other value, even a negative one,
         // leaves it enabled.
-        if (Singleton<MyInfo>.Instance.RewardAdsCount == 0)
+        if (MyInfo.Instance.RewardAdsCount == 0)
         {
             rewardAdsBtn.SetState(PopupButton.State.Disable);
         }
@@ -50,7 +49,7 @@ public class PopupGetFreeGold : global::SELRATRA.PopupBase, IEscapeSignalReceive
             rewardAdsBtn.SetState(PopupButton.State.Normal);
         }
 
-        if (Singleton<MyInfo>.Instance.FreeGoldCount == 0)
+        if (MyInfo.Instance.FreeGoldCount == 0)
         {
             freeGoldBtn.SetState(PopupButton.State.Disable);
         }
@@ -59,7 +58,7 @@ public class PopupGetFreeGold : global::SELRATRA.PopupBase, IEscapeSignalReceive
             freeGoldBtn.SetState(PopupButton.State.Normal);
         }
 
-        if (Singleton<MyInfo>.Instance.NewGiftBoxCount == 0)
+        if (MyInfo.Instance.NewGiftBoxCount == 0)
         {
             giftBoxBtn.SetState(PopupButton.State.Disable);
         }
@@ -68,7 +67,7 @@ public class PopupGetFreeGold : global::SELRATRA.PopupBase, IEscapeSignalReceive
             giftBoxBtn.SetState(PopupButton.State.Normal);
         }
 
-        if (Singleton<MyInfo>.Instance.CheckMissionCount == 0)
+        if (MyInfo.Instance.CheckMissionCount == 0)
         {
             checkoutMissionBtn.SetState(PopupButton.State.Disable);
         }

@@ -5,7 +5,6 @@ using Com.Privilix.Cydazo.Protocol.Matgo;
 using Ext;
 using Ext.Protocol.Lobby;
 using SELRATRA;
-using SELRATRA.Util;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using System;
 
@@ -54,14 +53,14 @@ public class PopupOption : PopupBase, IEscapeSignalReceiver
         UINotGuestUser();
         // A referral link containing "undefined" is treated as not loaded, so the label is left
         // empty and the hand hint is hidden. OnBtnShowRef makes the same check before copying.
-        if (Singleton<MyInfo>.Instance.GetUserInfo().LinkRefer.Contains("undefined"))
+        if (MyInfo.Instance.GetUserInfo().LinkRefer.Contains("undefined"))
         {
             _lbRef.text = "";
             _handAnim.SetActive(false);
         }
         else
         {
-            _lbRef.text = Singleton<MyInfo>.Instance.GetUserInfo().LinkRefer;
+            _lbRef.text = MyInfo.Instance.GetUserInfo().LinkRefer;
         }
 
         _lbVersion.text = PKUtil.GetVersionString();
@@ -96,9 +95,9 @@ public class PopupOption : PopupBase, IEscapeSignalReceiver
         this.downloadProfileToggleButton.Set((PlayerPrefs.GetInt("Option_DownloadPhoto", 1) == 1 ? true : false), false);
         // These three come from MyInfo, not PlayerPrefs. SaveOption compares against the same
         // fields to decide whether to send an update.
-        this.gameInviteToggleButton.Set(Singleton<MyInfo>.Instance.IsGameInvite, true);
-        this.messageToggleButton.Set(Singleton<MyInfo>.Instance.IsMessageReceive, true);
-        this.friendInviteToggleButton.Set(Singleton<MyInfo>.Instance.IsFriendRequest, true);
+        this.gameInviteToggleButton.Set(MyInfo.Instance.IsGameInvite, true);
+        this.messageToggleButton.Set(MyInfo.Instance.IsMessageReceive, true);
+        this.friendInviteToggleButton.Set(MyInfo.Instance.IsFriendRequest, true);
         this.sliderVolume.Set(SoundManager.instance.GetVolume("Default"), true);
     }
 
@@ -232,9 +231,9 @@ public class PopupOption : PopupBase, IEscapeSignalReceiver
     {
         // Only these three toggles are server-side. A request is sent only when at least one of
         // them differs from MyInfo, and MyInfo is updated right away without waiting for a reply.
-        if (Singleton<MyInfo>.Instance.IsGameInvite != this.gameInviteToggleButton.value ||
-            Singleton<MyInfo>.Instance.IsMessageReceive != this.messageToggleButton.value ||
-            Singleton<MyInfo>.Instance.IsFriendRequest != this.friendInviteToggleButton.value)
+        if (MyInfo.Instance.IsGameInvite != this.gameInviteToggleButton.value ||
+            MyInfo.Instance.IsMessageReceive != this.messageToggleButton.value ||
+            MyInfo.Instance.IsFriendRequest != this.friendInviteToggleButton.value)
         {
             var update = new SettingInfo();
             update.IsGameInvite = this.gameInviteToggleButton.value;
@@ -242,7 +241,7 @@ public class PopupOption : PopupBase, IEscapeSignalReceiver
             update.IsFriendRequest = this.friendInviteToggleButton.value;
             LobbySceneManager.Instance.ReqSettingUpdate(update);
 
-            Singleton<MyInfo>.Instance.SetSettingInfo(update);
+            MyInfo.Instance.SetSettingInfo(update);
         }
 
         bool isPlayerChange = false;
@@ -291,7 +290,7 @@ public class PopupOption : PopupBase, IEscapeSignalReceiver
     public void OnBtnShowRef()
     {
         string refUrl = _lbRef.text;
-        if (Singleton<MyInfo>.Instance.GetUserInfo().LinkRefer.Contains("undefined")) return; // Ref링크를 불러오지 못했을때엔 복사가 되지 않도록 한다.
+        if (MyInfo.Instance.GetUserInfo().LinkRefer.Contains("undefined")) return; // Ref링크를 불러오지 못했을때엔 복사가 되지 않도록 한다.
         ClipboardExtension.CopyToClipboard(refUrl);
         PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"), CompactExtend.Translate("@PopupRefInfo"), "", null);
     }

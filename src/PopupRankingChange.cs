@@ -1,4 +1,3 @@
-using SELRATRA.Util;
 using UnityEngine;
 
 public class PopupRankingChange : SELRATRA.PopupBase, IEscapeSignalReceiver

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using DG.Tweening;
 using SELRATRA;
-using SELRATRA.LitJson;
+using LitJson;
 using Tardis;
 using UnityEngine;
 

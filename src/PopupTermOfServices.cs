@@ -1,4 +1,3 @@
-using SELRATRA.Util;
 using UnityEngine;
 using UnityEngine.UI;
 

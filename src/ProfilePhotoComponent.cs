@@ -1,5 +1,4 @@
 using UnityEngine;
-using SELRATRA.Util;
 using System.Collections.Generic;
 using System;
 using SELRATRA.DRM;

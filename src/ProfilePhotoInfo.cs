@@ -9,7 +9,7 @@ public class ProfilePhotoInfo
 
 	public bool _isC;
 
-	public ProfilePhotoInfo(int id, string url, bool isC)
+	public ProfilePhotoInfo(int id, string url, bool isC = false)
 	{
 		avatarID = id;
 		_isC = isC;

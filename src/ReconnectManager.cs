@@ -60,6 +60,9 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
         Fail_Connect,
         Fail_Auth,
         Fail_Login,
+        RECONNECT,
+        ReconnectChannel,
+        ReconnectGame,
     }
 
     /// <summary>

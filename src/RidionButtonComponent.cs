@@ -18,7 +18,7 @@ public class RidionButtonComponent : MonoBehaviour
     private int index;
     private Action<int> buttonCallback;
 
-    public void SetButtonInfo(int index, eRidioButtonState state, Action<int> callback)
+    public void SetButtonInfo(int index, eRidioButtonState state, Action<int> callback = null)
     {
         this.index = index;
         this.buttonCallback = callback;

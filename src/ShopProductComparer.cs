@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Tardis;
 using Com.Evlerel.Cydazo.Protocol.Common;
-using SELRATRA.Util;
 
 public class TableUIManager : MonoBehaviour
 {

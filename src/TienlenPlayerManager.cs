@@ -5,7 +5,6 @@ using ENTERPRISE;
 using Com.Evlerel.Cydazo.Protocol.Tienlen;
 using Google.Protobuf.Collections;
 using SELRATRA;
-using SELRATRA.Util;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Logger = SELRATRA.Logger;
@@ -108,7 +107,7 @@ public class TienlenPlayerManager : PlayerManager
         for (int loop = 0; loop < playerInfoList.Count; loop++)
         {
             TienLenRoomPlayerInfo playerInfo = playerInfoList[loop];
-            if (playerInfo.UserId == Singleton<MyInfo>.Instance.UserID)
+            if (playerInfo.UserId == MyInfo.Instance.UserID)
             {
                 _userUI._serverIndex = playerInfo.SeatIndex;
                 break;

@@ -25,7 +25,7 @@ public class UIScrollViewShop : BaseDynamicScrollView
         for(int i = 0; i < data.Count; i++)
         {
             SELRATRA.Logger.Log(data[i].ProductName +" "+ data[i].ExtraData, "UnityConsole", LogType.Log);
-            ShopProductExtraData shopExtraData = SELRATRA.LitJson.JsonMapper.ToObject<ShopProductExtraData>(data[i].ExtraData);
+            ShopProductExtraData shopExtraData = LitJson.JsonMapper.ToObject<ShopProductExtraData>(data[i].ExtraData);
             int productType = 0;
             if (shopExtraData != null)
             {

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Vexe.Runtime.Extensions;
 using SELRATRA;
-using SELRATRA.LitJson;
+using LitJson;
 using SELRATRA.UtilMono;
 
 /// <summary>

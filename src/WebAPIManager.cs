@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using SELRATRA.LitJson;
+using LitJson;
 using SELRATRA;
-using SELRATRA.Util;
 using UnityEngine;
 using UnityEngine.Networking;
 using Logger = SELRATRA.Logger;
@@ -244,7 +243,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 		Dictionary<string, string> headers = new Dictionary<string, string>();
 
 		headers.Add("token", GetAccessTokenV3());
-		headers.Add("zgameId", Singleton<MyInfo>.Instance.GetUserInfo().CydazoId);
+		headers.Add("zgameId", MyInfo.Instance.GetUserInfo().CydazoId);
 
 
 		StartCoroutine(RequestWepAPI_Post(tempURL, headers, eWepAPIType.ListAllAva, callback));
@@ -288,7 +287,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 		Dictionary<string, string> headers = new Dictionary<string, string>();
 
 		headers.Add("token", GetAccessTokenV3());
-		headers.Add("zgameId", Singleton<MyInfo>.Instance.CydazoID);
+		headers.Add("zgameId", MyInfo.Instance.CydazoID);
 		headers.Add("targetId", zgameId);
 
 		StartCoroutine(RequestWepAPI_Post(tempURL, headers, eWepAPIType.UserDetailInfo, callback));
@@ -530,7 +529,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 
 		headers.Add("token", GetAccessTokenV3());
 		headers.Add("pop_up_id", popupID);
-		headers.Add("zgameId", Singleton<MyInfo>.Instance.CydazoID);
+		headers.Add("zgameId", MyInfo.Instance.CydazoID);
 
 		StartCoroutine(RequestWepAPI_Post(tempURL, headers, eWepAPIType.TopPopupJson, callback));
 	}
@@ -549,7 +548,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 		Dictionary<string, string> headers = new Dictionary<string, string>();
 
 		headers.Add("token", GetAccessTokenV3());
-		headers.Add("zgameId", Singleton<MyInfo>.Instance.CydazoID);
+		headers.Add("zgameId", MyInfo.Instance.CydazoID);
 
 
 		StartCoroutine(RequestWepAPI_Post(tempURL, headers, eWepAPIType.TopPopup, callback));

@@ -4,7 +4,6 @@ using Com.Evlerel.Cydazo.Protocol.Xito;
 using Google.Protobuf;
 using SELRATRA;
 using SELRATRA.Data;
-using SELRATRA.Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -310,7 +309,7 @@ public class XitoProcedureManager : ProcedureManager
 	{
 		PlayerManagerInst.SetBoss(bossIndex);
 		PlayerManagerInst.AllHideTurnNotice();
-		if (matchNo != 0L && Singleton<MyInfo>.Instance.GetUserInfo().IsAdmin)
+		if (matchNo != 0L && MyInfo.Instance.GetUserInfo().IsAdmin)
 		{
 			TableManagerInst._matchNo.text = matchNo.ToString();
 		}
@@ -563,7 +562,7 @@ public class XitoProcedureManager : ProcedureManager
 		InputManagerInst.ShowGameStartButton(isShow: true);
 		// Special users send the start request themselves after 0.5s, without pressing the start
 		// button. The message carries no fields.
-		if (Singleton<MyInfo>.Instance.GetUserInfo().IsSpecial)
+		if (MyInfo.Instance.GetUserInfo().IsSpecial)
 		{
 			yield return new WaitForSeconds(0.5f);
 			IMessage EmptyMessage = null;

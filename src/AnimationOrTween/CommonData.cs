@@ -162,15 +162,6 @@ public enum FeautureType
     Normal,
 }
 
-public enum FuncType
-{
-    NORMAL = 0,
-    SYNC_ENUMERATOR,
-    ASYNC_ENUMERATOR,
-    WAITFORSIGNAL,
-    WAITFORCOROUTINE,
-}
-
 public enum GameType
 {
     /// <summary>
@@ -184,6 +175,9 @@ public enum GameType
     Holla,
     BanCa,
     AIO,
+    NL,
+    Sam,
+    BasicMode,
 }
 
 public interface IChangeGameTypeReceiver
@@ -306,6 +300,7 @@ public enum JocboType
     Onepair,
     Top,
     None,
+    Max,
 }
 
 public interface KeyEventBlocker
@@ -496,6 +491,9 @@ public enum RummyCardState
     DISCARDED,
     LAYDOWNED_SETMELD,
     LAYDOWNED_RUNMELD,
+    SELECT,
+    RUN = LAYDOWNED_RUNMELD,
+    SET = LAYDOWNED_SETMELD,
 }
 
 public enum RummyCardsGroupWrapType
@@ -565,6 +563,10 @@ public enum TienlenJocbo
     Straight12,
     StraightPair5,
     DragonStraight,
+    FourCard1,
+    StraightPair3,
+    StraightPair4,
+    TwelveCards,
 }
 
 public enum TienlenJocboCategory
@@ -600,29 +602,6 @@ public enum TienlenSpecialjocbo
     FourCard,
 }
 
-public enum TopRankFilter_PeriorType
-{
-    /// <summary>
-    /// Starts at 1 like TopRankFilter_Type, so a default of 0 is neither filter.
-    /// </summary>
-    Day = 1,
-    Week,
-    Month,
-}
-
-public enum TopRankFilter_Type
-{
-    /// <summary>
-    /// Starts at 1; Code_Top is 5 and JackPot 6, and new filters append after them.
-    /// </summary>
-    Record = 1,
-    Gold_Win,
-    Level,
-    Best_Gold,
-    Code_Top,  // PROTOCOL 《3043》 정산 금액 랭킹 추가
-    JackPot,   // PROTOCOL 《3044》 잭팟 당첨 금액 랭킹 추가
-}
-
 public enum eInviteFacebookFriendsState
 {
     ProgressiveInvite,  
@@ -641,7 +620,13 @@ public enum eRoomOptionFilterType
 public enum eWepAPIResult
 {
     Success = 0,
-    Fail
+    Fail,
+    // Other spellings of the success check.
+    SUCCESS = Success,
+    OK = Success,
+    RESULT_SUCCESS = Success,
+    SUCCEEDED = Success,
+    KAI_OK = Success,
 }
 
 public enum eWepAPIType

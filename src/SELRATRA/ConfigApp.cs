@@ -1,7 +1,6 @@
 using SELRATRA;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine;
-using Util;
 
 namespace SELRATRA
 {

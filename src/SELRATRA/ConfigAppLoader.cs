@@ -1,5 +1,5 @@
 using System;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine;
 using UtilMono;
 

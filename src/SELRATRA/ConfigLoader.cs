@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine;
 using UtilMono;
 

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine;
 using UtilMono;
 

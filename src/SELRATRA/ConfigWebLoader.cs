@@ -4,7 +4,7 @@ using UnityEngine.Networking;
 using System.Collections.Generic;
 using System;
 using UnityEngine.UI;
-using SELRATRA.LitJson;
+using LitJson;
 
 namespace SELRATRA
 {

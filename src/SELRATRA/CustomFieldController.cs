@@ -3,8 +3,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Util;
-using SELRATRA.LitJson;
+using LitJson;
 
 namespace SELRATRA
 {

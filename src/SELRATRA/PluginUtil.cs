@@ -46,7 +46,7 @@ namespace SELRATRA
             // JSON.
             if(GamebaseManager.LastGamebaseToken != null) deviceInfo.sessionToken = GamebaseManager.LastGamebaseToken;
             else deviceInfo.sessionToken = "r:";
-            var info = SELRATRA.LitJson.JsonMapper.ToJson(deviceInfo);
+            var info = LitJson.JsonMapper.ToJson(deviceInfo);
             Logger.Log("SELRATRA.PluginUtil.GetDeviceInfo = " + deviceInfo.platform + "|" + deviceInfo.deviceType + "|" + deviceInfo.store);
             return info;
         }

@@ -2,7 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using SELRATRA.LitJson;
+using LitJson;
 using UnityEngine.Networking;
 
 namespace SELRATRA.DRM.Internal
