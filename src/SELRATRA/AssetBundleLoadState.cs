@@ -1,0 +1,10 @@
+namespace SELRATRA
+{
+	public enum AssetBundleLoadState
+	{
+		None,
+		Loading,
+		Loaded,
+		Failed,
+	}
+}
