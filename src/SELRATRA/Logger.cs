@@ -91,11 +91,11 @@ namespace SELRATRA
 		}
 
 		/// <summary>
-		/// Shown only when the debug info level the config set reaches the message's level.
+		/// Shown only when the network log level the config set reaches the message's level.
 		/// </summary>
 		public static void LvNetwork(string msg, int level)
 		{
-			if (SELRATRACoreInspector.Instance != null && level <= SELRATRACoreInspector.Instance.debugInfoLevel)
+			if (SELRATRACoreInspector.Instance != null && level <= (int)SELRATRACoreInspector.Instance.networkLogLevel)
 			{
 				Log(msg, "Network", LogType.Log);
 			}
