@@ -333,9 +333,9 @@ public class CardUI : RecycleMono
 		string textKind = type.ToString().ToLower();
 
 		_cardNum.spriteName = string.Format("card_num_red_{0}", textNum);
-		// Dia and Hart numbers get white and others black. SetColor multiplies by this base, so
+		// Dia and Heart numbers get white and others black. SetColor multiplies by this base, so
 		// tinting keeps the difference.
-		_cardNumColor = (CardShape.Dia == type || CardShape.Hart == type) ? Color.white : Color.black;
+		_cardNumColor = (CardShape.Dia == type || CardShape.Heart == type) ? Color.white : Color.black;
 		_cardNum.color = _cardNumColor;
 
 		_cardSmallKind.spriteName = string.Format("card_{0}_s", textKind);
@@ -344,8 +344,8 @@ public class CardUI : RecycleMono
 		{
 			string bigKindText = string.Empty;
 			Vector2 pos = BigKindCharPos;
-			// Face cards use a picture sprite at the picture position. Hart with CARD_Q gives
-			// "card_hart_q"; other numbers give "card_hart".
+			// Face cards use a picture sprite at the picture position. Heart with CARD_Q gives
+			// "card_heart_q"; other numbers give "card_heart".
 			if (CardNumber.CARD_J == number || CardNumber.CARD_Q == number || CardNumber.CARD_K == number)
 			{
 				bigKindText = "_" + number.ToString().Replace("CARD_", "").ToLower();

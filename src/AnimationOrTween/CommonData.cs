@@ -565,6 +565,10 @@ public enum TienlenJocbo
     Straight12,
     StraightPair5,
     DragonStraight,
+    FourCard1,
+    StraightPair3,
+    StraightPair4,
+    TwelveCards,
 }
 
 public enum TienlenJocboCategory
