@@ -450,7 +450,7 @@ public class TienlenPlayerManager : PlayerManager
 
     /// <summary>
     /// Returns server indices in seating order starting from the boss and wrapping around; e.g.
-    /// with 4 seats and the boss at client index 2, the order checked is 2, 3, 0, 1, and empty
+    /// with 4 seats and the boss at server index 2, the order checked is 2, 3, 0, 1, and empty
     /// seats are left out. The list is empty if no boss UI is found.
     /// </summary>
     public List<int> GetOrderedServerListByBoss()
@@ -463,13 +463,12 @@ public class TienlenPlayerManager : PlayerManager
             return orderedServerIndexList;
         }
 
-        int bossClientIndex = bossUI._clientIndex;
         for (int loop = 0; loop < MaxPlayerCount; loop++)
         {
-            int index = (bossClientIndex + loop) % MaxPlayerCount;
-            if (_joinedPlayerIndex.ContainsValue(index))
+            int index = (_bossServerIndex + loop) % MaxPlayerCount;
+            if (_joinedPlayerIndex.ContainsKey(index))
             {
-                orderedServerIndexList.Add(GetServerIndex(index));
+                orderedServerIndexList.Add(index);
             }
         }
         

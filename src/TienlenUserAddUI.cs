@@ -365,8 +365,8 @@ public class TienlenUserAddUI : UserAddUI
 
     /// <summary>
     /// Walks the seats after ours, wrapping by modulo, and returns the first one still holding
-    /// cards, or null if all are empty. Assumes the dictionary keys are the server indexes 0 to
-    /// Count - 1.
+    /// cards, or null if all are empty. The dictionary is keyed by client slot, so each seat is
+    /// looked up by its server index.
     /// </summary>
     private TienlenPlayerUI GetNextPlayingPlayer()
     {
@@ -376,9 +376,9 @@ public class TienlenUserAddUI : UserAddUI
             // 현재 인덱스를 기준으로 일정 간격으로 움직이기 위해 인덱스에 i를 더함
             int adjustedIndex = (_playerUI._serverIndex + i) % _tienlenPlayersUI.Count;
             // 현재 슬롯을 포함한 일정 간격의 플레이어들을 가져옴
-            var playerUI = _tienlenPlayersUI[adjustedIndex];
+            var playerUI = _tienlenPlayersUI.Values.FirstOrDefault(e => e._serverIndex == adjustedIndex);
 
-            if(playerUI._cardList.Count == 0)
+            if(playerUI == null || playerUI._cardList.Count == 0)
             {
                 continue;
             }
