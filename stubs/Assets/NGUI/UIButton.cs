@@ -15,8 +15,8 @@ public class UIButton : MonoBehaviour
 		if (current == null && isEnabled)
 		{
 			current = this;
-			EventDelegate.Execute(onClick);
-			current = null;
+			try { EventDelegate.Execute(onClick); }
+			finally { current = null; }
 		}
 	}
 }
@@ -43,8 +43,8 @@ public class UIEventTrigger : MonoBehaviour
 	{
 		if (current != null || !NGUITools.TakesInput(gameObject)) return;
 		current = this;
-		EventDelegate.Execute(list);
-		current = null;
+		try { EventDelegate.Execute(list); }
+		finally { current = null; }
 	}
 }
 

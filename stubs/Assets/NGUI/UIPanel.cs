@@ -173,8 +173,8 @@ public class SpringPanel : MonoBehaviour
 		if (done && onFinished != null)
 		{
 			current = this;
-			onFinished();
-			current = null;
+			try { onFinished(); }
+			finally { current = null; }
 		}
 	}
 

@@ -49,8 +49,8 @@ public class UIToggle : MonoBehaviour
 		if (notify && current == null)
 		{
 			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
+			try { EventDelegate.Execute(onChange); }
+			finally { current = null; }
 		}
 	}
 }
@@ -91,8 +91,8 @@ public class UIInput : MonoBehaviour
 		{
 			UIInput last = current;
 			current = this;
-			EventDelegate.Execute(onChange);
-			current = last;
+			try { EventDelegate.Execute(onChange); }
+			finally { current = last; }
 		}
 	}
 }
@@ -123,8 +123,8 @@ public class UIProgressBar : MonoBehaviour
 		if (notify && current == null)
 		{
 			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
+			try { EventDelegate.Execute(onChange); }
+			finally { current = null; }
 		}
 	}
 }
@@ -158,8 +158,8 @@ public class UIPopupList : MonoBehaviour
 		if (notify && value != null && current == null)
 		{
 			current = this;
-			EventDelegate.Execute(onChange);
-			current = null;
+			try { EventDelegate.Execute(onChange); }
+			finally { current = null; }
 		}
 	}
 }

@@ -39,8 +39,8 @@ public abstract class UITweener : MonoBehaviour
 			if (current == null)
 			{
 				current = this;
-				EventDelegate.Execute(onFinished);
-				current = null;
+				try { EventDelegate.Execute(onFinished); }
+				finally { current = null; }
 			}
 		}
 	}
