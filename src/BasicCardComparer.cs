@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Com.Evlerel.Cydazo.Protocol.Common;
 
 /// <summary>
 /// Base for orderings that sort by rank first and suit second. The overloads taking a bare rank or

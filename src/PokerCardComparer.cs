@@ -1,3 +1,4 @@
+using Com.Evlerel.Cydazo.Protocol.Common;
 /// <summary>
 /// Same rank-then-suit rule as BasicCardComparer, but ranks follow PKUtils.pokerRankOrder, while
 /// suits use the same pokerSuitOrder.

@@ -20,7 +20,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pbr::MessageDescriptor Descriptor {
       // Index 34 ties this class to a fixed position in the schema descriptor's message list.
       // Adding or reordering messages ahead of it shifts every index from there on.
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[34]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[34]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -308,7 +308,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<FreeGoldToS> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[35]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[35]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -386,7 +386,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<FreeGoldToC> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[36]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[36]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -640,7 +640,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<FreeGoldInfoReply> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[37]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[37]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -798,7 +798,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<DisconnectInfoReply> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[38]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[38]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -940,7 +940,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
 
     public static pbr::MessageDescriptor Descriptor {
       // Index 39 must stay in step with this message's position in the descriptor's message list.
-      get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[39]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[39]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

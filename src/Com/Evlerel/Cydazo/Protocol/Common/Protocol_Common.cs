@@ -26,7 +26,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pbr::MessageDescriptor Descriptor {
         // This index must match the message's position in the file descriptor's type list, or
         // reflection and JSON output will use the wrong schema.
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[107]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[107]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -205,7 +205,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<NoticeSafeMoneyUpdateToC> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[108]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[108]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -453,7 +453,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<PlayerInviteToC> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[109]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[109]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -740,7 +740,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<UpdateFriendBlockStateRequest> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[110]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[110]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

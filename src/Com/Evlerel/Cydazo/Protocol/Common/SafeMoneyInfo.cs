@@ -395,6 +395,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
       /// </summary>
       public enum eUpgradePackType {
         [pbr::OriginalName("UNDEFINED")] Undefined = 0,
+        [pbr::OriginalName("UNDEFINED", PreferredAlias = false)] None = 0,
         [pbr::OriginalName("FREE")] Free = 1,
         [pbr::OriginalName("SILVER")] Silver = 2,
         [pbr::OriginalName("PREMIUM")] Premium = 3,

@@ -18,7 +18,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     private static readonly pb::MessageParser<AddGameFriendReply> _parser = new pb::MessageParser<AddGameFriendReply>(() => new AddGameFriendReply());
     public static pb::MessageParser<AddGameFriendReply> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[30]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[30]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -156,7 +156,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     private static readonly pb::MessageParser<SendGoldGiftRequest> _parser = new pb::MessageParser<SendGoldGiftRequest>(() => new SendGoldGiftRequest());
     public static pb::MessageParser<SendGoldGiftRequest> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[31]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[31]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -311,7 +311,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     private static readonly pb::MessageParser<SendGoldGiftReply> _parser = new pb::MessageParser<SendGoldGiftReply>(() => new SendGoldGiftReply());
     public static pb::MessageParser<SendGoldGiftReply> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[32]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[32]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -565,7 +565,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     private static readonly pb::MessageParser<SendChipGiftRequest> _parser = new pb::MessageParser<SendChipGiftRequest>(() => new SendChipGiftRequest());
     public static pb::MessageParser<SendChipGiftRequest> Parser { get { return _parser; } }
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::CydazoGameProtoReflection.Descriptor.MessageTypes[33]; }
+        get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoGameProtoReflection.Descriptor.MessageTypes[33]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

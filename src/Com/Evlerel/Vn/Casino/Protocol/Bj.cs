@@ -15,6 +15,7 @@ namespace Com.Evlerel.Vn.Casino.Protocol {
   /// </summary>
   public enum BJAction {
     [pbr::OriginalName("IDLE")] Idle = 0,
+    [pbr::OriginalName("IDLE", PreferredAlias = false)] Nothing = 0,
     [pbr::OriginalName("STAND")] Stand = 1,
     [pbr::OriginalName("HIT")] Hit = 2,
     [pbr::OriginalName("DOUBLE_DOWN")] DoubleDown = 3,

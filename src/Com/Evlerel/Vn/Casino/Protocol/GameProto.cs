@@ -120,6 +120,7 @@ namespace Com.Evlerel.Vn.Casino.Protocol {
   /// </summary>
   public enum Result {
     [pbr::OriginalName("SUCCESS")] Success = 0,
+    [pbr::OriginalName("SUCCESS", PreferredAlias = false)] Res200 = 0,
     [pbr::OriginalName("ERROR")] Error = 1,
   }
 
@@ -136,6 +137,7 @@ namespace Com.Evlerel.Vn.Casino.Protocol {
   /// </summary>
   public enum GameState {
     [pbr::OriginalName("PLAYING")] Playing = 0,
+    [pbr::OriginalName("PLAYING", PreferredAlias = false)] Bjgameprepare = 0,
     [pbr::OriginalName("WAITTING")] Waitting = 1,
   }
   #endregion
