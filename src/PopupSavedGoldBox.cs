@@ -158,7 +158,7 @@ public class PopupSavedGoldBox : SELRATRA.PopupBase, IEscapeSignalReceiver
 	{
         ConsumeReply packet = (ConsumeReply)message;
 
-        if (packet.Res == ConsumeReply.Types.eResult.Success)
+        if (packet.Res == ConsumeReply.Types.eRes.Success)
         {	
             // This log dereferences UserCurrencyInfo before the null check below, so a null there
             // throws first.

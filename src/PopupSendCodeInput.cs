@@ -56,7 +56,7 @@ public class PopupSendCodeInput : SELRATRA.PopupBase, IEscapeSignalReceiver
 		// Hides before showing the result so the result popup is not covered.
 		Hide();
 
-        if (RedeemReply.Types.eResult.Success == packet.Res)
+        if (RedeemReply.Types.eRes.Success == packet.Res)
         {
             // This log dereferences UserCurrencyInfo before the null check.
             SELRATRA.Logger.Log("============================================Redeem success " + packet.UserCurrencyInfo.GameMoney.ToString());

@@ -12,6 +12,13 @@ using scg = global::System.Collections.Generic;
 namespace Com.Evlerel.Cydazo.Protocol.Common {
 
   /// <summary>Holder for reflection information generated from CydazoCommonProto.proto</summary>
+  /// <remarks>
+  /// No encoded copy of this file came with the project: it is rebuilt from the classes that index
+  /// into it (field numbers and wire types from their code) and the names the other files import.
+  /// Slots 6, 7, 42 and 43 are placeholders with no class, so that the existing index literals
+  /// stay right. UserCurrencyInfo, DeviceInfo, LocationInfo, DeviceType and the messages at 36-44
+  /// have no schema anywhere: their field numbers and enum values are guessed from their callers.
+  /// </remarks>
   public static partial class CydazoCommonProtoReflection {
 
     #region Descriptor

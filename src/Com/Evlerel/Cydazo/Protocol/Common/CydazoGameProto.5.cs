@@ -3576,6 +3576,11 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     }
 
     /// <summary>Field number for the "type" field.</summary>
+    public static partial class Types {
+      /// <summary>Values of Type. Not in the descriptor; the numbers are guessed.</summary>
+      public enum Type { Add = 0, Delete = 1 }
+    }
+
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -5240,6 +5245,11 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     }
 
     /// <summary>Field number for the "ret_code" field.</summary>
+    public static partial class Types {
+      /// <summary>Values of RetCode. Not in the descriptor; RetOk = 0 is guessed.</summary>
+      public enum eRetCode { RetOk = 0 }
+    }
+
     public const int RetCodeFieldNumber = 1;
     private int retCode_;
     public int RetCode {

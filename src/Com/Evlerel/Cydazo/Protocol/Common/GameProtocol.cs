@@ -410,6 +410,11 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
       return new FreeGoldToC(this);
     }
 
+    public static class Types {
+      /// <summary>Values of RetCode. Not in the descriptor; the numbers are guessed.</summary>
+      public enum eRetCode { RetOk = 0, RetFail = 1, RetDeny = 2, RetEarlyRequest = 3, RetNotConfirm = 4, RetNotTimeToFree = 5 }
+    }
+
     public const int RetCodeFieldNumber = 1;
     /// <summary>
     /// RetCode here is a plain int, not an enum like the one in SendChipGiftReply. A result of 0 is

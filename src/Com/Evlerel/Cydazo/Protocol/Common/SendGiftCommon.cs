@@ -176,6 +176,11 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
       return new SendGoldGiftRequest(this);
     }
 
+    public static class Types {
+      /// <summary>Values of GiftType. Not in the descriptor; the lobby logs its gift type as 1.</summary>
+      public enum eGiftType { GiftTypeLobby = 1 }
+    }
+
     public const int GiftTypeFieldNumber = 1;
     private int giftType_;
     public int GiftType {
@@ -583,6 +588,11 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
 
     public SendChipGiftRequest Clone() {
       return new SendChipGiftRequest(this);
+    }
+
+    public static class Types {
+      /// <summary>Values of GiftType. Not in the descriptor; the lobby logs its gift type as 1.</summary>
+      public enum eGiftType { GiftTypeLobby = 1 }
     }
 
     public const int GiftTypeFieldNumber = 1;
