@@ -25,7 +25,7 @@ public class ProtocolTests
         TypeRegistry.FromFiles(files.ToArray());
 
         // Every message class reads back its own descriptor (the index literals point at the right
-        // entry) and formats as JSON with its enum fields set.
+        // entry), reaches every field through its accessor and formats as JSON with its enum fields set.
         var messages = Types.Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract).ToList();
         Assert.True(messages.Count > 400);
         foreach (var t in messages)
@@ -33,8 +33,13 @@ public class ProtocolTests
             var d = (MessageDescriptor)t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
             Assert.True(d.ClrType == t, t.FullName + " -> " + d.FullName);
             var m = (IMessage)Activator.CreateInstance(t);
-            foreach (var f in d.Fields.InFieldNumberOrder().Where(f => f.FieldType == FieldType.Enum && !f.IsRepeated))
-                f.Accessor.SetValue(m, Enum.ToObject(t.GetProperty(f.PropertyName).PropertyType, 1));
+            foreach (var f in d.Fields.InFieldNumberOrder())
+            {
+                // The accessor binds the property the Reflection list names for the field.
+                f.Accessor.GetValue(m);
+                if (f.FieldType == FieldType.Enum && !f.IsRepeated)
+                    f.Accessor.SetValue(m, Enum.ToObject(t.GetProperty(f.PropertyName).PropertyType, 1));
+            }
             Assert.NotNull(m.ToString());
         }
     }
