@@ -15,7 +15,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
   /// <remarks>
   /// No encoded copy of this file came with the project: it is rebuilt from the classes that index
   /// into it (field numbers and wire types from their code) and the names the other files import.
-  /// Slots 6, 7, 42 and 43 are placeholders with no class, so that the existing index literals
+  /// Slots 6, 7 and 43 are placeholders with no class, so that the existing index literals
   /// stay right. UserCurrencyInfo, DeviceInfo, LocationInfo, DeviceType and the messages at 36-44
   /// have no schema anywhere: their field numbers and enum values are guessed from their callers.
   /// </remarks>
@@ -331,50 +331,52 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
             "bS5uaG5lbnQub25nYW1lLnByb3RvY29sLmNvbW1vbi5HYW1lVHlwZVIIZ2Ft",
             "ZVR5cGUiFgoUR2V0VGltZVJlbWFpblJlcXVlc3QiNAoSR2V0VGltZVJlbWFp",
             "blJlcGx5Eh4KCnJlbWFpblRpbWUYASABKANSCnJlbWFpblRpbWUiIgogR2V0",
-            "QWR2ZXJ0aXNlbWVudEF2YWlsYWJsZVJlcXVlc3QiQQobQWR2ZXJ0aXNlbWVu",
-            "dEF2YWlsYWJsZVJlcGx5EiIKDGNhblZpZXdWaWRlbxgBIAEoCFIMY2FuVmll",
-            "d1ZpZGVvIjMKE0V2ZW50TG9naW5Cb251c05vdGkSHAoJc2hvd1BvcHVwGAEg",
-            "ASgIUglzaG93UG9wdXAiGwoZR2V0RXZlbnRMb2dpbkJvbnVzSW5mb1JlcSIM",
-            "CgpSZXNlcnZlZDQyIgwKClJlc2VydmVkNDMiGQoXR2V0QWRzUmV3YXJkTGlz",
-            "dFJlcXVlc3QiRgoRQWRzUmV3YXJkSXRlbUluZm8SEgoEZ29sZBgBIAEoA1IE",
-            "Z29sZBIdCgppc19kaXNwbGF5GAIgASgIUglpc0Rpc3BsYXkilAUKFUdldEFk",
-            "c1Jld2FyZExpc3RSZXBseRJlChRhZHNfcmV3YXJkX2l0ZW1faW5mbxgBIAMo",
-            "CzI0LmNvbS5uaG5lbnQub25nYW1lLnByb3RvY29sLmNvbW1vbi5BZHNSZXdh",
-            "cmRJdGVtSW5mb1IRYWRzUmV3YXJkSXRlbUluZm8SIAoLY3VycmVudFZpZXcY",
-            "AiABKAVSC2N1cnJlbnRWaWV3EiAKC3ZpZXdSZXF1aXJlGAMgASgFUgt2aWV3",
-            "UmVxdWlyZRIgCgtlbmFibGVFdmVudBgEIAEoCFILZW5hYmxlRXZlbnQSGgoI",
-            "d2FpdFRpbWUYBSABKAVSCHdhaXRUaW1lEnMKD3JlYXNvbkxpbWl0VHlwZRgG",
-            "IAEoDjJJLmNvbS5uaG5lbnQub25nYW1lLnByb3RvY29sLmNvbW1vbi5HZXRB",
-            "ZHNSZXdhcmRMaXN0UmVwbHkuZVJlYXNvbkxpbWl0VHlwZVIPcmVhc29uTGlt",
-            "aXRUeXBlEioKEGN1cnJlbnRWaWV3VG9kYXkYByABKAVSEGN1cnJlbnRWaWV3",
-            "VG9kYXkSIgoMbWF4Vmlld1RvZGF5GAggASgFUgxtYXhWaWV3VG9kYXkizAEK",
-            "EGVSZWFzb25MaW1pdFR5cGUSCAoETk9ORRAAEhwKGE1BWF9WSUVXX0FDQ09V",
-            "TlRfUEVSX0RBWRABEhsKF01BWF9WSUVXX0RFVklDRV9QRVJfREFZEAISIwof",
-            "TUFYX1ZJRVdfQUNDT1VOVF9ERVZJQ0VfUEVSX0RBWRADEg0KCUVORF9FVkVO",
-            "VBAEEiYKIk1BWF9WSUVXX0FDQ09VTlRfREVWSUNFX0lQX1BFUl9EQVkQBRIX",
-            "ChNNQVhfVklFV19JUF9QRVJfREFZEAYiFQoTQ29uc3VtZUdhY2hhUmVxdWVz",
-            "dCKFAgoRQ29uc3VtZUdhY2hhUmVwbHkSHgoKZ29sZFJld2FyZBgBIAEoA1IK",
-            "Z29sZFJld2FyZBIgCgtjdXJyZW50VmlldxgCIAEoBVILY3VycmVudFZpZXcS",
-            "IAoLdmlld1JlcXVpcmUYAyABKAVSC3ZpZXdSZXF1aXJlEiAKC2VuYWJsZUV2",
-            "ZW50GAQgASgIUgtlbmFibGVFdmVudBIaCgh3YWl0VGltZRgFIAEoBVIId2Fp",
-            "dFRpbWUSKgoQY3VycmVudFZpZXdUb2RheRgGIAEoBVIQY3VycmVudFZpZXdU",
-            "b2RheRIiCgxtYXhWaWV3VG9kYXkYByABKAVSDG1heFZpZXdUb2RheSLpAgoR",
-            "T25nYW1lTWlzc2lvbkluZm8SDgoCaWQYASABKAVSAmlkEhIKBHR5cGUYAiAB",
-            "KAVSBHR5cGUSFAoFbGV2ZWwYAyABKAVSBWxldmVsEh4KCnBhcmFtZXRlcnMY",
-            "BCADKANSCnBhcmFtZXRlcnMSKgoQcmVxdWlyZW1lbnRWYWx1ZRgFIAEoA1IQ",
-            "cmVxdWlyZW1lbnRWYWx1ZRIaCghwcm9ncmVzcxgGIAEoA1IIcHJvZ3Jlc3MS",
-            "FgoGc3RhdHVzGAcgASgFUgZzdGF0dXMSHgoKcmV3YXJkR29sZBgIIAEoA1IK",
-            "cmV3YXJkR29sZBIoCg9yZXF1aXJlbWVudFR5cGUYCSABKAVSD3JlcXVpcmVt",
-            "ZW50VHlwZRIUCgVvcmRlchgKIAEoBVIFb3JkZXISHgoKaXNNYXhMZXZlbBgL",
-            "IAEoCFIKaXNNYXhMZXZlbBIaCghjYXRlZ29yeRgMIAEoBVIIY2F0ZWdvcnki",
-            "HwoLQmxhY2tJcExpc3QSEAoDaXBzGAEgAygJUgNpcHMiGwoFQmxhY2sSEgoE",
-            "Z2FtZRgBIAEoCVIEZ2FtZSpUCghHYW1lVHlwZRILCgdOT19HQU1FEAASCAoE",
-            "WElUTxABEgsKB1RJRU5MRU4QAhIPCgtUSUVOTEVOXzFfMRADEgkKBUhPTExB",
-            "EAQSCAoEQklYQRAFKpEBChVVc2VyVHJhbnNmZXJEaXJlY3Rpb24SDwoLTk9f",
-            "VFJBTlNGRVIQABISCg5TUEFDRV9UT19MT0JCWRABEhQKEExPQkJZX1RPX0NI",
-            "QU5ORUwQAhIUChBDSEFOTkVMX1RPX0xPQkJZEAMSEgoOTE9CQllfVE9fU1BB",
-            "Q0UQBBITCg9ST09NX1RPX0NIQU5ORUwQBSodCgpEZXZpY2VUeXBlEgYKAlBD",
-            "EAASBwoDU01UEAFiBnByb3RvMw=="));
+            "QWR2ZXJ0aXNlbWVudEF2YWlsYWJsZVJlcXVlc3QiXAoaQWR2ZXJ0aXNlbWVu",
+            "dEF2YWlsYWJsZUluZm8SIgoMY2FuVmlld1ZpZGVvGAEgASgIUgxjYW5WaWV3",
+            "VmlkZW8SGgoId2FpdFRpbWUYAiABKAVSCHdhaXRUaW1lIkEKG0FkdmVydGlz",
+            "ZW1lbnRBdmFpbGFibGVSZXBseRIiCgxjYW5WaWV3VmlkZW8YASABKAhSDGNh",
+            "blZpZXdWaWRlbyIzChNFdmVudExvZ2luQm9udXNOb3RpEhwKCXNob3dQb3B1",
+            "cBgBIAEoCFIJc2hvd1BvcHVwIhsKGUdldEV2ZW50TG9naW5Cb251c0luZm9S",
+            "ZXEiDAoKUmVzZXJ2ZWQ0MyIZChdHZXRBZHNSZXdhcmRMaXN0UmVxdWVzdCJG",
+            "ChFBZHNSZXdhcmRJdGVtSW5mbxISCgRnb2xkGAEgASgDUgRnb2xkEh0KCmlz",
+            "X2Rpc3BsYXkYAiABKAhSCWlzRGlzcGxheSKUBQoVR2V0QWRzUmV3YXJkTGlz",
+            "dFJlcGx5EmUKFGFkc19yZXdhcmRfaXRlbV9pbmZvGAEgAygLMjQuY29tLm5o",
+            "bmVudC5vbmdhbWUucHJvdG9jb2wuY29tbW9uLkFkc1Jld2FyZEl0ZW1JbmZv",
+            "UhFhZHNSZXdhcmRJdGVtSW5mbxIgCgtjdXJyZW50VmlldxgCIAEoBVILY3Vy",
+            "cmVudFZpZXcSIAoLdmlld1JlcXVpcmUYAyABKAVSC3ZpZXdSZXF1aXJlEiAK",
+            "C2VuYWJsZUV2ZW50GAQgASgIUgtlbmFibGVFdmVudBIaCgh3YWl0VGltZRgF",
+            "IAEoBVIId2FpdFRpbWUScwoPcmVhc29uTGltaXRUeXBlGAYgASgOMkkuY29t",
+            "Lm5obmVudC5vbmdhbWUucHJvdG9jb2wuY29tbW9uLkdldEFkc1Jld2FyZExp",
+            "c3RSZXBseS5lUmVhc29uTGltaXRUeXBlUg9yZWFzb25MaW1pdFR5cGUSKgoQ",
+            "Y3VycmVudFZpZXdUb2RheRgHIAEoBVIQY3VycmVudFZpZXdUb2RheRIiCgxt",
+            "YXhWaWV3VG9kYXkYCCABKAVSDG1heFZpZXdUb2RheSLMAQoQZVJlYXNvbkxp",
+            "bWl0VHlwZRIICgROT05FEAASHAoYTUFYX1ZJRVdfQUNDT1VOVF9QRVJfREFZ",
+            "EAESGwoXTUFYX1ZJRVdfREVWSUNFX1BFUl9EQVkQAhIjCh9NQVhfVklFV19B",
+            "Q0NPVU5UX0RFVklDRV9QRVJfREFZEAMSDQoJRU5EX0VWRU5UEAQSJgoiTUFY",
+            "X1ZJRVdfQUNDT1VOVF9ERVZJQ0VfSVBfUEVSX0RBWRAFEhcKE01BWF9WSUVX",
+            "X0lQX1BFUl9EQVkQBiIVChNDb25zdW1lR2FjaGFSZXF1ZXN0IoUCChFDb25z",
+            "dW1lR2FjaGFSZXBseRIeCgpnb2xkUmV3YXJkGAEgASgDUgpnb2xkUmV3YXJk",
+            "EiAKC2N1cnJlbnRWaWV3GAIgASgFUgtjdXJyZW50VmlldxIgCgt2aWV3UmVx",
+            "dWlyZRgDIAEoBVILdmlld1JlcXVpcmUSIAoLZW5hYmxlRXZlbnQYBCABKAhS",
+            "C2VuYWJsZUV2ZW50EhoKCHdhaXRUaW1lGAUgASgFUgh3YWl0VGltZRIqChBj",
+            "dXJyZW50Vmlld1RvZGF5GAYgASgFUhBjdXJyZW50Vmlld1RvZGF5EiIKDG1h",
+            "eFZpZXdUb2RheRgHIAEoBVIMbWF4Vmlld1RvZGF5IukCChFPbmdhbWVNaXNz",
+            "aW9uSW5mbxIOCgJpZBgBIAEoBVICaWQSEgoEdHlwZRgCIAEoBVIEdHlwZRIU",
+            "CgVsZXZlbBgDIAEoBVIFbGV2ZWwSHgoKcGFyYW1ldGVycxgEIAMoA1IKcGFy",
+            "YW1ldGVycxIqChByZXF1aXJlbWVudFZhbHVlGAUgASgDUhByZXF1aXJlbWVu",
+            "dFZhbHVlEhoKCHByb2dyZXNzGAYgASgDUghwcm9ncmVzcxIWCgZzdGF0dXMY",
+            "ByABKAVSBnN0YXR1cxIeCgpyZXdhcmRHb2xkGAggASgDUgpyZXdhcmRHb2xk",
+            "EigKD3JlcXVpcmVtZW50VHlwZRgJIAEoBVIPcmVxdWlyZW1lbnRUeXBlEhQK",
+            "BW9yZGVyGAogASgFUgVvcmRlchIeCgppc01heExldmVsGAsgASgIUgppc01h",
+            "eExldmVsEhoKCGNhdGVnb3J5GAwgASgFUghjYXRlZ29yeSIfCgtCbGFja0lw",
+            "TGlzdBIQCgNpcHMYASADKAlSA2lwcyIbCgVCbGFjaxISCgRnYW1lGAEgASgJ",
+            "UgRnYW1lKlQKCEdhbWVUeXBlEgsKB05PX0dBTUUQABIICgRYSVRPEAESCwoH",
+            "VElFTkxFThACEg8KC1RJRU5MRU5fMV8xEAMSCQoFSE9MTEEQBBIICgRCSVhB",
+            "EAUqkQEKFVVzZXJUcmFuc2ZlckRpcmVjdGlvbhIPCgtOT19UUkFOU0ZFUhAA",
+            "EhIKDlNQQUNFX1RPX0xPQkJZEAESFAoQTE9CQllfVE9fQ0hBTk5FTBACEhQK",
+            "EENIQU5ORUxfVE9fTE9CQlkQAxISCg5MT0JCWV9UT19TUEFDRRAEEhMKD1JP",
+            "T01fVE9fQ0hBTk5FTBAFKh0KCkRldmljZVR5cGUSBgoCUEMQABIHCgNTTVQQ",
+            "AWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GameType), typeof(global::Com.Evlerel.Cydazo.Protocol.Common.UserTransferDirection), typeof(global::Com.Evlerel.Cydazo.Protocol.Common.DeviceType), }, null, new pbr::GeneratedClrTypeInfo[] {
@@ -419,10 +421,10 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GetTimeRemainRequest), global::Com.Evlerel.Cydazo.Protocol.Common.GetTimeRemainRequest.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GetTimeRemainReply), global::Com.Evlerel.Cydazo.Protocol.Common.GetTimeRemainReply.Parser, new[]{ "RemainTime" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GetAdvertisementAvailableRequest), global::Com.Evlerel.Cydazo.Protocol.Common.GetAdvertisementAvailableRequest.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.AdvertisementAvailableInfo), global::Com.Evlerel.Cydazo.Protocol.Common.AdvertisementAvailableInfo.Parser, new[]{ "CanViewVideo", "WaitTime" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.AdvertisementAvailableReply), global::Com.Evlerel.Cydazo.Protocol.Common.AdvertisementAvailableReply.Parser, new[]{ "CanViewVideo" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.EventLoginBonusNoti), global::Com.Evlerel.Cydazo.Protocol.Common.EventLoginBonusNoti.Parser, new[]{ "ShowPopup" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GetEventLoginBonusInfoReq), global::Com.Evlerel.Cydazo.Protocol.Common.GetEventLoginBonusInfoReq.Parser, null, null, null, null, null),
-            null,
             null,
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.GetAdsRewardListRequest), global::Com.Evlerel.Cydazo.Protocol.Common.GetAdsRewardListRequest.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Evlerel.Cydazo.Protocol.Common.AdsRewardItemInfo), global::Com.Evlerel.Cydazo.Protocol.Common.AdsRewardItemInfo.Parser, new[]{ "Gold", "IsDisplay" }, null, null, null, null),
@@ -1256,6 +1258,162 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class AdvertisementAvailableInfo : pb::IMessage<AdvertisementAvailableInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AdvertisementAvailableInfo> _parser = new pb::MessageParser<AdvertisementAvailableInfo>(() => new AdvertisementAvailableInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<AdvertisementAvailableInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[39]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public AdvertisementAvailableInfo() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    public AdvertisementAvailableInfo(AdvertisementAvailableInfo other) : this() {
+      canViewVideo_ = other.canViewVideo_;
+      waitTime_ = other.waitTime_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public AdvertisementAvailableInfo Clone() {
+      return new AdvertisementAvailableInfo(this);
+    }
+
+    /// <summary>Field number for the "canViewVideo" field.</summary>
+    public const int CanViewVideoFieldNumber = 1;
+    private bool canViewVideo_;
+    public bool CanViewVideo {
+      get { return canViewVideo_; }
+      set {
+        canViewVideo_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "waitTime" field.</summary>
+    public const int WaitTimeFieldNumber = 2;
+    private int waitTime_;
+    public int WaitTime {
+      get { return waitTime_; }
+      set {
+        waitTime_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as AdvertisementAvailableInfo);
+    }
+
+    public bool Equals(AdvertisementAvailableInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CanViewVideo != other.CanViewVideo) return false;
+      if (WaitTime != other.WaitTime) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CanViewVideo != false) hash ^= CanViewVideo.GetHashCode();
+      if (WaitTime != 0) hash ^= WaitTime.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CanViewVideo != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(CanViewVideo);
+      }
+      if (WaitTime != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(WaitTime);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (CanViewVideo != false) {
+        size += 1 + 1;
+      }
+      if (WaitTime != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(WaitTime);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(AdvertisementAvailableInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CanViewVideo != false) {
+        CanViewVideo = other.CanViewVideo;
+      }
+      if (other.WaitTime != 0) {
+        WaitTime = other.WaitTime;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            CanViewVideo = input.ReadBool();
+            break;
+          }
+          case 16: {
+            WaitTime = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class AdvertisementAvailableReply : pb::IMessage<AdvertisementAvailableReply>
       , pb::IBufferMessage
   {
@@ -1264,7 +1422,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<AdvertisementAvailableReply> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[39]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[40]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -1393,7 +1551,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<EventLoginBonusNoti> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[40]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[41]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -1522,7 +1680,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
     public static pb::MessageParser<GetEventLoginBonusInfoReq> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[41]; }
+      get { return global::Com.Evlerel.Cydazo.Protocol.Common.CydazoCommonProtoReflection.Descriptor.MessageTypes[42]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
