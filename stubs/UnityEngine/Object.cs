@@ -62,6 +62,8 @@ namespace UnityEngine
 		public static Object[] FindObjectsOfType(Type type) { return Runtime.FindAll(type).ToArray(); }
 	}
 
+	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> components = new List<Component>();
@@ -124,6 +126,7 @@ namespace UnityEngine
 		public T[] GetComponentsInParent<T>() { return Runtime.InParent<T>(transform).ToArray(); }
 
 		public void SendMessage(string methodName) { SendMessage(methodName, null); }
+		public void SendMessage(string methodName, object value, SendMessageOptions options) { SendMessage(methodName, value); }
 		public void SendMessage(string methodName, object value)
 		{
 			foreach (var c in components.ToArray())

@@ -36,10 +36,25 @@ namespace UnityEngine
 				SceneManager.builders.Add(new KeyValuePair<string, Action>(name, build));
 		}
 
+		static readonly FrameContext context = new FrameContext();
+
+		// awaits in the scripts come back on the frame thread, as in Unity
+		static T OnFrameThread<T>(Func<T> work)
+		{
+			var previous = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(context);
+			try
+			{
+				return work();
+			}
+			finally
+			{
+				SynchronizationContext.SetSynchronizationContext(previous);
+			}
+		}
+
 		public static void Frame()
 		{
-			if (!(SynchronizationContext.Current is FrameContext))
-				SynchronizationContext.SetSynchronizationContext(new FrameContext());
 			if (RealTime)
 			{
 				if (!clock.IsRunning)
@@ -51,7 +66,7 @@ namespace UnityEngine
 				else if (ahead < -100)
 					clock.Restart();
 			}
-			Runtime.Frame();
+			OnFrameThread(() => { Runtime.Frame(); return 0; });
 		}
 
 		public static void Wait(float seconds)
@@ -98,11 +113,11 @@ namespace UnityEngine
 			{
 				switch (cmd)
 				{
-					case "click": return After(Click(rest));
-					case "call": return After(Call(rest));
+					case "click": return After(OnFrameThread(() => Click(rest)));
+					case "call": return After(OnFrameThread(() => Call(rest)));
 					case "type":
 						int s2 = rest.IndexOf(' ');
-						return After(Type(s2 < 0 ? rest : rest.Substring(0, s2), s2 < 0 ? "" : rest.Substring(s2 + 1)));
+						return After(OnFrameThread(() => Type(s2 < 0 ? rest : rest.Substring(0, s2), s2 < 0 ? "" : rest.Substring(s2 + 1))));
 					case "wait": Wait(float.Parse(rest, CultureInfo.InvariantCulture)); return "";
 					case "show": return Show(rest.Length == 0 ? null : rest);
 					case "quit": Quit(); return "";
@@ -111,7 +126,8 @@ namespace UnityEngine
 			}
 			catch (Exception ex)
 			{
-				return "error: " + (ex is TargetInvocationException t ? t.InnerException : ex);
+				var inner = ex is TargetInvocationException t ? t.InnerException : ex;
+				return "error: " + (inner is ArgumentException || inner is FormatException ? inner.Message : inner.ToString());
 			}
 		}
 		static string After(string output)
