@@ -165,7 +165,7 @@ namespace UnityEngine
 			return handled ? "" : "nothing answers a click on " + name;
 		}
 
-		// TYPE.METHOD [ARGS]: the method on the live component of that type
+		// TYPE.METHOD [ARGS]: the method on the live component of that type; an argument is a string, number, boolean, enum or an object's name
 		static string Call(string rest)
 		{
 			var args = Split(rest);
@@ -196,6 +196,11 @@ namespace UnityEngine
 				return s;
 			if (t.IsEnum)
 				return Enum.Parse(t, s, true);
+			// an object argument names the active object (what the scene would have wired)
+			if (t == typeof(GameObject))
+				return Find(s);
+			if (typeof(Component).IsAssignableFrom(t))
+				return Find(s).GetComponent(t) ?? throw new ArgumentException("no " + t.Name + " on " + s);
 			return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
 		}
 		static List<string> Split(string s)
