@@ -68,9 +68,15 @@ namespace UnityEngine
 		public float Evaluate(float time) { return 0f; }
 	}
 
+	public class RuntimeAnimatorController : Object
+	{
+		public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
+	}
+
 	public class Animator : Behaviour
 	{
 		public string current;
+		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 		public float speed { get; set; } = 1f;
 		public void Play(string stateName) { current = stateName; }
 		public void Rebind() { current = null; }
