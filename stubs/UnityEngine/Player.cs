@@ -88,6 +88,13 @@ namespace UnityEngine
 			PlayerPrefs.Save();
 		}
 
+		// Drops every object (DontDestroyOnLoad ones too), tween and pending call, so a test starts afresh
+		public static void Reset()
+		{
+			Runtime.Reset();
+			HasQuit = false;
+		}
+
 		public static void ApplicationPause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
 
 		// Reads commands one a line until quit or the end, printing what each answers

@@ -330,6 +330,18 @@ namespace UnityEngine
 			Time.Advance();
 		}
 
+		// Everything goes, the DontDestroyOnLoad objects too: a fresh start for the next run in this process
+		internal static void Reset()
+		{
+			foreach (var g in Live().Where(g => g.transform.parent == null))
+				DestroyNow(g);
+			DG.Tweening.DOTween.KillAll();
+			doomed.Clear();
+			invokes.Clear();
+			coroutines.Clear();
+			while (posted.TryDequeue(out _)) { }
+		}
+
 		internal static void Broadcast(string name, object value)
 		{
 			foreach (var mb in behaviours.ToArray())

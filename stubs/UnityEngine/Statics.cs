@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text.Json;
 
 namespace UnityEngine
@@ -40,7 +41,12 @@ namespace UnityEngine
 		public static void LogError(object message) { Write("Error: ", message); }
 		public static void LogError(object message, Object context) { Write("Error: ", message); }
 		public static void LogErrorFormat(string format, params object[] args) { Write("Error: ", string.Format(format, args)); }
-		public static void LogException(Exception exception) { Write("Exception: ", exception); }
+		// one line: the exception and the first frames of its stack
+		public static void LogException(Exception exception)
+		{
+			var frames = (exception.StackTrace ?? "").Split('\n').Select(f => f.Trim()).Where(f => f.Length > 0).Take(4);
+			Write("Exception: ", exception.GetType().Name + ": " + exception.Message + " " + string.Join(" | ", frames));
+		}
 		public static void Assert(bool condition) { if (!condition) Write("Assertion failed", ""); }
 		static void Write(string kind, object message) { Console.WriteLine(kind + message); }
 	}
@@ -52,7 +58,7 @@ namespace UnityEngine
 		static string dataPath = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH") ?? Path.Combine(Path.GetTempPath(), "GamePlayer");
 
 		// the folder of PlayerPrefs and saved files: a setting of the host
-		public static string persistentDataPath { get { Directory.CreateDirectory(dataPath); return dataPath; } set { dataPath = value; } }
+		public static string persistentDataPath { get { Directory.CreateDirectory(dataPath); return dataPath; } set { dataPath = value; PlayerPrefs.Reload(); } }
 		public static string temporaryCachePath { get { var p = Path.Combine(persistentDataPath, "Cache"); Directory.CreateDirectory(p); return p; } }
 		public static string streamingAssetsPath { get { return Path.Combine(AppContext.BaseDirectory, "StreamingAssets"); } }
 		public static bool isPlaying { get { return true; } }
