@@ -134,10 +134,7 @@ namespace UnityEngine
 				asset = go;
 			}
 			else
-			{
-				asset = (Object)Activator.CreateInstance(type, type == typeof(Texture2D) ? new object[] { 2, 2 } : new object[0]);
-				asset.name = name;
-			}
+				asset = Runtime.BlankAsset(type, name);
 			return loaded[key] = asset;
 		}
 		public static T[] LoadAll<T>(string path) where T : Object { return new T[0]; }

@@ -289,7 +289,7 @@ namespace UnityEngine
 			c.destroyed = true;
 		}
 
-		// One frame: posted work, scene load, Start, Update, Invoke, coroutines, LateUpdate, tweens, end of frame, Destroy
+		// One frame: posted work, scene load, Start, FixedUpdate and Update, Invoke, coroutines, LateUpdate, tweens, end of frame, Destroy
 		internal static void Frame()
 		{
 			while (posted.TryDequeue(out var a))
@@ -306,7 +306,10 @@ namespace UnityEngine
 				}
 			foreach (var mb in behaviours.ToArray())
 				if (mb.onEnabled && mb.started && !mb.destroyed)
+				{
+					Message(mb, "FixedUpdate");
 					Message(mb, "Update");
+				}
 			foreach (var i in invokes.Where(i => i.due <= Time.time + 1E-5f).ToArray())
 			{
 				if (i.repeat < 0)
@@ -481,13 +484,18 @@ namespace UnityEngine
 					if (blank != null)
 						Fill(blank, depth + 1);
 				}
-				else if (ft.GetConstructor(Type.EmptyTypes) != null || typeof(ScriptableObject).IsAssignableFrom(ft))
-				{
-					var asset = (Object)Activator.CreateInstance(ft, true);
-					asset.name = f.Name;
-					f.SetValue(c, asset);
-				}
+				else
+					f.SetValue(c, BlankAsset(ft, f.Name));
 			}
+		}
+
+		// A placeholder asset (texture, sprite, clip, material, scriptable object), or null for a type that has no blank form
+		internal static Object BlankAsset(Type type, string name)
+		{
+			var asset = type == typeof(Texture2D) ? new Texture2D(2, 2) : type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null ? (Object)Activator.CreateInstance(type, true) : null;
+			if (asset != null)
+				asset.name = name;
+			return asset;
 		}
 
 		// UI objects carry a RectTransform
