@@ -16,6 +16,8 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(string methodName, object value)
 		{
 			var routine = Runtime.Send(this, methodName, value) as IEnumerator;
+			if (routine == null)
+				Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
 			return routine == null ? null : Runtime.StartCoroutine(this, routine, methodName);
 		}
 		public void StopCoroutine(Coroutine routine) { Runtime.StopCoroutines(this, c => c == routine); }
