@@ -8,7 +8,6 @@ namespace UnityEngine
 {
 	public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, DXT1 = 10, DXT5 = 12 }
 	public enum FilterMode { Point, Bilinear, Trilinear }
-	public enum TextureWrapMode { Repeat, Clamp }
 	public enum RenderTextureFormat { ARGB32 = 0, Default = 7 }
 	public enum RenderTextureReadWrite { Default, Linear, sRGB }
 	public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
@@ -18,7 +17,6 @@ namespace UnityEngine
 		public virtual int width { get; set; }
 		public virtual int height { get; set; }
 		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
-		public TextureWrapMode wrapMode { get; set; }
 	}
 
 	public class Texture2D : Texture
@@ -27,7 +25,6 @@ namespace UnityEngine
 		public Texture2D(int width, int height) { this.width = width; this.height = height; }
 		public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { }
 		public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear) : this(width, height) { }
-		public static Texture2D whiteTexture { get { return new Texture2D(4, 4); } }
 		public bool LoadImage(byte[] bytes) { return LoadImage(bytes, false); }
 		// keeps the bytes and reads the size of a PNG
 		public bool LoadImage(byte[] bytes, bool markNonReadable)
@@ -45,7 +42,6 @@ namespace UnityEngine
 		public bool Reinitialize(int width, int height) { this.width = width; this.height = height; return true; }
 		public void ReadPixels(Rect source, int destX, int destY) { }
 		public void Apply() { }
-		public byte[] EncodeToPNG() { return data ?? new byte[0]; }
 	}
 
 	public class RenderTexture : Texture
@@ -137,9 +133,7 @@ namespace UnityEngine
 				asset = Runtime.BlankAsset(type, name);
 			return loaded[key] = asset;
 		}
-		public static T[] LoadAll<T>(string path) where T : Object { return new T[0]; }
 		public static AsyncOperation UnloadUnusedAssets() { var op = new AsyncOperation(); op.Finish(); return op; }
-		public static void UnloadAsset(Object assetToUnload) { }
 
 		internal static Type Script(string name)
 		{

@@ -43,10 +43,8 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public static Camera main { get { return Object.FindObjectOfType<Camera>(); } }
-		public float orthographicSize { get; set; } = 1f;
 		// no projection here: screen and world coordinates are the same
 		public Vector3 ScreenToWorldPoint(Vector3 position) { return position; }
-		public Vector3 WorldToScreenPoint(Vector3 position) { return position; }
 	}
 
 	public class Canvas : Behaviour
@@ -81,8 +79,6 @@ namespace UnityEngine
 		public void Play(string stateName) { current = stateName; }
 		public void Rebind() { current = null; }
 		public void StopPlayback() { }
-		public void SetTrigger(string name) { }
-		public void SetBool(string name, bool value) { }
 	}
 
 	public class AnimationState
@@ -120,7 +116,6 @@ namespace UnityEngine
 		public bool playOnAwake { get; set; } = true;
 		public bool isPlaying { get { return loop ? endsAt >= 0f : Time.time < endsAt; } }
 		public void Play() { endsAt = Time.time + (clip != null ? clip.length : 0f); }
-		public void PlayOneShot(AudioClip clip) { }
 		public void Stop() { endsAt = -1f; }
 	}
 

@@ -69,7 +69,6 @@ namespace UnityEngine.Networking
 		public Result result { get; private set; }
 		public bool isDone { get { return operation != null && operation.isDone; } }
 		public bool isNetworkError { get { return result == Result.ConnectionError; } }
-		public bool isHttpError { get { return result == Result.ProtocolError; } }
 		public float downloadProgress { get { return isDone ? 1f : 0f; } }
 
 		public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET", new DownloadHandlerBuffer(), null); }
@@ -86,11 +85,8 @@ namespace UnityEngine.Networking
 			r.uploadHandler.contentType = "application/x-www-form-urlencoded";
 			return r;
 		}
-		public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
 
 		public void SetRequestHeader(string name, string value) { headers[name] = value; }
-		public string GetResponseHeader(string name) { return responseHeaders != null && responseHeaders.TryGetValue(name, out var v) ? v : null; }
-		Dictionary<string, string> responseHeaders;
 
 		// Runs on the thread pool; the result is handed to the frame thread
 		public UnityWebRequestAsyncOperation SendWebRequest()
@@ -137,7 +133,6 @@ namespace UnityEngine.Networking
 				using (var resp = await client.SendAsync(msg, cts.Token))
 				{
 					responseCode = (long)resp.StatusCode;
-					responseHeaders = resp.Headers.Concat(resp.Content.Headers).ToDictionary(h => h.Key, h => string.Join(",", h.Value), StringComparer.OrdinalIgnoreCase);
 					downloadHandler.data = await resp.Content.ReadAsByteArrayAsync(cts.Token);
 					result = resp.IsSuccessStatusCode ? Result.Success : Result.ProtocolError;
 					if (!resp.IsSuccessStatusCode)
@@ -167,7 +162,6 @@ namespace UnityEngine.Networking
 			return b.Uri;
 		}
 
-		public void Abort() { }
 		public void Dispose() { }
 	}
 }

@@ -123,7 +123,6 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return Runtime.InChildren<T>(transform, includeInactive).ToArray(); }
 		public T GetComponentInParent<T>() { return Runtime.InParent<T>(transform).FirstOrDefault(); }
-		public T[] GetComponentsInParent<T>() { return Runtime.InParent<T>(transform).ToArray(); }
 
 		public void SendMessage(string methodName) { SendMessage(methodName, null); }
 		public void SendMessage(string methodName, object value, SendMessageOptions options) { SendMessage(methodName, value); }
@@ -133,14 +132,12 @@ namespace UnityEngine
 				Runtime.Send(c, methodName, value);
 		}
 
-		public bool CompareTag(string tag) { return this.tag == tag; }
 
 		public static GameObject Find(string name)
 		{
 			return Runtime.Live().FirstOrDefault(g => g.activeInHierarchy && (name.Contains('/') ? Runtime.PathOf(g.transform).EndsWith(name.TrimStart('/')) : g.name == name));
 		}
 		public static GameObject FindGameObjectWithTag(string tag) { return Runtime.Live().FirstOrDefault(g => g.activeInHierarchy && g.tag == tag); }
-		public static GameObject[] FindGameObjectsWithTag(string tag) { return Runtime.Live().Where(g => g.activeInHierarchy && g.tag == tag).ToArray(); }
 	}
 
 	public class Component : Object
@@ -160,10 +157,8 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>() { return gameObjectRef.GetComponentsInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObjectRef.GetComponentsInChildren<T>(includeInactive); }
 		public T GetComponentInParent<T>() { return gameObjectRef.GetComponentInParent<T>(); }
-		public T[] GetComponentsInParent<T>() { return gameObjectRef.GetComponentsInParent<T>(); }
 		public void SendMessage(string methodName) { gameObjectRef.SendMessage(methodName); }
 		public void SendMessage(string methodName, object value) { gameObjectRef.SendMessage(methodName, value); }
-		public bool CompareTag(string tag) { return gameObjectRef.CompareTag(tag); }
 	}
 
 	public class Behaviour : Component

@@ -203,8 +203,6 @@ namespace UnityEngine
 				c.frame = Time.frameCount;
 				if (y is WaitForSeconds w)
 					c.resumeAt = Time.time + w.seconds;
-				else if (y is WaitForSecondsRealtime wr)
-					c.resumeAt = Time.realtimeSinceStartup + wr.seconds;
 				else if (y is IEnumerator nested)
 				{
 					c.stack.Push(nested);
@@ -219,7 +217,6 @@ namespace UnityEngine
 			{
 				case WaitForEndOfFrame _: return endOfFrame;
 				case WaitForSeconds _: return !endOfFrame && Time.time >= c.resumeAt - 1E-5f;
-				case WaitForSecondsRealtime _: return !endOfFrame && Time.realtimeSinceStartup >= c.resumeAt;
 				case Coroutine other: return !endOfFrame && other.done;
 				case AsyncOperation op: return !endOfFrame && op.isDone;
 				default: return !endOfFrame && Time.frameCount > c.frame;

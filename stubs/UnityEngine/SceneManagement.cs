@@ -12,9 +12,6 @@ namespace UnityEngine.SceneManagement
 	{
 		public string name { get; internal set; }
 		public int buildIndex { get; internal set; }
-		public bool isLoaded { get { return buildIndex >= 0 && name == SceneManager.GetActiveScene().name; } }
-		public bool IsValid() { return name != null; }
-		public string path { get { return name == null ? null : "Assets/Scenes/" + name + ".unity"; } }
 	}
 
 	public static class SceneManager
@@ -25,16 +22,13 @@ namespace UnityEngine.SceneManagement
 
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 		public static event UnityAction<Scene> sceneUnloaded;
-		public static event UnityAction<Scene, Scene> activeSceneChanged;
 
-		public static int sceneCount { get { return 1; } }
 		public static int sceneCountInBuildSettings { get { return builders.Count; } }
 		public static Scene GetActiveScene() { return active; }
 		public static Scene GetSceneByBuildIndex(int buildIndex)
 		{
 			return buildIndex >= 0 && buildIndex < builders.Count ? new Scene { name = builders[buildIndex].Key, buildIndex = active.buildIndex == buildIndex ? buildIndex : -1 } : new Scene { buildIndex = -1 };
 		}
-		public static Scene GetSceneByName(string name) { return name == active.name ? active : new Scene { buildIndex = -1 }; }
 
 		// as in Unity, the load happens at the start of the next frame
 		public static void LoadScene(string sceneName) { LoadSceneAsync(sceneName); }
@@ -90,7 +84,6 @@ namespace UnityEngine.SceneManagement
 			}
 			foreach (var g in Runtime.ObjectsFrom(first).Where(g => g.transform.parent == null).ToArray())
 				Runtime.Refresh(g);
-			activeSceneChanged?.Invoke(old, active);
 			sceneLoaded?.Invoke(active, LoadSceneMode.Single);
 		}
 	}

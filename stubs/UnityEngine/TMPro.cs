@@ -14,7 +14,6 @@ namespace TMPro
 
 	public class TextMeshProUGUI : TMP_Text { }
 
-	public class TextMeshPro : TMP_Text { }
 
 	public class TMP_InputField : Selectable
 	{
@@ -27,7 +26,5 @@ namespace TMPro
 		public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
 		public SelectionEvent onSelect { get; set; } = new SelectionEvent();
 		public string text { get { return current; } set { value = value ?? ""; if (value != current) { current = value; onValueChanged.Invoke(value); } } }
-		public void ActivateInputField() { }
-		public void DeactivateInputField() { }
 	}
 }

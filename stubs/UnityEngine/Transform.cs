@@ -19,8 +19,6 @@ namespace UnityEngine
 		public Transform GetChild(int index) { return children[index]; }
 		public int GetSiblingIndex() { return parentRef == null ? 0 : parentRef.children.IndexOf(this); }
 		public void SetSiblingIndex(int index) { if (parentRef != null) { parentRef.children.Remove(this); parentRef.children.Insert(Math.Min(index, parentRef.children.Count), this); } }
-		public void SetAsFirstSibling() { SetSiblingIndex(0); }
-		public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
 		public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentRef) if (t == (object)p) return true; return false; }
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
@@ -76,7 +74,6 @@ namespace UnityEngine
 
 		public void Rotate(Vector3 eulers) { localRotation = localRotation * Quaternion.Euler(eulers); }
 		public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-		public void Translate(Vector3 v) { localPosition += v; }
 
 		public Vector3 TransformPoint(Vector3 p)
 		{

@@ -88,7 +88,6 @@ namespace UnityEngine.UI
 		public bool vertical { get; set; } = true;
 		public bool horizontal { get; set; } = true;
 		public Vector2 velocity { get; set; }
-		public Vector2 normalizedPosition { get; set; }
 		public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
 	}
 
@@ -103,5 +102,4 @@ namespace UnityEngine.UI
 
 	public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
-	public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 }
