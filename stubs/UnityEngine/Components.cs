@@ -7,7 +7,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
 		public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { hitInfo = new RaycastHit(); return false; }
 	}
 
@@ -25,7 +24,6 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public Vector3 linearVelocity { get; set; }
-		public Vector3 velocity { get { return linearVelocity; } set { linearVelocity = value; } }
 		public Vector3 angularVelocity { get; set; }
 	}
 
@@ -57,7 +55,6 @@ namespace UnityEngine
 		public bool enabled { get; set; } = true;
 		public float alpha { get; set; } = 1f;
 		public bool interactable { get; set; } = true;
-		public bool blocksRaycasts { get; set; } = true;
 	}
 
 	public class AnimationCurve
@@ -75,7 +72,6 @@ namespace UnityEngine
 	{
 		public string current;
 		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
-		public float speed { get; set; } = 1f;
 		public void Play(string stateName) { current = stateName; }
 		public void Rebind() { current = null; }
 		public void StopPlayback() { }
@@ -85,7 +81,6 @@ namespace UnityEngine
 	{
 		public string name;
 		public float time { get; set; }
-		public float speed { get; set; } = 1f;
 	}
 
 	// A clip "plays" for its length in simulated time
@@ -112,7 +107,6 @@ namespace UnityEngine
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
 		public bool isPlaying { get { return loop ? endsAt >= 0f : Time.time < endsAt; } }
 		public void Play() { endsAt = Time.time + (clip != null ? clip.length : 0f); }

@@ -24,7 +24,7 @@ namespace DG.Tweening
 		internal LoopType loopType;
 		internal Ease ease = Ease.OutQuad;
 		internal bool relative, started, killed, paused, completed, autoKill = true;
-		internal TweenCallback onComplete, onUpdate, onKill;
+		internal TweenCallback onComplete, onUpdate;
 		internal Sequence parent;
 
 		internal float FullDuration { get { return loops < 0 ? float.PositiveInfinity : duration * loops; } }
@@ -58,7 +58,6 @@ namespace DG.Tweening
 				return;
 			killed = true;
 			DOTween.tweens.Remove(this);
-			onKill?.Invoke();
 		}
 
 		internal static float Eval(Ease ease, float t)
@@ -130,16 +129,14 @@ namespace DG.Tweening
 
 		public static void Init(bool recycleAllByDefault, bool useSafeMode, LogBehaviour logBehaviour) { }
 		public static Sequence Sequence() { return Play(new Sequence()); }
-		public static int KillAll() { return KillAll(false); }
-		public static int KillAll(bool complete)
+		public static int KillAll()
 		{
 			var all = tweens.ToArray();
 			foreach (var t in all)
 				t.Remove();
 			return all.Length;
 		}
-		public static int Kill(object targetOrId) { return Kill(targetOrId, false); }
-		public static int Kill(object targetOrId, bool complete)
+		internal static int Kill(object targetOrId)
 		{
 			var mine = tweens.Where(t => Equals(t.target, targetOrId)).ToArray();
 			foreach (var t in mine)
@@ -222,21 +219,14 @@ namespace DG.Tweening
 	{
 		public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { t.onComplete = action; return t; }
 		public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween { t.onUpdate = action; return t; }
-		public static T OnKill<T>(this T t, TweenCallback action) where T : Tween { t.onKill = action; return t; }
 		public static T SetLoops<T>(this T t, int loops) where T : Tween { t.loops = loops == 0 ? 1 : loops; return t; }
 		public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween { t.loopType = loopType; return t.SetLoops(loops); }
 		public static T SetEase<T>(this T t, Ease ease) where T : Tween { t.ease = ease; return t; }
 		public static T SetRelative<T>(this T t) where T : Tween { t.relative = true; return t; }
 		public static T SetRelative<T>(this T t, bool isRelative) where T : Tween { t.relative = isRelative; return t; }
-		public static T SetDelay<T>(this T t, float delay) where T : Tween { t.delay = delay; return t; }
-		public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween { t.autoKill = autoKillOnCompletion; return t; }
-		public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween { return t; }
-		public static T SetTarget<T>(this T t, object target) where T : Tween { t.target = target; return t; }
 		public static Sequence Append(this Sequence s, Tween t) { s.Add(s.duration, t); return s; }
 		public static Sequence Join(this Sequence s, Tween t) { s.Add(s.LastStart, t); return s; }
 		public static Sequence Insert(this Sequence s, float atPosition, Tween t) { s.Add(atPosition, t); return s; }
-		public static Sequence AppendInterval(this Sequence s, float interval) { s.duration += interval; return s; }
-		public static Sequence AppendCallback(this Sequence s, TweenCallback callback) { s.Add(s.duration, DOVirtual.DelayedCall(0f, callback)); return s; }
 	}
 
 	public static class TweenExtensions
@@ -249,11 +239,9 @@ namespace DG.Tweening
 				t.Goto(t.FullDuration);
 			t.Remove();
 		}
-		public static void Complete(this Tween t) { t.Kill(true); }
 		public static float Duration(this Tween t, bool includeLoops = true) { return includeLoops ? t.FullDuration : t.duration; }
 		public static T Play<T>(this T t) where T : Tween { t.paused = false; return t; }
 		public static T Pause<T>(this T t) where T : Tween { t.paused = true; return t; }
-		public static bool IsActive(this Tween t) { return t != null && !t.killed; }
 		public static bool IsPlaying(this Tween t) { return t != null && !t.killed && !t.paused && !t.completed; }
 	}
 
@@ -267,19 +255,16 @@ namespace DG.Tweening
 		public static Tweener DOMoveX(this Transform target, float endValue, float duration, bool snapping = false) { return Move(target, duration, () => target.position, v => target.position = v, s => new Vector3(endValue, s.y, s.z)); }
 		public static Tweener DOMoveY(this Transform target, float endValue, float duration, bool snapping = false) { return Move(target, duration, () => target.position, v => target.position = v, s => new Vector3(s.x, endValue, s.z)); }
 		public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false) { return Move(target, duration, () => target.localPosition, v => target.localPosition = v, s => endValue); }
-		public static Tweener DOLocalMoveX(this Transform target, float endValue, float duration, bool snapping = false) { return Move(target, duration, () => target.localPosition, v => target.localPosition = v, s => new Vector3(endValue, s.y, s.z)); }
 		public static Tweener DOLocalMoveY(this Transform target, float endValue, float duration, bool snapping = false) { return Move(target, duration, () => target.localPosition, v => target.localPosition = v, s => new Vector3(s.x, endValue, s.z)); }
 		public static Tweener DOScale(this Transform target, Vector3 endValue, float duration) { return Move(target, duration, () => target.localScale, v => target.localScale = v, s => endValue); }
-		public static Tweener DOScale(this Transform target, float endValue, float duration) { return target.DOScale(Vector3.one * endValue, duration); }
 		public static Tweener DOScaleY(this Transform target, float endValue, float duration) { return Move(target, duration, () => target.localScale, v => target.localScale = v, s => new Vector3(s.x, endValue, s.z)); }
 		public static Tweener DORotate(this Transform target, Vector3 endValue, float duration) { return Move(target, duration, () => target.eulerAngles, v => target.eulerAngles = v, s => endValue); }
-		public static Tweener DOLocalRotate(this Transform target, Vector3 endValue, float duration) { return Move(target, duration, () => target.localEulerAngles, v => target.localEulerAngles = v, s => endValue); }
 		// shakes the scale by punch, dying out, and ends where it began
 		public static Tweener DOPunchScale(this Transform target, Vector3 punch, float duration, int vibrato = 10, float elasticity = 1f)
 		{
 			return DOTween.Make(target, duration, rel => { var s = target.localScale; return p => target.localScale = s + punch * (Mathf.Sin(p * Mathf.PI * Math.Max(1, vibrato)) * (1f - p)); }).SetEase(Ease.Linear);
 		}
-		public static int DOKill(this Component target, bool complete = false) { return DOTween.Kill(target, complete); }
+		public static int DOKill(this Component target, bool complete = false) { return DOTween.Kill(target); }
 	}
 
 	public static class DOTweenModuleUI

@@ -10,8 +10,6 @@ namespace UnityEngine
 
 	public class GUIStyle
 	{
-		public GUIStyle() { }
-		public GUIStyle(GUIStyle other) { fontSize = other.fontSize; wordWrap = other.wordWrap; alignment = other.alignment; }
 		public int fontSize { get; set; }
 		public bool wordWrap { get; set; }
 		public TextAnchor alignment { get; set; }
@@ -22,7 +20,6 @@ namespace UnityEngine
 	{
 		public GUIStyle box { get; set; } = new GUIStyle();
 		public GUIStyle label { get; set; } = new GUIStyle();
-		public GUIStyle button { get; set; } = new GUIStyle();
 		public GUIStyle GetStyle(string styleName) { return new GUIStyle(); }
 	}
 

@@ -387,8 +387,6 @@ namespace UnityEngine
 				var dr = MakeRect(dst);
 				dr.sizeDelta = sr.sizeDelta;
 				dr.pivot = sr.pivot;
-				dr.anchorMin = sr.anchorMin;
-				dr.anchorMax = sr.anchorMax;
 			}
 			dst.transform.localPosition = src.transform.localPosition;
 			dst.transform.localRotation = src.transform.localRotation;

@@ -13,12 +13,9 @@ namespace UnityEngine
 		static readonly Stopwatch clock = Stopwatch.StartNew();
 		public const float Frame = 1f / 60f;
 		public static float time { get; private set; }
-		public static float unscaledTime { get { return time; } }
 		public static float deltaTime { get { return Frame; } }
-		public static float unscaledDeltaTime { get { return Frame; } }
 		public static float smoothDeltaTime { get { return Frame; } }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float timeScale { get; set; } = 1f;
 		public static int frameCount { get; private set; }
 		public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
 		internal static void Advance()
@@ -64,7 +61,6 @@ namespace UnityEngine
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 		public static string productName { get; set; } = "Game";
 		public static string version { get; set; } = "1.0";
-		public static string identifier { get; set; } = "com.game.client";
 		public static int targetFrameRate { get; set; } = -1;
 		public static void Quit() { Player.Quit(); }
 		// no browser here: the URL is printed

@@ -18,13 +18,8 @@ namespace TMPro
 	public class TMP_InputField : Selectable
 	{
 		public class OnChangeEvent : UnityEvent<string> { }
-		public class SubmitEvent : UnityEvent<string> { }
-		public class SelectionEvent : UnityEvent<string> { }
 		string current = "";
 		public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-		public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
-		public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
-		public SelectionEvent onSelect { get; set; } = new SelectionEvent();
 		public string text { get { return current; } set { value = value ?? ""; if (value != current) { current = value; onValueChanged.Invoke(value); } } }
 	}
 }

@@ -8,18 +8,15 @@ namespace UnityEngine.UI
 	{
 		public Color color { get; set; } = Color.white;
 		public virtual Texture mainTexture { get { return null; } }
-		public bool raycastTarget { get; set; } = true;
 	}
 
 	public class MaskableGraphic : Graphic { }
 
 	public class Image : MaskableGraphic
 	{
-		public enum Type { Simple, Sliced, Tiled, Filled }
 		public Sprite sprite { get; set; }
 		public Sprite overrideSprite { get { return overrideSpriteValue ?? sprite; } set { overrideSpriteValue = value; } }
 		Sprite overrideSpriteValue;
-		public Type type { get; set; }
 		public float fillAmount { get; set; } = 1f;
 		public override Texture mainTexture { get { return overrideSprite?.texture; } }
 		public void SetNativeSize() { }
@@ -41,8 +38,8 @@ namespace UnityEngine.UI
 	public class Selectable : UIBehaviour
 	{
 		public bool interactable { get; set; } = true;
-		public Graphic targetGraphic { get; set; }
-		public Image image { get { return targetGraphic as Image ?? GetComponent<Image>(); } set { targetGraphic = value; } }
+		Image targetImage;
+		public Image image { get { return targetImage ?? GetComponent<Image>(); } set { targetImage = value; } }
 	}
 
 	public class Button : Selectable
@@ -64,18 +61,15 @@ namespace UnityEngine.UI
 		public class SliderEvent : UnityEvent<float> { }
 		float current;
 		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-		public float minValue { get; set; }
 		public float maxValue { get; set; } = 1f;
-		public float value { get { return current; } set { var v = Mathf.Clamp(value, minValue, maxValue); if (v != current) { current = v; onValueChanged.Invoke(v); } } }
+		public float value { get { return current; } set { var v = Mathf.Clamp(value, 0f, maxValue); if (v != current) { current = v; onValueChanged.Invoke(v); } } }
 	}
 
 	public class InputField : Selectable
 	{
 		public class OnChangeEvent : UnityEvent<string> { }
-		public class SubmitEvent : UnityEvent<string> { }
 		string current = "";
 		public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-		public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
 		public string text { get { return current; } set { value = value ?? ""; if (value != current) { current = value; onValueChanged.Invoke(value); } } }
 	}
 
