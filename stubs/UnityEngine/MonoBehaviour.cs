@@ -82,7 +82,8 @@ namespace UnityEngine
 		internal void Finish()
 		{
 			done = true;
-			completed?.Invoke(this);
+			if (completed != null)
+				Runtime.Safely(() => completed(this));
 		}
 	}
 }

@@ -36,6 +36,19 @@ namespace UnityEngine
 		internal static int ObjectCount { get { return objects.Count; } }
 		internal static IEnumerable<GameObject> ObjectsFrom(int index) { return objects.Skip(index).Where(g => !g.destroyed).ToArray(); }
 
+		// as in Unity, a script's exception is logged and the frame goes on
+		internal static void Safely(Action a)
+		{
+			try
+			{
+				a();
+			}
+			catch (Exception ex)
+			{
+				Debug.LogException(ex is TargetInvocationException t ? t.InnerException : ex);
+			}
+		}
+
 		// Runs on the frame thread at the start of the next frame (network callbacks, SynchronizationContext posts)
 		internal static void Post(Action a) { posted.Enqueue(a); }
 
@@ -290,10 +303,7 @@ namespace UnityEngine
 		internal static void Frame()
 		{
 			while (posted.TryDequeue(out var a))
-			{
-				try { a(); }
-				catch (Exception ex) { Debug.LogException(ex); }
-			}
+				Safely(a);
 			SceneManagement.SceneManager.LoadPending();
 			foreach (var mb in behaviours.ToArray())
 				if (mb.onEnabled && !mb.started && !mb.destroyed)

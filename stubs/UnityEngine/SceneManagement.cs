@@ -66,7 +66,7 @@ namespace UnityEngine.SceneManagement
 			foreach (var g in Runtime.Live().Where(g => g.transform.parent == null && g.scene != Runtime.DontDestroyScene))
 				Runtime.DestroyNow(g);
 			if (old.buildIndex >= 0)
-				sceneUnloaded?.Invoke(old);
+				Runtime.Safely(() => sceneUnloaded?.Invoke(old));
 			active = new Scene { name = builders[index].Key, buildIndex = index };
 			Runtime.activeScene = active.name;
 			int first = Runtime.ObjectCount;
@@ -78,13 +78,17 @@ namespace UnityEngine.SceneManagement
 				foreach (var c in built.SelectMany(g => g.components).ToArray())
 					Runtime.Fill(c, 0);
 			}
+			catch (Exception ex)
+			{
+				Debug.LogException(ex);
+			}
 			finally
 			{
 				Runtime.building--;
 			}
 			foreach (var g in Runtime.ObjectsFrom(first).Where(g => g.transform.parent == null).ToArray())
 				Runtime.Refresh(g);
-			sceneLoaded?.Invoke(active, LoadSceneMode.Single);
+			Runtime.Safely(() => sceneLoaded?.Invoke(active, LoadSceneMode.Single));
 		}
 	}
 }
