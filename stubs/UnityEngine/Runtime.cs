@@ -98,7 +98,7 @@ namespace UnityEngine
 			try
 			{
 				var result = m.Invoke(m.IsStatic ? null : target, args);
-				if (result is IEnumerator e && m.ReturnType == typeof(IEnumerator) && target is MonoBehaviour mb && (m.Name == "Start" || m.Name == "OnEnable"))
+				if (result is IEnumerator e && m.ReturnType == typeof(IEnumerator) && target is MonoBehaviour mb && m.Name == "Start")
 					StartCoroutine(mb, e, null);
 				return result;
 			}
