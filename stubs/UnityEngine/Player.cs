@@ -152,7 +152,7 @@ namespace UnityEngine
 			return hit;
 		}
 
-		// A tap: a uGUI Button's onClick, then OnClick() on every script of the object (NGUI buttons and listeners answer it)
+		// A tap: a uGUI Button's onClick, then OnPress(true), OnPress(false) and OnClick() to every script of the object (NGUI buttons and listeners answer them)
 		static string Click(string name)
 		{
 			var go = Find(name);
@@ -163,12 +163,14 @@ namespace UnityEngine
 					b.onClick.Invoke();
 					handled = true;
 				}
-			foreach (var c in go.components.ToArray())
-				if (Runtime.FindMethod(c.GetType(), "OnClick", 0) != null && (!(c is Behaviour b) || b.enabled))
-				{
-					Runtime.Send(c, "OnClick", null);
-					handled = true;
-				}
+			// NGUI's order for a tap: press, release, click
+			foreach (var press in new object[] { true, false, null })
+				foreach (var c in go.components.ToArray())
+					if (Runtime.FindMethod(c.GetType(), press == null ? "OnClick" : "OnPress", press == null ? 0 : 1) != null && (!(c is Behaviour b) || b.enabled))
+					{
+						Runtime.Send(c, press == null ? "OnClick" : "OnPress", press);
+						handled |= press == null;
+					}
 			return handled ? "" : "nothing answers a click on " + name;
 		}
 
