@@ -127,24 +127,6 @@ public static partial class PKUtil
     #endregion
 
     #region Assets
-    /// <summary>
-    /// Length of the animator's clip of that name; 0 when it has none.
-    /// </summary>
-    public static float GetAnimationTime(this Animator animator, string clipName)
-    {
-        if (null != animator && null != animator.runtimeAnimatorController)
-        {
-            foreach (AnimationClip clip in animator.runtimeAnimatorController.animationClips)
-            {
-                if (clip.name == clipName)
-                {
-                    return clip.length;
-                }
-            }
-        }
-        return 0f;
-    }
-
     public static Texture2D ScaleTexture(Texture2D source, int width, int height)
     {
         RenderTexture temp = RenderTexture.GetTemporary(width, height, 0, RenderTextureFormat.Default, RenderTextureReadWrite.sRGB);
