@@ -16,6 +16,8 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(string methodName, object value)
 		{
 			var routine = Runtime.Send(this, methodName, value) as IEnumerator;
+			if (routine == null)
+				Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
 			return routine == null ? null : Runtime.StartCoroutine(this, routine, methodName);
 		}
 		public void StopCoroutine(Coroutine routine) { Runtime.StopCoroutines(this, c => c == routine); }
@@ -59,11 +61,6 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
 
-	public sealed class WaitForSecondsRealtime : YieldInstruction
-	{
-		internal readonly float seconds;
-		public WaitForSecondsRealtime(float time) { seconds = time; }
-	}
 
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
@@ -76,12 +73,6 @@ namespace UnityEngine
 		public override bool keepWaiting { get { return !predicate(); } }
 	}
 
-	public sealed class WaitWhile : CustomYieldInstruction
-	{
-		readonly Func<bool> predicate;
-		public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-		public override bool keepWaiting { get { return predicate(); } }
-	}
 
 	public class AsyncOperation : YieldInstruction
 	{
@@ -89,7 +80,6 @@ namespace UnityEngine
 		public event Action<AsyncOperation> completed;
 		public bool isDone { get { return done; } }
 		public float progress { get { return done ? 1f : 0f; } }
-		public bool allowSceneActivation { get; set; } = true;
 		internal void Finish()
 		{
 			done = true;
