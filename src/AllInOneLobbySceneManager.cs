@@ -2241,7 +2241,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         }
       }
 
-      listRef.Sort(new FriendInfoComparer());
+      listRef.Sort(new FriendGoldComparer());
       if (listRef.Count > 0)
       {
         FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();
@@ -2418,7 +2418,7 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
         }
       }
 
-      listFriendRank.Sort(new FriendInfoComparer());
+      listFriendRank.Sort(new FriendGoldComparer());
       if (listFriendRank.Count > 0)
       {
         FriendInfo meInfo = Singleton<MyInfo>.Instance.MakeFriendInfo();

@@ -2132,7 +2132,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             }
 
             // Friends are sorted first so the own entry can be inserted by gold.
-            listFriendRank.Sort(new FriendInfoComparer());
+            listFriendRank.Sort(new FriendGoldComparer());
 
             if (listFriendRank.Count > 0)
             {

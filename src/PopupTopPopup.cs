@@ -128,11 +128,11 @@ public class PopupTopPopup : SELRATRA.PopupBase, IEscapeSignalReceiver
 
 	public void OnBtnGoldCharge()
 	{
-		PopupUtil.ShowPopup<PopupShop>(null, false).SetOncashOpen(true);
+		PopupUtil.ShowPopup<PopupShopAIO>(null, false).SetOncashOpen(true);
 	}
 
 	public void OnBtnCashCharge()
 	{
-		PopupUtil.ShowPopup<PopupShop>(null, false).SetGoldOpen(true);
+		PopupUtil.ShowPopup<PopupShopAIO>(null, false).SetGoldOpen(true);
 	}
 }

@@ -1,0 +1,8 @@
+/// <summary>
+/// Which chat PopupChatting serves.
+/// </summary>
+public enum ChattingType
+{
+    CHANNEL,
+    TAIXIU,
+}
