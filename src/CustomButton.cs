@@ -48,10 +48,7 @@ public class CustomButton : MonoBehaviour
             return;
         }
         ActionTouch();
-        for (int i = 0; i < _eventTrigger.onPress.Count; ++i)
-        {
-            _eventTrigger.onPress[i].Execute();
-        }
+        EventDelegate.Execute(_eventTrigger.onPress);
         SetState(_state);
     }
 

@@ -37,13 +37,9 @@ public class GameButton : MonoBehaviour
 
     void OnClick()
     {
-        if (state != State.Normal)
+        if (state == State.Normal)
         {
-            return;
-        }
-        for (int i = 0; i < onClick.Count; ++i)
-        {
-            onClick[i].Execute();
+            EventDelegate.Execute(onClick);
         }
     }
 }
