@@ -88,6 +88,7 @@ public class ChangePassJson : BaseOutputJson
 
 public class LogInJson : BaseOutputJson
 {
+    public QuickPlayInfo data;
 }
 
 public class PurchaseJson : BaseOutputJson
