@@ -7,7 +7,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
 		public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { hitInfo = new RaycastHit(); return false; }
 	}
 
@@ -25,7 +24,6 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public Vector3 linearVelocity { get; set; }
-		public Vector3 velocity { get { return linearVelocity; } set { linearVelocity = value; } }
 		public Vector3 angularVelocity { get; set; }
 	}
 
@@ -43,10 +41,8 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public static Camera main { get { return Object.FindObjectOfType<Camera>(); } }
-		public float orthographicSize { get; set; } = 1f;
 		// no projection here: screen and world coordinates are the same
 		public Vector3 ScreenToWorldPoint(Vector3 position) { return position; }
-		public Vector3 WorldToScreenPoint(Vector3 position) { return position; }
 	}
 
 	public class Canvas : Behaviour
@@ -59,7 +55,6 @@ namespace UnityEngine
 		public bool enabled { get; set; } = true;
 		public float alpha { get; set; } = 1f;
 		public bool interactable { get; set; } = true;
-		public bool blocksRaycasts { get; set; } = true;
 	}
 
 	public class AnimationCurve
@@ -68,22 +63,24 @@ namespace UnityEngine
 		public float Evaluate(float time) { return 0f; }
 	}
 
+	public class RuntimeAnimatorController : Object
+	{
+		public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
+	}
+
 	public class Animator : Behaviour
 	{
 		public string current;
-		public float speed { get; set; } = 1f;
+		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 		public void Play(string stateName) { current = stateName; }
 		public void Rebind() { current = null; }
 		public void StopPlayback() { }
-		public void SetTrigger(string name) { }
-		public void SetBool(string name, bool value) { }
 	}
 
 	public class AnimationState
 	{
 		public string name;
 		public float time { get; set; }
-		public float speed { get; set; } = 1f;
 	}
 
 	// A clip "plays" for its length in simulated time
@@ -110,11 +107,9 @@ namespace UnityEngine
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
 		public bool isPlaying { get { return loop ? endsAt >= 0f : Time.time < endsAt; } }
 		public void Play() { endsAt = Time.time + (clip != null ? clip.length : 0f); }
-		public void PlayOneShot(AudioClip clip) { }
 		public void Stop() { endsAt = -1f; }
 	}
 

@@ -36,10 +36,25 @@ namespace UnityEngine
 				SceneManager.builders.Add(new KeyValuePair<string, Action>(name, build));
 		}
 
+		static readonly FrameContext context = new FrameContext();
+
+		// awaits in the scripts come back on the frame thread, as in Unity
+		static T OnFrameThread<T>(Func<T> work)
+		{
+			var previous = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(context);
+			try
+			{
+				return work();
+			}
+			finally
+			{
+				SynchronizationContext.SetSynchronizationContext(previous);
+			}
+		}
+
 		public static void Frame()
 		{
-			if (!(SynchronizationContext.Current is FrameContext))
-				SynchronizationContext.SetSynchronizationContext(new FrameContext());
 			if (RealTime)
 			{
 				if (!clock.IsRunning)
@@ -51,7 +66,7 @@ namespace UnityEngine
 				else if (ahead < -100)
 					clock.Restart();
 			}
-			Runtime.Frame();
+			OnFrameThread(() => { Runtime.Frame(); return 0; });
 		}
 
 		public static void Wait(float seconds)
@@ -71,6 +86,13 @@ namespace UnityEngine
 			HasQuit = true;
 			Runtime.Broadcast("OnApplicationQuit", null);
 			PlayerPrefs.Save();
+		}
+
+		// Drops every object (DontDestroyOnLoad ones too), tween and pending call, so a test starts afresh
+		public static void Reset()
+		{
+			Runtime.Reset();
+			HasQuit = false;
 		}
 
 		public static void ApplicationPause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
@@ -98,11 +120,11 @@ namespace UnityEngine
 			{
 				switch (cmd)
 				{
-					case "click": return After(Click(rest));
-					case "call": return After(Call(rest));
+					case "click": return After(OnFrameThread(() => Click(rest)));
+					case "call": return After(OnFrameThread(() => Call(rest)));
 					case "type":
 						int s2 = rest.IndexOf(' ');
-						return After(Type(s2 < 0 ? rest : rest.Substring(0, s2), s2 < 0 ? "" : rest.Substring(s2 + 1)));
+						return After(OnFrameThread(() => Type(s2 < 0 ? rest : rest.Substring(0, s2), s2 < 0 ? "" : rest.Substring(s2 + 1))));
 					case "wait": Wait(float.Parse(rest, CultureInfo.InvariantCulture)); return "";
 					case "show": return Show(rest.Length == 0 ? null : rest);
 					case "quit": Quit(); return "";
@@ -111,7 +133,8 @@ namespace UnityEngine
 			}
 			catch (Exception ex)
 			{
-				return "error: " + (ex is TargetInvocationException t ? t.InnerException : ex);
+				var inner = ex is TargetInvocationException t ? t.InnerException : ex;
+				return "error: " + (inner is ArgumentException || inner is FormatException ? inner.Message : inner.ToString());
 			}
 		}
 		static string After(string output)
@@ -149,7 +172,7 @@ namespace UnityEngine
 			return handled ? "" : "nothing answers a click on " + name;
 		}
 
-		// TYPE.METHOD [ARGS]: the method on the live component of that type
+		// TYPE.METHOD [ARGS]: the method on the live component of that type; an argument is a string, number, boolean, enum or an object's name
 		static string Call(string rest)
 		{
 			var args = Split(rest);
@@ -180,6 +203,11 @@ namespace UnityEngine
 				return s;
 			if (t.IsEnum)
 				return Enum.Parse(t, s, true);
+			// an object argument names the active object (what the scene would have wired)
+			if (t == typeof(GameObject))
+				return Find(s);
+			if (typeof(Component).IsAssignableFrom(t))
+				return Find(s).GetComponent(t) ?? throw new ArgumentException("no " + t.Name + " on " + s);
 			return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
 		}
 		static List<string> Split(string s)
