@@ -41,6 +41,8 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public static Camera main { get { return Object.FindObjectOfType<Camera>(); } }
+		// layers drawn (PopupUtil.cs:36); nothing is drawn here
+		public int cullingMask { get; set; } = -1;
 		// no projection here: screen and world coordinates are the same
 		public Vector3 ScreenToWorldPoint(Vector3 position) { return position; }
 	}
