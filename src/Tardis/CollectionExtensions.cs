@@ -1,0 +1,10 @@
+namespace Tardis
+{
+	public static class CollectionExtensions
+	{
+	}
+}
+
+namespace Tardis.Tools
+{
+}

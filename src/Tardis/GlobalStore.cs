@@ -1,0 +1,6 @@
+namespace Tardis
+{
+	public static class GlobalStore
+	{
+	}
+}
