@@ -4,7 +4,3 @@ namespace Tardis
 	{
 	}
 }
-
-namespace Tardis.Tools
-{
-}
