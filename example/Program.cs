@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using SELRATRA;
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// What Unity does for this app: the scenes the code names with the objects each holds, the
+/// settings they carry, loading scene 0 and then the login scene, and the player.
+/// </summary>
+public static class Example
+{
+	/// <summary>
+	/// --config-url (SELRATRACoreInspector's), --web-api (where the web API host goes),
+	/// --data (PlayerPrefs and other saved data)
+	/// </summary>
+	static void Main(string[] args)
+	{
+		Dictionary<string, string> settings = new Dictionary<string, string>
+		{
+			["--config-url"] = "http://127.0.0.1:18080/config",
+			["--web-api"] = "127.0.0.1:18080",
+			["--data"] = "player-data",
+		};
+		for (int i = 0; i + 1 < args.Length; i += 2)
+		{
+			settings[args[i]] = args[i + 1];
+		}
+		Application.persistentDataPath = System.IO.Path.GetFullPath(settings["--data"]);
+		Start(settings["--config-url"], settings["--web-api"]);
+		Player.Run(Console.In);
+		Player.Quit();
+	}
+
+	/// <summary>
+	/// Registers the scenes and loads LoadingScene, then AIO-LoginScene.
+	/// </summary>
+	public static void Start(string configUrl, string webApi)
+	{
+		// The host that src/WebAPIManager.cs names is this machine.
+		UnityWebRequest.HostMap["game-api.example"] = webApi;
+		Player.AddScene("LoadingScene", () =>
+		{
+			SELRATRACoreInspector inspector = Add<SELRATRACoreInspector>();
+			inspector.targetServerList.Add(new TargetServerData { targetServer = inspector.targetServer, configUrl = configUrl });
+			Add<GameModeManager>();
+			Add<LoadingSceneManager>();
+			Add<ReconnectManager>();
+			Add<BroadcastNoticeManager>();
+			Add<PopupManager>();
+			Add<Indicator>();
+			Add<SoundManager>();
+			Add<NoticeManager>();
+			Add<GamebaseManager>();
+			Add<RummyGameManager>();
+			Add<RummyNetwork>();
+		});
+		Player.AddScene("AIO-LoginScene", () => Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>());
+		Player.AddScene("AIO-LobbyScene", () => Add<AllInOneLobbySceneManager>());
+		SceneManager.LoadScene("LoadingScene");
+		Player.Frame();
+		SceneManager.LoadScene("AIO-LoginScene");
+		Player.Frame();
+	}
+
+	/// <summary>
+	/// A scene object named after its script.
+	/// </summary>
+	static T Add<T>() where T : Component
+	{
+		return new GameObject(typeof(T).Name).AddComponent<T>();
+	}
+}

@@ -1,0 +1,89 @@
+// Stand-in for the game server's login: authentication, login to a channel, entering the app, user info.
+using Com.Evlerel.Cydazo.Protocol.Common;
+using Tardis;
+using Tardis.Transport;
+
+namespace GameServer
+{
+	static class Login
+	{
+		public static void Register()
+		{
+			Session.Commands[SessionCommands.Authenticate.ToString()] = Authenticate;
+			Session.Commands[UserCommands.Login.ToString()] = LoginToChannel;
+			Session.On<EnterAppReq>((session, request) => new EnterAppRes { Result = 0 });
+			Session.On<UserInfoRequest>((session, request) => new UserInfoReply { UserInfo = UserInfo(session.User) });
+		}
+
+		/// <summary>
+		/// Args: device id, account (the user id), token (the one the web login gave).
+		/// </summary>
+		static Frame Authenticate(Session session, Frame frame)
+		{
+			User user = session.Server.Users.Find(frame.Arg(1), frame.Arg(2));
+			if (user == null)
+			{
+				// 2: the session (token) expired
+				return new Frame(frame.Command, false.ToString()).With(new Payload().add(new Packet(new AuthInfoRes { ErrorType = 2 })));
+			}
+			session.User = user;
+			return new Frame(frame.Command, true.ToString()).With(new Payload());
+		}
+
+		/// <summary>
+		/// Args: channel id, extra; payload: UserLoginInfo. A user seen before gets Relogin with
+		/// where they were.
+		/// </summary>
+		static Frame LoginToChannel(Session session, Frame frame)
+		{
+			User user = session.User;
+			if (user == null)
+			{
+				return new Frame(UserCommands.Login.ToString(), LoginResultType.FAIL.ToString());
+			}
+			UserLoginInfo info = UserLoginInfo.Parser.ParseFrom(frame.PayloadAt(0).getPacket(nameof(UserLoginInfo)).GetBytes());
+			LoginResult result = new LoginResult { UserId = user.UserId, Token = user.Token };
+			if (user.Session != null && user.Session != session)
+			{
+				if (!info.KickOutDuplicate)
+				{
+					result.RetCode = LoginResult.Types.eRetCode.RetDuplicated;
+					return Reply(frame, UserCommands.Login, result);
+				}
+				user.Session.Write(new Frame(UserCommands.ForceLogout.ToString()).With(new Payload().add(new Packet(new LoginResult { RetCode = LoginResult.Types.eRetCode.RetDuplicated }))));
+				user.Session.Close();
+			}
+			user.Session = session;
+			UserCommands command = user.LoggedInBefore ? UserCommands.Relogin : UserCommands.Login;
+			if (user.LoggedInBefore && user.Location != "")
+			{
+				result.RetCode = user.Location.StartsWith("AIO:") ? LoginResult.Types.eRetCode.RetReloginSpace : LoginResult.Types.eRetCode.RetReloginLobby;
+				result.LocationInfo = new LocationInfo { ChannelId = user.Location };
+			}
+			else
+			{
+				user.Location = frame.Arg(0);
+			}
+			user.LoggedInBefore = true;
+			return Reply(frame, command, result);
+		}
+
+		static Frame Reply(Frame frame, UserCommands command, LoginResult result)
+		{
+			return new Frame(command.ToString(), LoginResultType.SUCCESS.ToString(), "", frame.Arg(0), false.ToString(), "").With(new Payload().add(new Packet(result))).With(new Payload());
+		}
+
+		public static UserInfoCalveFen UserInfo(User user)
+		{
+			return new UserInfoCalveFen
+			{
+				UserId = user.UserId,
+				CydazoId = user.CydazoId,
+				Nickname = user.Nickname,
+				Sex = user.Sex,
+				Level = 1,
+				CurrencyInfo = new UserCurrencyInfo { GameMoney = user.Money },
+			};
+		}
+	}
+}

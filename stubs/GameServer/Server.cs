@@ -1,0 +1,87 @@
+// Stand-in for the game server: its web host (config JSON, web API) and session host on loopback.
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace GameServer
+{
+	public class Server
+	{
+		public readonly string Host;
+		public int HttpPort;
+		public int GamePort;
+		public readonly Users Users = new Users();
+		readonly List<TcpListener> _listeners = new List<TcpListener>();
+
+		Server(string host)
+		{
+			Host = host;
+		}
+
+		public string ConfigUrl
+		{
+			get { return "http://" + Host + ":" + HttpPort + "/config"; }
+		}
+
+		/// <summary>
+		/// Port 0 takes a free port.
+		/// </summary>
+		public static Server Start(string host = "127.0.0.1", int httpPort = 0, int gamePort = 0)
+		{
+			Server server = new Server(host);
+			server.HttpPort = server.Listen(httpPort, client => new Web(server).Serve(client));
+			server.GamePort = server.Listen(gamePort, client => new Session(server, client).Run());
+			return server;
+		}
+
+		int Listen(int port, Action<TcpClient> serve)
+		{
+			TcpListener listener = new TcpListener(IPAddress.Parse(Host), port);
+			listener.Start();
+			_listeners.Add(listener);
+			new Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						TcpClient client = listener.AcceptTcpClient();
+						new Thread(() => serve(client)) { IsBackground = true }.Start();
+					}
+				}
+				catch (SocketException)
+				{
+					// stopped
+				}
+			}) { IsBackground = true }.Start();
+			return ((IPEndPoint)listener.LocalEndpoint).Port;
+		}
+
+		public void Stop()
+		{
+			_listeners.ForEach(l => l.Stop());
+		}
+	}
+
+	static class Program
+	{
+		/// <summary>
+		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port)
+		/// </summary>
+		static void Main(string[] args)
+		{
+			Dictionary<string, string> settings = new Dictionary<string, string> { ["--host"] = "127.0.0.1", ["--http-port"] = "18080", ["--game-port"] = "18081" };
+			for (int i = 0; i + 1 < args.Length; i += 2)
+			{
+				settings[args[i]] = args[i + 1];
+			}
+			Server server = Server.Start(settings["--host"], int.Parse(settings["--http-port"]), int.Parse(settings["--game-port"]));
+			Console.WriteLine("config " + server.ConfigUrl);
+			Console.WriteLine("web api http://" + server.Host + ":" + server.HttpPort);
+			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
+			Thread.Sleep(Timeout.Infinite);
+		}
+	}
+}

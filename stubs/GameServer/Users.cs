@@ -1,0 +1,77 @@
+// Stand-in for the game server's user store: accounts, tokens, profiles and money, in memory.
+using System;
+using System.Collections.Generic;
+
+namespace GameServer
+{
+	public class User
+	{
+		public string UserId;
+		public string CydazoId;
+		public string Token;
+		public string Nickname;
+		public int Sex;
+		public long Money;
+		public string Location = "";
+		public bool LoggedInBefore;
+		public Session Session;
+	}
+
+	public class Users
+	{
+		public long StartMoney = 100000;
+		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
+		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();
+
+		/// <summary>
+		/// The device's guest account, made on its first guest login.
+		/// </summary>
+		public User Guest(string deviceId)
+		{
+			lock (_byId)
+			{
+				if (!_byDevice.TryGetValue(deviceId ?? "", out User user))
+				{
+					int number = _byId.Count + 1;
+					user = new User
+					{
+						UserId = "guest" + number,
+						CydazoId = (100000 + number).ToString(),
+						Token = Guid.NewGuid().ToString("N"),
+						Nickname = "Guest" + number,
+						Money = StartMoney,
+					};
+					_byId[user.UserId] = user;
+					_byDevice[deviceId ?? ""] = user;
+				}
+				return user;
+			}
+		}
+
+		/// <summary>
+		/// The user whose token this is, or null.
+		/// </summary>
+		public User Find(string userId, string token)
+		{
+			lock (_byId)
+			{
+				return _byId.TryGetValue(userId ?? "", out User user) && !string.IsNullOrEmpty(token) && user.Token == token ? user : null;
+			}
+		}
+
+		public User FindByToken(string token)
+		{
+			lock (_byId)
+			{
+				foreach (User user in _byId.Values)
+				{
+					if (!string.IsNullOrEmpty(token) && user.Token == token)
+					{
+						return user;
+					}
+				}
+				return null;
+			}
+		}
+	}
+}

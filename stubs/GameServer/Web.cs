@@ -1,0 +1,136 @@
+// Stand-in for the game's web hosts: the config JSON (GET) and the web API (form POSTs), plain HTTP.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace GameServer
+{
+	public class Web
+	{
+		/// <summary>
+		/// Web API path -> the reply's data from the form fields; null answers a failure.
+		/// </summary>
+		public static readonly Dictionary<string, Func<Server, Dictionary<string, string>, object>> Api = new Dictionary<string, Func<Server, Dictionary<string, string>, object>>(StringComparer.OrdinalIgnoreCase)
+		{
+			["/api/guest/Login"] = (server, form) =>
+			{
+				User user = server.Users.Guest(form.GetValueOrDefault("device_id"));
+				return new { userId = user.UserId, token = user.Token };
+			},
+		};
+
+		readonly Server _server;
+
+		public Web(Server server)
+		{
+			_server = server;
+		}
+
+		public void Serve(TcpClient client)
+		{
+			using (client)
+			{
+				NetworkStream stream = client.GetStream();
+				string[] request = ReadLine(stream).Split(' ');
+				Dictionary<string, string> form = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+				int length = 0;
+				for (string line = ReadLine(stream); line != ""; line = ReadLine(stream))
+				{
+					int colon = line.IndexOf(':');
+					string key = line.Substring(0, colon).Trim();
+					form[key] = line.Substring(colon + 1).Trim();
+					if (key.Equals("Content-Length", StringComparison.OrdinalIgnoreCase))
+					{
+						length = int.Parse(form[key]);
+					}
+				}
+				byte[] body = new byte[length];
+				for (int read = 0; read < length;)
+				{
+					read += stream.Read(body, read, length - read);
+				}
+				// Each field comes as a header too; the body's value wins.
+				foreach (string pair in Encoding.UTF8.GetString(body).Split('&', StringSplitOptions.RemoveEmptyEntries))
+				{
+					string[] kv = pair.Split('=', 2);
+					form[WebUtility.UrlDecode(kv[0])] = kv.Length > 1 ? WebUtility.UrlDecode(kv[1]) : "";
+				}
+				string path = request[1].Split('?')[0];
+				string json;
+				if (request[0] == "GET")
+				{
+					json = Config();
+				}
+				else if (Api.TryGetValue(path, out Func<Server, Dictionary<string, string>, object> api) && api(_server, form) is object data)
+				{
+					json = JsonConvert.SerializeObject(new { status = "success", data });
+				}
+				else
+				{
+					json = JsonConvert.SerializeObject(new { status = "fail", errorMessage = "no answer for " + path });
+				}
+				Console.WriteLine("[web] " + request[0] + " " + request[1]);
+				byte[] bytes = Encoding.UTF8.GetBytes(json);
+				byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n");
+				stream.Write(head, 0, head.Length);
+				stream.Write(bytes, 0, bytes.Length);
+			}
+		}
+
+		/// <summary>
+		/// The config the login reads: version, maintenance, this server as the session server,
+		/// and the client settings.
+		/// </summary>
+		string Config()
+		{
+			return JsonConvert.SerializeObject(new Dictionary<string, object>
+			{
+				["isMaintenance_desktop"] = false,
+				["version_desktop"] = "1.0.4",
+				["bundle_desktop"] = "365",
+				["link_desktop"] = "",
+				["fromDate_desktop"] = "",
+				["toDate_desktop"] = "",
+				["session_server"] = new[] { new { name = "local", ip = _server.Host, dns = "", sessionCount = 0, state = "READY", portNo = _server.GamePort } },
+				["forbidden_words"] = new string[0],
+				["client_setting"] = new Dictionary<string, object>
+				{
+					["sendGiftLevel"] = 1,
+					["sendgoldCommission"] = 0,
+					["eventPhatLoc"] = false,
+					["eventEnable1"] = false,
+					["theEnableGame"] = true,
+					["avatarDefault"] = true,
+					["viewRoom"] = true,
+					["viewPlayerInfo"] = true,
+					["s"] = true,
+					["c"] = true,
+					["taixiuEnableGame"] = "",
+					["taixiuEnableGameVer02"] = "",
+					["shopBonusGold"] = "",
+					["supportURL"] = "",
+					["groupURL"] = "",
+					["shopWepURL"] = "",
+					["monthlyeventWepURL"] = "",
+				},
+			});
+		}
+
+		static string ReadLine(Stream stream)
+		{
+			StringBuilder line = new StringBuilder();
+			for (int b = stream.ReadByte(); b >= 0 && b != '\n'; b = stream.ReadByte())
+			{
+				if (b != '\r')
+				{
+					line.Append((char)b);
+				}
+			}
+			return line.ToString();
+		}
+	}
+}
