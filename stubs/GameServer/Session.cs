@@ -38,6 +38,7 @@ namespace GameServer
 		static Session()
 		{
 			Login.Register();
+			Lobby.Register();
 		}
 
 		public Session(Server server, TcpClient client)
