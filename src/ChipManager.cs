@@ -121,7 +121,7 @@ public class ChipManager : MonoBehaviour
     }
 
 
-    public void ThrowBettingChip(long money, int playerIndex, bool showAnimation)
+    public void ThrowBettingChip(long money, int playerIndex, bool showAnimation = true)
     {
         // The running pot is kept even for chips that GetChipCount drops, so RefreshChip later
         // stacks the full amount.
@@ -203,7 +203,7 @@ public class ChipManager : MonoBehaviour
     /// Thrown chips drift up 30 units and fade out, then the lists are cleared and the pot is
     /// redrawn as stacks from the running total.
     /// </summary>
-    public void RefreshChip(bool isShowAnimation)
+    public void RefreshChip(bool isShowAnimation = true)
     {
         foreach (var chipList in _chipThrowList)
         {
@@ -223,7 +223,7 @@ public class ChipManager : MonoBehaviour
     }
 
 
-    public void ShowChipSet(long money, bool isShowAnimation)
+    public void ShowChipSet(long money, bool isShowAnimation = false)
     {
         _totalMoney = money;
 

@@ -98,7 +98,7 @@ public class MBArrangeCardController : Singleton<MBArrangeCardController>
         {
             ActionQueue.AddAction((finish) =>
             {
-                if (noti.NaturalRanking != MBNaturalRanking.NONE)
+                if (noti.NaturalRanking != MBNaturalRanking.MbNoneRanking)
                 {
                     view.baoBtn.gameObject.SetActive(true);
                     view.maubinh.gameObject.SetActive(true);
@@ -270,8 +270,8 @@ public class MBArrangeCardController : Singleton<MBArrangeCardController>
         // Built from the current views, then the bottom and middle hands are exchanged as clones
         // so the edited arrangement does not share hand objects.
         MBCardArrangement cardArrangement = GetCardArranged();
-        MBHand temp = cardArrangement.BottomHand.Clone();
-        MBHand tempMiddle = cardArrangement.MiddleHand.Clone();
+        var temp = cardArrangement.BottomHand.Clone();
+        var tempMiddle = cardArrangement.MiddleHand.Clone();
         cardArrangement.BottomHand = tempMiddle;
         cardArrangement.MiddleHand = temp;
 

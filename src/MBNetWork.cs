@@ -11,7 +11,6 @@ using Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using Newtonsoft.Json;
 using Random = UnityEngine.Random;
 using Logger = SELRATRA.Logger;
-using Protocol.Section_AIO.BlackJackProtocol;
 
 //========================================
 //PACKET => TARGET: SERVER ==> HANDLER
@@ -214,7 +213,7 @@ public class MBNetWork : Singleton<MBNetWork>
         // but only success tells the arrange controller to apply the change.
         Indicator.Instance.UnBlockUI();
         Logger.Log(data.ToString(), DebugType.UnityConsole);
-        if (data.Result == Result.Success)
+        if (data.Result == MBCardArangementUpdateRes.Types.Result.Success)
         {
             Singleton<MBArrangeCardController>.Instance.OnChangeArrangementSuccess();
         }
@@ -276,7 +275,7 @@ public class MBNetWork : Singleton<MBNetWork>
         // Unblock before checking the result, so a failed submit does not leave the UI locked.
         Indicator.Instance.UnBlockUI();
         Logger.Log("Recv_SubmitCardRes: " + data.ToString(), DebugType.UnityConsole);
-        if (data.Result == Result.Success)
+        if (data.Result == MBSubmitCardRes.Types.Result.Success)
         {
             Singleton<MBGameManager>.Instance.SubmitCardRes(data);
             // Only a successful submit stops the pending "checkTimer" invoke. After a failure the

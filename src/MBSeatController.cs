@@ -325,7 +325,7 @@ public class MBSeatController : MonoBehaviour
             bounderEffect.bounder.SetAsLastSibling();
             textRanking.SetTextRanking(resultData.CardArrangement.MiddleHand.HandRanking);
 
-            if (resultData.CardArrangement.GetMaubinhChi2() != MBMaubinhRanking.MaubinhchiNoneRanking)
+            if (resultData.CardArrangement.GetMaubinhChi2() != MaubinhChi2.None)
             {
                 maubinhchi2_eff.SetActive(true);
                 textMaubinhChi2.text = MBUtil.GetString(resultData.CardArrangement.GetMaubinhChi2());

@@ -154,7 +154,7 @@ public class PlayerManager : MonoBehaviour
         }
     }
 
-    public void JoinPlayer(PlayerUI.Data playerInfo, bool isRoomStateWait, bool isShowAnimation)
+    public void JoinPlayer(PlayerUI.Data playerInfo, bool isRoomStateWait, bool isShowAnimation = false)
     {
         int seatIndex = playerInfo._seatIndex;      //  서버에서준 좌석 인덱스
         // Converts the server seat number into an offset relative to the local user's seat, so the

@@ -590,7 +590,7 @@ public class PlayerUI : MonoBehaviour
     /// <summary>
     /// 레벨 보여주기
     /// </summary>
-    public bool RefreshLevel(float newLevel, bool isShowAnimation)
+    public bool RefreshLevel(float newLevel, bool isShowAnimation = true)
 	{
 		if (null != _forUserUI)
 		{

@@ -16,7 +16,7 @@ public class PopupXitoHelp : SELRATRA.PopupBase, IEscapeSignalReceiver
         float y = _itemPrefab.transform.localPosition.y;
         GameObject oh = null;
 
-        for (var i = JocboType.Rotiple; i < JocboType.Max; i++)
+        for (var i = JocboType.Rotiple; i < JocboType.None; i++)
         {
             var item = _itemPrefab.Clone<PopupXitoHelp_Item>();
             item.gameObject.SetActive(true);

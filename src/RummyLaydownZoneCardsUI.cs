@@ -45,7 +45,7 @@ public class RummyLaydownZoneCardsUI : BaseBehaviour
             return res;
         }
         
-        if (card.Card.IsFaceDown || card.Card.CardRank == RummyRank.Corner || card.Card.CardSuit == Rummysuit.N)
+        if (card.Card.IsFaceDown || card.Card.CardRank == Com.Evlerel.Cydazo.Protocol.Common.CardRank.NoneCardrank || card.Card.CardSuit == Com.Evlerel.Cydazo.Protocol.Common.CardSuit.NoneCardsuit)
         {
             return res;
         }
@@ -126,7 +126,7 @@ public class RummyLaydownZoneCardsUI : BaseBehaviour
                 if (_cardMap.ContainsKey(c.GetCardId()))
                 {
                     insideUIs.Add( _cardMap[c.GetCardId()]);
-                    _cardMap[c.GetCardId()].SetCardState(m.Type == RummyType.Run ? RummyCardState.RUN : RummyCardState.SET);
+                    _cardMap[c.GetCardId()].SetCardState(m.Type == RummyType.Run ? RummyCardState.LAYDOWNED_RUNMELD : RummyCardState.LAYDOWNED_SETMELD);
                 }
             });
             var animate = Singleton<RummyAnimationsManager>.Instance

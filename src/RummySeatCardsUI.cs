@@ -244,7 +244,7 @@ public class RummySeatCardsUI : BaseBehaviour
         {
             // An empty card is a placeholder outside any meld whose rank is CARD_RANK_NONE; the
             // first one in hand order is returned.
-            if (_cardUIMap.ContainsKey(cardId) && IsCardInAMeld(_cardUIMap[cardId].info) == null && _cardUIMap[cardId].info.Card.CardRank == CardRankType.CARD_RANK_NONE) return _cardUIMap[cardId];
+            if (_cardUIMap.ContainsKey(cardId) && IsCardInAMeld(_cardUIMap[cardId].info) == null && _cardUIMap[cardId].info.Card.CardRank == Com.Evlerel.Cydazo.Protocol.Common.CardRank.NoneCardrank) return _cardUIMap[cardId];
         }
         return null;
     }

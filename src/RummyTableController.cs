@@ -123,11 +123,12 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
     }
 
     /// <summary>
-    /// Rooms above BEGINNERS, and a multiplier of 1, are shown with -1 instead of a number.
+    /// Rooms without a mission (above MISSION_UNCHAIN), and a multiplier of 1, are shown with -1
+    /// instead of a number.
     /// </summary>
     public void UpdateMissionMark(int missionSeat, int missionMulti)
     {
-        if (SingletonDontDestroy<RummyGameManager>.Instance.roomType > RummyGameManager.ROOM_TYPE.BEGINNERS || missionMulti == 1)
+        if (SingletonDontDestroy<RummyGameManager>.Instance.roomType > RummyRoomType.MISSION_UNCHAIN || missionMulti == 1)
         {
             missionMulti = -1;
         }
@@ -266,7 +267,7 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
         if (cardInfo == null)
             return;
 
-        if (cardInfo.Card.CardRank == RummyCardRank.NORANK)
+        if (cardInfo.Card.CardRank == Com.Evlerel.Cydazo.Protocol.Common.CardRank.NoneCardrank)
             return;
 
         int seatIndex = -1;
@@ -467,7 +468,7 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
     /// </summary>
     public RummySeatController GetPreviousTurnSeat(string currentPlayerID)
     {
-        List<RummyPlayerInfo> allPlayingPlayerInfos = new List<RummyPlayerInfo>(_playerInfoMap.Values.ToList().FindAll(delegate (RummyPlayerInfo i) { return i.PlayerState != RummyPlayerState.WAIT; }));
+        List<RummyPlayerInfo> allPlayingPlayerInfos = new List<RummyPlayerInfo>(_playerInfoMap.Values.ToList().FindAll(delegate (RummyPlayerInfo i) { return i.PlayerState != RummyPlayerState.Wait; }));
         allPlayingPlayerInfos.Sort(delegate (RummyPlayerInfo a, RummyPlayerInfo b)
         {
             return b.SeatPosition - a.SeatPosition;

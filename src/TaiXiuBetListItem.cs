@@ -72,7 +72,7 @@ public class TaiXiuBetListItem : MonoBehaviour
         }
 
         // Any choice other than Under shows the tai icon.
-        string iconName = item.Choose == BettingType.Under ? "icon_xiu" : "icon_tai";
+        string iconName = item.Choose == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? "icon_xiu" : "icon_tai";
 		iconName += versionStr;
         spIcon.spriteName = iconName;
         // Only a loss drops the plus sign; the amount is shown as formatted, with no sign added

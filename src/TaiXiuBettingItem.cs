@@ -33,9 +33,9 @@ public class TaiXiuBettingItem : MonoBehaviour
     /// Maps Under to Xiu and every other type to Tai, then shows the name and stake and sends the
     /// item toward that pot.
     /// </summary>
-    public void ShowBettingUser(BettingType type, string name, long money)
+    public void ShowBettingUser(Com.Evlerel.Cydazo.Protocol.Common.BettingType type, string name, long money)
     {
-        bettingSide = type == BettingType.Under ? BettingSide.Xiu : BettingSide.Tai;
+        bettingSide = type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? BettingSide.Xiu : BettingSide.Tai;
 
         // Random hue at full saturation and 50 to 100 percent brightness, so names stay readable.
         lbName.color = Random.ColorHSV(0f, 1f, 1f, 1f, 0.5f, 1f);

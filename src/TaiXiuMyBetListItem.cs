@@ -101,7 +101,7 @@ public class TaiXiuMyBetListItem : InfiniteItemBehavior
             _lbGameNo.text = "#" + info.gameNo;
             _lbGameNo.color = Color.white;
             spIcon.gameObject.SetActive(true);
-            string iconName = (info.choseType == BettingType.Under ? "icon_xiu" : "icon_tai") + versionStr;
+            string iconName = (info.choseType == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? "icon_xiu" : "icon_tai") + versionStr;
             spIcon.spriteName = iconName;
         }
         _lbTime.text = PKUtil.ConvertHourFromSeconds(info.betTime);
@@ -118,6 +118,6 @@ public class MyBetListItemInfo
     public long gameNo;
 	public long totalWinLose;
     public long betTime;
-    public BettingType choseType;
+    public Com.Evlerel.Cydazo.Protocol.Common.BettingType choseType;
     public BettingResult result;
 }

@@ -238,7 +238,7 @@ public class TaiXiuNetworkReceiver : MonoBehaviour
                 // Result Win together with Choose None marks the row as a streak entry rather than
                 // a bet.
                 newItem.Result = BettingResult.Win;
-                newItem.Choose = BettingType.None;
+                newItem.Choose = Com.Evlerel.Cydazo.Protocol.Common.BettingType.None;
                 newItem.RefundMoney = 0;
                 // The row is stamped with the current variant so it matches the real rows around
                 // it.
@@ -386,7 +386,7 @@ public class TaiXiuNetworkReceiver : MonoBehaviour
     /// <summary>
     /// tye is the side chosen. bettingMoney is sent as given, with no range check on the client.
     /// </summary>
-    public void ReqMyBettingToS(BettingType tye, long bettingMoney)
+    public void ReqMyBettingToS(Com.Evlerel.Cydazo.Protocol.Common.BettingType tye, long bettingMoney)
     {
         MyBettingToS msg = new MyBettingToS();
         msg.ServiceId = PKUtil.GetVersionTaiXiu;

@@ -5,7 +5,7 @@ using System;
 public class UserBetting
 {
     public string name;
-    public BettingType type;
+    public Com.Evlerel.Cydazo.Protocol.Common.BettingType type;
     public long money;
     public long betTime;
 }
@@ -51,7 +51,7 @@ public class TaiXiuUserBettingItem : InfiniteItemBehavior
             // on V2.
             versionName = "";
             lbTime.color = Color.yellow;
-            if (info.type == BettingType.Over)
+            if (info.type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Over)
             {
                 float r = 14.0f / 255.0f;
                 float g = 38.0f / 255.0f;
@@ -72,7 +72,7 @@ public class TaiXiuUserBettingItem : InfiniteItemBehavior
             spBG.spriteName = "box_04";
              versionName = "_ver02";
             lbTime.color = Color.gray;
-            if (info.type == BettingType.Over)
+            if (info.type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Over)
             {
                 float r = 90.0f / 255.0f;
                 float g = 33.0f / 255.0f;
@@ -91,7 +91,7 @@ public class TaiXiuUserBettingItem : InfiniteItemBehavior
             }
         }
         // Any type other than Under, including None, shows the big icon.
-        textBet = info.type == BettingType.Under ? "xiu" : "tai";
+        textBet = info.type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? "xiu" : "tai";
         spIconBet.spriteName = "icon_" + textBet + versionName;
 
        

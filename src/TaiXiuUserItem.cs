@@ -16,7 +16,7 @@ public class TaiXiuUserItem : MonoBehaviour
     public UISprite spBG;
     private Transform objBet;
 
-    public void ShowBettingUser(BettingType type, string name, long money)
+    public void ShowBettingUser(Com.Evlerel.Cydazo.Protocol.Common.BettingType type, string name, long money)
     {
         string textBet;
         long time;
@@ -24,7 +24,7 @@ public class TaiXiuUserItem : MonoBehaviour
         {
             versionName = "";
             lbTime.color = Color.yellow;
-            if (type == BettingType.Over)
+            if (type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Over)
             {
                 float r = 14.0f / 255.0f;
                 float g = 38.0f / 255.0f;
@@ -45,7 +45,7 @@ public class TaiXiuUserItem : MonoBehaviour
             versionName = "_ver02";
             lbTime.color = Color.gray;
             spBG.spriteName = "box_04";
-            if (type == BettingType.Over)
+            if (type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Over)
             {
                 float r = 90.0f / 255.0f;
                 float g = 33.0f / 255.0f;
@@ -66,7 +66,7 @@ public class TaiXiuUserItem : MonoBehaviour
 
       
 
-        textBet = type == BettingType.Under ? "xiu" : "tai";
+        textBet = type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? "xiu" : "tai";
         spIconBet.spriteName = "icon_" + textBet + versionName;
         // The time shown is the current UTC time in milliseconds since year 1, never 0, so the
         // label is always visible.

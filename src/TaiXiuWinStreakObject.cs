@@ -94,7 +94,7 @@ public class TaiXiuWinStreakObject : MonoBehaviour
     void AddWinStreak(long rewardMoney, int winStreak)
     {
 		var myHistoryBetDetail = new MyHistoryBetDetail();
-		myHistoryBetDetail.Choose = BettingType.None;
+		myHistoryBetDetail.Choose = Com.Evlerel.Cydazo.Protocol.Common.BettingType.None;
 		myHistoryBetDetail.TotalWinLose = rewardMoney;
 		myHistoryBetDetail.RefundMoney = 0;
 		myHistoryBetDetail.Result = BettingResult.Win;

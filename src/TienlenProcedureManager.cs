@@ -151,7 +151,7 @@ public class TienlenProcedureManager : ProcedureManager {
         // The state is read before JoinPlayer, so a seat joining mid-game does not get start-ready
         // handling.
         bool isRoomStartable = IsRoomStartable;
-		TienlenPlayerManagerInst.JoinPlayer(new TienlenPlayerUI.TienlenData(playerInfo, TienlenPlayerManagerInst._bShowCardCount), isRoomStartable: isRoomStartable);
+		TienlenPlayerManagerInst.JoinPlayer(new TienlenPlayerUI.TienlenData(playerInfo, TienlenPlayerManagerInst._bShowCardCount), isRoomStateWait: isRoomStartable);
         TableManagerInst._inviteButton.SetState(
             PlayerManagerInst.IsFull() ? GameButton.State.Disabled : GameButton.State.Enabled);
 

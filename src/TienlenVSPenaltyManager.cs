@@ -17,6 +17,8 @@ public class TienlenVSPenaltyManager : MonoBehaviour
             Card13,
             Jocbo,
             Mission,
+            WhiteAsh,
+            WhiteAsh13,
         }
 
         static public int CardSpade3 = new CardData(CardShape.Spade, CardNumber.CARD_3).GetServerData();

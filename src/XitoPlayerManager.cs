@@ -76,7 +76,7 @@ public class XitoPlayerManager : PlayerManager
         _maxTimeOpenCard = maxTimeOpenCard - StoC_GapTimeOpenCard;
         _maxTimeBetting = maxTimeBetting - StoC_GapTimeBetting;
 
-        bool isStarted = (roomInfo.RoomState == XitoRoomState.Started);
+        bool isStarted = (roomInfo.RoomState == (int)eRoomState.RoomStateWaiting);
 
         for (int i = 0; i < playerInfoList.Count; i++)
         {

@@ -410,7 +410,7 @@ public class XitoProcedureManager : ProcedureManager
 					{
 						if (playerUI._state != PlayerState.DIE)
 						{
-							playerUI.SetCardAll(isOpen: true);
+							playerUI.SetCardAll(false, false, false, true);
 						}
 					}
 					else

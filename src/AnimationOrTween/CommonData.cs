@@ -496,6 +496,7 @@ public enum RummyCardState
     DISCARDED,
     LAYDOWNED_SETMELD,
     LAYDOWNED_RUNMELD,
+    SELECT,
 }
 
 public enum RummyCardsGroupWrapType
@@ -565,6 +566,10 @@ public enum TienlenJocbo
     Straight12,
     StraightPair5,
     DragonStraight,
+    FourCard1,
+    StraightPair3,
+    StraightPair4,
+    TwelveCards,
 }
 
 public enum TienlenJocboCategory
