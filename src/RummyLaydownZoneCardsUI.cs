@@ -126,7 +126,7 @@ public class RummyLaydownZoneCardsUI : BaseBehaviour
                 if (_cardMap.ContainsKey(c.GetCardId()))
                 {
                     insideUIs.Add( _cardMap[c.GetCardId()]);
-                    _cardMap[c.GetCardId()].SetCardState(m.Type == RummyType.Run ? RummyCardState.LAYDOWNED_RUNMELD : RummyCardState.LAYDOWNED_SETMELD);
+                    _cardMap[c.GetCardId()].SetCardState(m.Type == RummyType.Run ? RummyCardState.RUN : RummyCardState.SET);
                 }
             });
             var animate = Singleton<RummyAnimationsManager>.Instance
