@@ -42,18 +42,6 @@ public enum ChannelType
 }
 
 /// <summary>
-/// Xito betting action; the number is the server's betting type.
-/// </summary>
-public enum BettingType
-{
-    NONE = 0,
-    BETTING_NONE = NONE,
-    CALL,
-    Die,
-    Allin,
-}
-
-/// <summary>
 /// The play types share their numbers with the money levels (T, N, A in the room list).
 /// </summary>
 public enum BixaRoomType
