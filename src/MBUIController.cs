@@ -94,9 +94,7 @@ public class MBUIController : Singleton<MBUIController>
     }
     private void CheckForLeaveRoom()
     {
-        // TimeSpan.Minutes is only the minutes part, 0 to 59, not total minutes. With a max of 30,
-        // a stay of 1h05 gives 5 and does not trigger.
-        if ((DateTime.Now - MyInfo.Instance.timeJoinGame).Minutes > MyInfo.Instance.maxTimeJoinGame &&  !MyInfo.Instance.botClickLeaveRoom)
+        if ((DateTime.Now - MyInfo.Instance.timeJoinGame).TotalMinutes > MyInfo.Instance.maxTimeJoinGame &&  !MyInfo.Instance.botClickLeaveRoom)
         {
             // The flag is set before exiting so that later ticks do not send another exit request.
             MyInfo.Instance.botClickLeaveRoom = true;

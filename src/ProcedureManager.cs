@@ -89,8 +89,6 @@ public class ProcedureManager : MonoBehaviour, IEscapeSignalReceiver
         // Pending procedures are stopped and cleared before the scene changes, so none of them
         // runs against a destroyed table.
         StopProcedure(true);
-        // The argument is overwritten here, so every caller ends up in the lobby scene.
-        moveSceneName = "AIO-LobbyScene";
         LobbySceneManager.SetState(lobbyState, "ExitRoom_Procedu");
 
         Util.Singleton<MyInfo>.Instance.isViewer = false;

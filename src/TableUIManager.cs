@@ -74,9 +74,7 @@ public class TableUIManager : MonoBehaviour
 
 	void CheckForLeaveRoom()
     {
-		// TimeSpan.Minutes is only the minutes component (0-59), not total minutes, so after 1
-		// hour 5 minutes this compares 5, not 65.
-		if ((DateTime.Now - MyInfo.Instance.timeJoinGame).Minutes > MyInfo.Instance.maxTimeJoinGame)
+		if ((DateTime.Now - MyInfo.Instance.timeJoinGame).TotalMinutes > MyInfo.Instance.maxTimeJoinGame)
         {
 			// The flag keeps the timer from sending a second exit request while the first is
 			// pending.
