@@ -81,17 +81,3 @@ public class RummyCardListChangeChecker
         return retVal;
     }
 }
-
-/// <summary>
-/// Ids for face-down cards, which have no rank or suit to be named after.
-/// </summary>
-public class RummyFaceDownCardNameGenerator
-{
-    public static readonly RummyFaceDownCardNameGenerator Instance = new RummyFaceDownCardNameGenerator();
-    int _count;
-
-    public string GetName()
-    {
-        return "facedown_" + (++_count);
-    }
-}
