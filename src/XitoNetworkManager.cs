@@ -4,7 +4,6 @@ using Tardis;
 using UnityEngine;
 using Logger = SELRATRA.Logger;
 
-
 /// <summary>
 /// Xito 게임의 NetworkManager 이고, RoomNetworkManager의 파생 Class입니다. 
 /// 
