@@ -45,7 +45,7 @@ public class RummyLaydownZoneCardsUI : BaseBehaviour
             return res;
         }
         
-        if (card.Card.IsFaceDown || card.Card.CardRank == RummyRank.Corner || card.Card.CardSuit == Rummysuit.N)
+        if (card.Card.IsFaceDown || card.Card.CardRank == Com.Evlerel.Cydazo.Protocol.Common.CardRank.NoneCardrank || card.Card.CardSuit == Com.Evlerel.Cydazo.Protocol.Common.CardSuit.NoneCardsuit)
         {
             return res;
         }
