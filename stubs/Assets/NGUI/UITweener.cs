@@ -8,6 +8,8 @@ public abstract class UITweener : MonoBehaviour
 
 	public float delay;
 	public float duration = 1f;
+	// Shape of the tween; eased in and out when none is given.
+	public AnimationCurve animationCurve;
 	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
 	float mFactor;
@@ -31,8 +33,7 @@ public abstract class UITweener : MonoBehaviour
 		mFactor += (duration > 0f ? delta / duration : 1f) * mDirection;
 		bool done = mFactor <= 0f || mFactor >= 1f;
 		mFactor = Mathf.Clamp01(mFactor);
-		// Eased in and out.
-		OnUpdate(0.5f - Mathf.Cos(mFactor * Mathf.PI) * 0.5f);
+		OnUpdate(animationCurve != null ? animationCurve.Evaluate(mFactor) : 0.5f - Mathf.Cos(mFactor * Mathf.PI) * 0.5f);
 		if (done)
 		{
 			enabled = false;
