@@ -1,7 +1,4 @@
-/// <summary>
-/// Text entry through the browser's prompt in the WebGL build. Without a browser nothing is
-/// typed, so the text stays as it was.
-/// </summary>
+// Stand-in for the WebGL native dialog plugin: no browser prompt here, so the dialog hands back the text unchanged.
 public static class WebNativeDialog
 {
     public static string OpenNativeStringDialog(string title, string defaultText)
