@@ -106,8 +106,11 @@ public class UIRoot : MonoBehaviour
 
 public class UIScrollView : MonoBehaviour
 {
+	public enum Movement { Horizontal, Vertical, Unrestricted }
+
 	public delegate void OnDragNotification();
 
+	public Movement movement = Movement.Horizontal;
 	public OnDragNotification onDragFinished;
 
 	public UIWidget.Pivot contentPivot = UIWidget.Pivot.TopLeft;
@@ -226,12 +229,16 @@ public class UICenterOnChild : MonoBehaviour
 
 	public void CenterOn(Transform target)
 	{
-		UIPanel panel = Panel();
+		UIScrollView sv = NGUITools.FindInParents<UIScrollView>(gameObject);
+		UIPanel panel = sv != null ? sv.panel : null;
 		if (target != null && panel != null)
 		{
 			mCenteredObject = target.gameObject;
 			Transform pt = panel.cachedTransform;
 			Vector3 offset = (Vector2)pt.InverseTransformPoint(target.position) - Center(panel);
+			// Only along the axis the view scrolls.
+			if (sv.movement == UIScrollView.Movement.Horizontal) offset.y = 0f;
+			if (sv.movement == UIScrollView.Movement.Vertical) offset.x = 0f;
 			SpringPanel.Begin(panel.cachedGameObject, pt.localPosition - offset, springStrength).onFinished = onFinished;
 		}
 		else mCenteredObject = null;
