@@ -228,13 +228,13 @@ public static partial class PKUtil
         return (RoomType)roomType;
     }
 
-    public static string GetString(RummyRoomType type)
+    public static string GetString(this RummyRoomType type)
     {
         int value = (int)type;
         return ("@Rummy_RoomType_" + (value >= 2 ? "NoMission" : "Mission")).Translate() + "-" + ("@Rummy_RoomType_" + (value % 2 == 0 ? "Chain" : "NoChain")).Translate();
     }
 
-    public static string GetString(BixaRoomType type)
+    public static string GetString(this BixaRoomType type)
     {
         return ("@Bixa_RoomType_" + type.ToString()).Translate();
     }
