@@ -21,6 +21,14 @@ public class PopupManager : MonoSingleton<PopupManager>
     Queue<string> _waitingPopupData = new Queue<string>();
     int _lastSeq;
 
+    /// <summary>
+    /// PopupUtil makes the manager once and keeps it, so it lives as long as the app.
+    /// </summary>
+    void Awake()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+
     public IEnumerable<PopupBase> showingPopups { get { return _showingPopups; } }
 
     public IEnumerable waitingPopupData { get { return _waitingPopupData; } }

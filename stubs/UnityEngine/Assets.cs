@@ -111,6 +111,11 @@ namespace UnityEngine
 		public static Object Load(string path, Type systemTypeInstance)
 		{
 			string name = path.Substring(path.LastIndexOf('/') + 1);
+			// untyped: the asset already loaded at that path, whatever its type (a ScriptableObject such as StringData)
+			if (systemTypeInstance == typeof(Object))
+				foreach (var pair in loaded)
+					if (pair.Key.EndsWith(":" + path) && !(pair.Value is GameObject))
+						return pair.Value;
 			var type = systemTypeInstance == typeof(Object) ? typeof(GameObject) : systemTypeInstance;
 			if (typeof(Component).IsAssignableFrom(type))
 			{
