@@ -232,8 +232,8 @@ public class AllInOneLoginManager : LoginSceneManager
 		SELRATRA.Logger.Log("ReqLogin---AIOLoginManager" + currentChannelID);
 		UserLoginInfo userLoginInfo = new UserLoginInfo();
 		userLoginInfo.GameType = PKUtil.GetGameID(GameModeManager._instance.CurrentGameType);
-		// Any game id other than IdNone is sent as a private game.
-		if (userLoginInfo.GameType == eGameID.IdNone)
+		// Any game id other than CalveFen (no game) is sent as a private game.
+		if (userLoginInfo.GameType == Com.Evlerel.Cydazo.Protocol.Common.GameType.CalveFen)
 		{
 			userLoginInfo.IsPrivateGame = false;
 		}

@@ -606,8 +606,8 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
 		Logger.Log($"Relogin--->{currentChannelID}");
         UserLoginInfo userLoginInfo = new UserLoginInfo();
         userLoginInfo.GameType = PKUtil.GetGameID(GameModeManager._instance.CurrentGameType);
-        // IsPrivateGame is true whenever the current game type maps to anything other than None.
-        if (userLoginInfo.GameType != CommonCode.Types.eGameType.None)
+        // IsPrivateGame is true whenever the current game type maps to anything other than CalveFen (no game).
+        if (userLoginInfo.GameType != Com.Evlerel.Cydazo.Protocol.Common.GameType.CalveFen)
         {
             userLoginInfo.IsPrivateGame = true;
         }
