@@ -1227,7 +1227,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     PKUtil.ShowMessageLog(message);
     Indicator.Instance.Hide("RcvFreeGold-AIO");
     var packet = (FreeGoldToC) message;
-    switch (packet.RetCode)
+    switch ((FreeGoldToC.Types.eRetCode)packet.RetCode)
     {
       case FreeGoldToC.Types.eRetCode.RetOk:
         if(!MyInfo.Instance.GetUserInfo().IsSpecial)
@@ -1275,7 +1275,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     ReqTaiXiuInfo();
     ReqRutLocInfo();
     var packet = (ExitChannelToC) message;
-    if (packet.RetCode == ExitChannelToC.Types.eRetCode.RetOk)
+    if ((ExitChannelToC.Types.eRetCode)packet.RetCode == ExitChannelToC.Types.eRetCode.RetOk)
     {
       topBottomUI.freeGoldComponent.SetInfo(MyInfo.Instance.FreeGoldCount, 0);
   	Logger.Log("<Color=red>RcvExitChannel </Color>");

@@ -118,7 +118,7 @@ public class FriendRequestGiftBoxChecker : SingletonDontDestroy<FriendRequestGif
     /// </summary>
     private bool CanShowSlider(MailInfo mail)
     {
-        if (mail.MailCategory != eMailCategory.MailCategoryFriendRequest && mail.MailCategory != eMailCategory.MailCategoryFriendRequestReply)
+        if (mail.MailCategory != (int)MailInfo.Types.eMailCategory.FriendRequest && mail.MailCategory != (int)MailInfo.Types.eMailCategory.FriendAccept)
         {
             return false;
         }

@@ -1065,7 +1065,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
 
         FreeGoldToC msg = (FreeGoldToC)message;
 
-        switch (msg.RetCode)
+        switch ((FreeGoldToC.Types.eRetCode)msg.RetCode)
         {
             case FreeGoldToC.Types.eRetCode.RetOk:
                 // The balance is only applied when the popup's confirm callback runs, so the shown
@@ -1108,7 +1108,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
 
         ExitChannelToC msg = (ExitChannelToC)message;
 
-        if (msg.RetCode == ExitChannelToC.Types.eRetCode.RetOk)
+        if ((ExitChannelToC.Types.eRetCode)msg.RetCode == ExitChannelToC.Types.eRetCode.RetOk)
         {
             // On a successful exit, the lobby UI and the ranking tab are shown before the state
             // becomes InLobby.

@@ -118,7 +118,7 @@ public class PopupDetailMessage : PopupBase, IEscapeSignalReceiver
 
 	public void OnBtnAddFriend()
 	{
-		FriendNetworkReceiver.Instance.ReqSendMail(userInfo, Com.Evlerel.Cydazo.Protocol.Common.MailInfo.Types.eMailCategory.FriendRequest);
+		FriendNetworkReceiver.Instance.ReqSendMail(userInfo, Com.Evlerel.Cydazo.Protocol.Common.MailInfo.Types.eMailCategory.FriendRequest, "");
 	}
 
 	public void OnBtnBlockFriend()

@@ -77,7 +77,7 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 		// and has a non-zero id; otherwise the next mission replaces the row with the same id.
 		if (msg.NextMission == null || msg.NextMission.Id == 0)
 		{
-			if (msg.ClaimedMission.Id != 0 && msg.Result == ErrorCode.Success)
+			if (msg.ClaimedMission.Id != 0 && msg.Result == eClaimCydazoMissionBonusRetCode.RetOk)
 			{
 				// Type 2 counts as legacy, and every other type goes to the daily list.
 				if (msg.ClaimedMission.Type != 2)
@@ -113,7 +113,7 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 		{
 			if (msg.NextMissions[i].Id == 0)
 			{
-				if (msg.ClaimedMissions[i].Id != 0 && msg.Result[i] == ErrorCode.Success)
+				if (msg.ClaimedMissions[i].Id != 0 && msg.Result[i] == eClaimCydazoMissionBonusRetCode.RetOk)
 				{
 					if (msg.ClaimedMissions[i].Type != 2)
 					{

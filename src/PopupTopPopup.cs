@@ -103,7 +103,7 @@ public class PopupTopPopup : SELRATRA.PopupBase, IEscapeSignalReceiver
 		{
 			return;
 		}
-		MonoSingleton<WebAPIManager>.Instance.CountClickTopPopUp(this.item.objectId.ToString(), new Action<eWepAPIResult, object>(this.ReceiveCountClickPopup), false);
+		MonoSingleton<WebAPIManager>.Instance.CountClickTopPopUp(this.item.objectId.ToString(), new Action<eWepAPIResult, object>(this.ReceiveCountClickPopup));
 		// The compare ignores case. INCASHSHOP opens the shop with the Oncash flag and IAPSHOP
 		// opens it with the Gold flag. Any other value opens only if it contains an http or https
 		// scheme.

@@ -10,3 +10,4 @@ namespace Com.Evlerel.Cydazo.Protocol.TienLen {}
 namespace Com.Evlerel.Cydazo.Protocol.Aiocommon.PlayerInfo {}
 namespace Com.Evlerel.Ixvotro.Ongbi {}
 namespace Com.Privilix.Cydazo.Protocol.Matgo {}
+namespace com.cydazo.tachyon.generated.mobile {}

@@ -8,6 +8,7 @@ public abstract class UITweener : MonoBehaviour
 
 	public float delay;
 	public float duration = 1f;
+	public AnimationCurve animationCurve;
 	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
 	float mFactor;

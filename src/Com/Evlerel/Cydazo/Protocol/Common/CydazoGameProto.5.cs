@@ -5103,6 +5103,10 @@ namespace Com.Evlerel.Cydazo.Protocol.Common {
         [pbr::OriginalName("RET_CHANNEL_CLOSED")] RetChannelClosed = 4,
         [pbr::OriginalName("RET_CHANNEL_NO_AUTHORITY")] RetChannelNoAuthority = 5,
         [pbr::OriginalName("RET_CHANNEL_FAILED")] RetChannelFailed = 6,
+        // Not in the descriptor; the lobby names them, the numbers are guessed.
+        RetSuspectLowMoney = 7,
+        RetSuspectHighMoney = 8,
+        RetSuspectRedTier = 9,
       }
 
     }
