@@ -122,7 +122,7 @@ public class UIWidget : UIRect
 	}
 }
 
-public abstract class UIBasicSprite : UIWidget
+public class UIBasicSprite : UIWidget
 {
 	public enum Type { Simple, Sliced, Tiled, Filled, Advanced }
 
@@ -141,8 +141,6 @@ public abstract class UIBasicSprite : UIWidget
 	}
 
 	public Color drawingColor { get { return mColor; } }
-
-	public abstract Texture mainTexture { get; set; }
 
 	// One quad over the widget's rectangle with the given texture coordinates.
 	protected void SimpleFill(Rect uv, List<Vector3> verts, List<Vector2> uvs, List<Color> cols)
@@ -189,10 +187,9 @@ public class UISprite : UIBasicSprite
 		}
 	}
 
-	public override Texture mainTexture
+	public Texture mainTexture
 	{
 		get { return mAtlas != null ? mAtlas.texture : null; }
-		set { }
 	}
 
 	public UISpriteData GetAtlasSprite()
@@ -229,7 +226,7 @@ public class UITexture : UIBasicSprite
 	Material mMat;
 	Rect mRect = new Rect(0f, 0f, 1f, 1f);
 
-	public override Texture mainTexture
+	public Texture mainTexture
 	{
 		get { return mTexture != null ? mTexture : (mMat != null ? mMat.mainTexture : null); }
 		set { mTexture = value; MarkAsChanged(); }
