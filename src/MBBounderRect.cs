@@ -21,14 +21,15 @@ public class MBBounderRect : MonoBehaviour
         EnablePadding(0 < childs.Count);
         if (childs.Count == 0)
             return;
-        Vector3 min = childs[0].position, max = childs[0].position;
+        Vector3 first = childs[0].position;
+        float minX = first.x, maxX = first.x, minY = first.y, maxY = first.y;
         foreach (RectTransform child in childs)
         {
-            min = Vector3.Min(min, child.position);
-            max = Vector3.Max(max, child.position);
+            minX = Mathf.Min(minX, child.position.x); maxX = Mathf.Max(maxX, child.position.x);
+            minY = Mathf.Min(minY, child.position.y); maxY = Mathf.Max(maxY, child.position.y);
         }
-        bounder.position = (min + max) * 0.5f;
-        bounder.sizeDelta = new Vector2(max.x - min.x, max.y - min.y) + cardSize + padding * 2f;
+        bounder.position = new Vector3((minX + maxX) * 0.5f, (minY + maxY) * 0.5f, first.z);
+        bounder.sizeDelta = new Vector2(maxX - minX, maxY - minY) + cardSize + padding * 2f;
     }
 
     public void SetSpritePadding(MBEndGameType endGameType)

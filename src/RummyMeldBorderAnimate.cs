@@ -17,14 +17,26 @@ public class RummyMeldBorderAnimate : MonoBehaviour, IRummyAnimate
     {
         if (cards.Count == 0)
             return;
-        Vector3 min = cards[0].transform.position, max = min;
+        Vector3 first = cards[0].transform.position;
+        float minX = first.x, maxX = first.x, minY = first.y, maxY = first.y;
         foreach (RummyCardUI card in cards)
         {
-            min = Vector3.Min(min, card.transform.position);
-            max = Vector3.Max(max, card.transform.position);
+            Vector3 p = card.transform.position;
+            minX = Mathf.Min(minX, p.x); maxX = Mathf.Max(maxX, p.x);
+            minY = Mathf.Min(minY, p.y); maxY = Mathf.Max(maxY, p.y);
         }
-        transform.position = (min + max) * 0.5f;
-        borderSprite.rectTransform.sizeDelta = new Vector2(max.x - min.x, max.y - min.y) + padding * 2f;
+        transform.position = new Vector3((minX + maxX) * 0.5f, (minY + maxY) * 0.5f, first.z);
+        RectTransform rect = borderSprite.transform as RectTransform;
+        if (null != rect)
+            rect.sizeDelta = new Vector2(maxX - minX, maxY - minY) + padding * 2f;
+    }
+
+    /// <summary>
+    /// Follows the meld's cards after the hand moved (the others are not framed).
+    /// </summary>
+    public void UpdateBorder(List<RummyCardUI> meldCards, List<RummyCardUI> outMeldCards)
+    {
+        SetCards(meldCards);
     }
 
     public void Show()
