@@ -71,7 +71,7 @@ public class MBArrangeCardView : MonoBehaviour
         topRankText.text = top.HandRanking.GetString();
         chi2Text.text = arrangement.GetMaubinhChi2().GetString();
 
-        bool isWrong = IsWrongArrangement(bottom, middle, top);
+        bool isWrong = PKHandRankingCaculator.IsWrongArrangement(bottom, middle, top);
         wrongArrangement.SetActive(isWrong);
         handRankingView.SetSpriteColor(MBHand.bot, !isWrong && HandRanking.Pair <= bottom.HandRanking);
         handRankingView.SetSpriteColor(MBHand.mid, !isWrong && HandRanking.Pair <= middle.HandRanking);
@@ -81,13 +81,5 @@ public class MBArrangeCardView : MonoBehaviour
         {
             best.AddRange(rank.FiveCardSet.GetRange(0, rank.MadeCount));
         }
-    }
-
-    /// <summary>
-    /// The bottom hand must be at least the middle, the middle at least the top.
-    /// </summary>
-    public static bool IsWrongArrangement(CardRanking bottom, CardRanking middle, CardRanking top)
-    {
-        return bottom.CompareTo(middle) < 0 || middle.CompareTo(top) < 0;
     }
 }

@@ -125,6 +125,14 @@ public static class PKHandRankingCaculator
         return result;
     }
 
+    /// <summary>
+    /// Mau Binh order: the bottom hand must be at least the middle, the middle at least the top.
+    /// </summary>
+    public static bool IsWrongArrangement(CardRanking bottom, CardRanking middle, CardRanking top)
+    {
+        return bottom.CompareTo(middle) < 0 || middle.CompareTo(top) < 0;
+    }
+
     // highest value of a 5-card straight (5 for A-2-3-4-5), or 0
     static int GetStraightHigh(List<int> values, int count)
     {
