@@ -39,6 +39,9 @@ namespace GameServer
 		{
 			Login.Register();
 			Lobby.Register();
+			Rooms.Register();
+			Tables.Register();
+			Tienlen.Register();
 		}
 
 		public Session(Server server, TcpClient client)
