@@ -42,6 +42,7 @@ namespace GameServer
 			Rooms.Register();
 			Tables.Register();
 			Tienlen.Register();
+			MauBinh.Register();
 		}
 
 		public Session(Server server, TcpClient client)

@@ -111,6 +111,24 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// Runs later at the table, if the same hand still runs.
+		/// </summary>
+		public void After(double seconds, Action action)
+		{
+			object hand = Hand;
+			System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(seconds)).ContinueWith(_ =>
+			{
+				lock (this)
+				{
+					if (Hand == hand && Playing)
+					{
+						action();
+					}
+				}
+			});
+		}
+
+		/// <summary>
 		/// To everyone at the table, viewers too.
 		/// </summary>
 		public void Push(IMessage message)
