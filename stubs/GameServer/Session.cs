@@ -43,6 +43,7 @@ namespace GameServer
 			Tables.Register();
 			Tienlen.Register();
 			MauBinh.Register();
+			Xito.Register();
 		}
 
 		public Session(Server server, TcpClient client)

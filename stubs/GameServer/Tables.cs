@@ -19,6 +19,7 @@ namespace GameServer
 		public Func<Table, User, IMessage> RoomInfo;
 		// The notice to the others when a player sits down (null: none).
 		public Func<Table, int, IMessage> PlayerAdded;
+		public Func<Table, User, IMessage> ViewerAdded;
 		public Action<Table> Start;
 		// A seated player leaves while a hand runs.
 		public Action<Table, int> Leave;
@@ -353,18 +354,20 @@ namespace GameServer
 		{
 			lock (table)
 			{
+				int seat = Array.IndexOf(table.Seats, null);
 				if (viewer)
 				{
 					table.Viewers.Add(user);
-					return true;
 				}
-				int seat = Array.IndexOf(table.Seats, null);
-				if (seat < 0)
+				else if (seat < 0)
 				{
 					return false;
 				}
-				table.Seats[seat] = user;
-				IMessage added = table.Kind.PlayerAdded?.Invoke(table, seat);
+				else
+				{
+					table.Seats[seat] = user;
+				}
+				IMessage added = viewer ? table.Kind.ViewerAdded?.Invoke(table, user) : table.Kind.PlayerAdded?.Invoke(table, seat);
 				if (added != null)
 				{
 					foreach (User other in table.Everyone())
