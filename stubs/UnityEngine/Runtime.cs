@@ -450,7 +450,8 @@ namespace UnityEngine
 					copy.SetValue(Map(copy.GetValue(i), map), i);
 				return copy;
 			}
-			if (v is IList l && v.GetType().IsGenericType && typeof(Object).IsAssignableFrom(v.GetType().GetGenericArguments()[0]))
+			// a list is copied, as Unity copies serialized lists (a clone's handler list is its own)
+			if (v is IList l && v.GetType().IsGenericType && v.GetType().GetGenericTypeDefinition() == typeof(List<>))
 			{
 				var copy = (IList)Activator.CreateInstance(v.GetType());
 				foreach (var x in l)
