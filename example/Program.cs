@@ -49,6 +49,13 @@ public static class Example
 			Add<ReconnectManager>();
 			Add<BroadcastNoticeManager>();
 			Add<PopupManager>();
+			// The string table of the Resources folder, and the popup templates the scene hands to PopupUtil
+			Resources.Load<LocalizingString>("StringData");
+			PopupUtil popupUtil = Add<PopupUtil>();
+			foreach (Type type in typeof(PopupBase).Assembly.GetTypes())
+				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
+					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
+			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
