@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SELRATRA;
 using UnityEngine;
 using static SELRATRA.Util;
+using static Com.Evlerel.Cydazo.Protocol.Common.ChannelInfo.Types;
 
 /// <summary>
 /// Lobby room list paged horizontally in whole cells; rooms the player cannot enter use the
@@ -241,7 +242,7 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
 
     private bool IsFriendChannel(AIOChannelItemInfo channel)
     {
-        return channel.channelType == (int)eChannelType.FRIENDS;
+        return channel.channelType == (int)eChannelType.ChannelFriend;
     }
 
     public void RemakeChannelList()
@@ -344,13 +345,13 @@ public class AIOLobbyChannelListUI : LobbyChannelListUI
 		//friends channel // friends 채널은 클릭 활성화
 		if (currMode == GameType.BasicMode && MyInfo.Instance.Level < availableXitoLevel)
 		{
-			if (channel.channelType == (int)eChannelType.FRIENDS)
+			if (channel.channelType == (int)eChannelType.ChannelFriend)
 			{
 				return false;
 			}
 		}
 
-		if (channel.channelType == (int)eChannelType.FRIENDS)
+		if (channel.channelType == (int)eChannelType.ChannelFriend)
 		{
 			return true;
 		}

@@ -28,7 +28,7 @@ namespace Tardis
 		bool _logind;
 		string _subId = "";
 
-		public UserAgent(SessionAgent session)
+		public UserAgent(SessionAgent session = null)
 		{
 			_session = session;
 		}

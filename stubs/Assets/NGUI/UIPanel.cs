@@ -264,6 +264,11 @@ public class UIGrid : MonoBehaviour
 	public float cellWidth = 200f;
 	public float cellHeight = 200f;
 
+	public Transform GetChild(int index)
+	{
+		return transform.GetChild(index);
+	}
+
 	// Children in rows of maxPerLine (0: one row), one cell apart.
 	public void Reposition()
 	{
