@@ -44,6 +44,8 @@ namespace GameServer
 			Tienlen.Register();
 			MauBinh.Register();
 			Xito.Register();
+			RoomList.Register();
+			Chat.Register();
 		}
 
 		public Session(Server server, TcpClient client)

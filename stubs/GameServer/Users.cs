@@ -59,6 +59,17 @@ namespace GameServer
 			}
 		}
 
+		/// <summary>
+		/// The connected users that match.
+		/// </summary>
+		public List<User> Online(Predicate<User> match)
+		{
+			lock (_byId)
+			{
+				return new List<User>(_byId.Values).FindAll(user => user.Session != null && match(user));
+			}
+		}
+
 		public User FindByToken(string token)
 		{
 			lock (_byId)
