@@ -686,7 +686,7 @@ public class LobbyRoomListUI : MonoBehaviour
 		{
 			num = 2;
 		}
-		LobbySceneManager.Instance.ReqCreateRoom(currentSeedMoney, (GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType, quickSetting_BettingType, num, "", 0L, isDiscardMode: false, autoStart: true);
+		LobbySceneManager.Instance.ReqCreateRoom(currentSeedMoney, (GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType, quickSetting_BettingType, num, "", 0L, isDiscardMode: false);
 	}
 
 	public void OnBtnRoomOptionSetting()

@@ -39,12 +39,6 @@ namespace UnityEngine
 		public static void Label(Rect position, string text) { }
 	}
 
-	public static class GUIUtility
-	{
-		// The system clipboard: kept in memory.
-		public static string systemCopyBuffer { get; set; } = "";
-	}
-
 	public static class GUILayout
 	{
 		public static void Label(string text, params GUILayoutOption[] options) { }
