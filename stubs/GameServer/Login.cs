@@ -81,8 +81,10 @@ namespace GameServer
 				CydazoId = user.CydazoId,
 				Nickname = user.Nickname,
 				Sex = user.Sex,
-				Level = 1,
-				CurrencyInfo = new UserCurrencyInfo { GameMoney = user.Money },
+				Level = Rewards.Level(user),
+				CurrencyInfo = Social.Currency(user),
+				Comment = Social.Of(user).Comment,
+				LikeCount = Social.Of(user).LikedBy.Count,
 			};
 		}
 	}

@@ -39,6 +39,10 @@ namespace GameServer
 		{
 			Login.Register();
 			Lobby.Register();
+			Social.Register();
+			Rewards.Register();
+			Safe.Register();
+			Shop.Register();
 		}
 
 		public Session(Server server, TcpClient client)

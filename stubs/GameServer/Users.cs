@@ -59,6 +59,19 @@ namespace GameServer
 			}
 		}
 
+		public User FindByCydazoId(string cydazoId)
+		{
+			return All().Find(user => user.CydazoId == cydazoId);
+		}
+
+		public List<User> All()
+		{
+			lock (_byId)
+			{
+				return new List<User>(_byId.Values);
+			}
+		}
+
 		public User FindByToken(string token)
 		{
 			lock (_byId)

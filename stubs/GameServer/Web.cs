@@ -67,7 +67,8 @@ namespace GameServer
 				}
 				else if (Api.TryGetValue(path, out Func<Server, Dictionary<string, string>, object> api) && api(_server, form) is object data)
 				{
-					json = JsonConvert.SerializeObject(new { status = "success", data });
+					// A reply with its own status is sent whole.
+					json = JsonConvert.SerializeObject(data is Dictionary<string, object> whole && whole.ContainsKey("status") ? data : new { status = "success", data });
 				}
 				else
 				{

@@ -1,0 +1,282 @@
+// Stand-in for the game server's rewards: free gold, missions, VIP, leaderboards, gift codes, lucky money, play time, login bonus.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Evlerel.Cydazo.Protocol.Common;
+
+namespace GameServer
+{
+	static class Rewards
+	{
+		// Settings.
+		public static int StartLevel = 1;
+		public static long FreeGold = 5000;
+		public static int FreeGoldPerDay = 3;
+		public static int FreeGoldWaitSeconds = 300;
+		public static int PlaySeconds = 3 * 3600;
+		/// <summary>
+		/// Gift code -> gold.
+		/// </summary>
+		public static readonly Dictionary<string, long> GiftCodes = new Dictionary<string, long>();
+		/// <summary>
+		/// The daily missions: id, requirement (gold held), reward.
+		/// </summary>
+		static readonly (int Id, long Requirement, long Reward)[] Missions = { (1, 1, 1000), (2, 50000, 2000), (3, 100000, 3000), (4, 100000000, 5000) };
+
+		class State
+		{
+			public int Level = StartLevel;
+			public int FreeGoldCount;
+			public DateTime FreeGoldNext;
+			public DateTime? Started;
+			public DateTime BonusDay;
+			public readonly HashSet<int> Claimed = new HashSet<int>();
+			public readonly HashSet<string> Redeemed = new HashSet<string>();
+		}
+
+		class LuckyMoney
+		{
+			public User Owner;
+			public long Money;
+			public int Shares;
+			public readonly HashSet<string> Grabbed = new HashSet<string>();
+		}
+
+		static readonly Dictionary<string, State> States = new Dictionary<string, State>();
+		static LuckyMoney _lucky;
+
+		static State Of(User user)
+		{
+			lock (States)
+			{
+				if (!States.TryGetValue(user.CydazoId, out State state))
+				{
+					States[user.CydazoId] = state = new State();
+				}
+				return state;
+			}
+		}
+
+		public static int Level(User user)
+		{
+			return Of(user).Level;
+		}
+
+		public static void SetLevel(User user, int level)
+		{
+			Of(user).Level = level;
+		}
+
+		public static void Register()
+		{
+			Session.On<FreeGoldToS>((session, request) =>
+			{
+				User user = session.User;
+				State state = Of(user);
+				DateTime now = DateTime.UtcNow;
+				FreeGoldToC reply = new FreeGoldToC { ServerTime = now.Ticks / TimeSpan.TicksPerMillisecond };
+				lock (state)
+				{
+					if (state.FreeGoldCount >= FreeGoldPerDay)
+					{
+						reply.RetCode = (int)FreeGoldToC.Types.eRetCode.RetDeny;
+					}
+					else if (now < state.FreeGoldNext)
+					{
+						reply.RetCode = (int)FreeGoldToC.Types.eRetCode.RetEarlyRequest;
+					}
+					else
+					{
+						state.FreeGoldCount++;
+						state.FreeGoldNext = now.AddSeconds(FreeGoldWaitSeconds);
+						lock (session.Server.Users)
+						{
+							user.Money += FreeGold;
+						}
+						reply.RetCode = (int)FreeGoldToC.Types.eRetCode.RetOk;
+						reply.GameMoney = FreeGold;
+					}
+					reply.RemainCount = FreeGoldPerDay - state.FreeGoldCount;
+					reply.NextTime = state.FreeGoldNext.Ticks / TimeSpan.TicksPerMillisecond;
+				}
+				reply.CurrencyInfo = Social.Currency(user);
+				return reply;
+			});
+			Session.On<LoadCydazoMissionRequest>((session, request) =>
+			{
+				LoadCydazoMissionResponse reply = new LoadCydazoMissionResponse { LoadMissionDaily = request.LoadMissionDaily, LoadMissionLegacy = request.LoadMissionLegacy, TimeDailyQuestReset = (long)(DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalSeconds };
+				if (request.LoadMissionDaily)
+				{
+					reply.MissionDaily.Add(Missions.Select(m => Mission(session.User, m.Id)));
+				}
+				return reply;
+			});
+			Session.On<GetCompleteCydazoMissionCountRequest>((session, request) => new GetCompleteCydazoMissionCountResponse { CompletedDailyMissions = Missions.Count(m => Mission(session.User, m.Id).Status == (int)Common.eStatus.Completed) });
+			Session.On<ClaimCydazoMissionBonusRequest>((session, request) =>
+			{
+				ClaimCydazoMissionBonusResponse reply = new ClaimCydazoMissionBonusResponse { ClaimedMission = new CydazoMissionInfo(), NextMission = new CydazoMissionInfo() };
+				long gold = Claim(session.User, request.Id, out eClaimCydazoMissionBonusRetCode result);
+				reply.Result = result;
+				reply.ReceivedGold = gold;
+				if (result == eClaimCydazoMissionBonusRetCode.RetOk)
+				{
+					reply.ClaimedMission = Mission(session.User, request.Id);
+				}
+				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
+				return reply;
+			});
+			Session.On<ClaimMultiCydazoMissionBonusRequest>((session, request) =>
+			{
+				ClaimMultiCydazoMissionBonusResponse reply = new ClaimMultiCydazoMissionBonusResponse();
+				foreach (int id in request.Ids)
+				{
+					reply.ReceivedGold += Claim(session.User, id, out eClaimCydazoMissionBonusRetCode result);
+					reply.Result.Add(result);
+					reply.Ids.Add(id);
+					reply.ClaimedMissions.Add(result == eClaimCydazoMissionBonusRetCode.RetOk ? Mission(session.User, id) : new CydazoMissionInfo());
+					reply.NextMissions.Add(new CydazoMissionInfo());
+				}
+				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
+				return reply;
+			});
+			Session.On<UserVipInfoRequest>((session, request) =>
+			{
+				// VIP points come from purchases, which stay unpaid here.
+				return new UserVipInfoReply { CurentVipLevel = 0, CurentVipPoint = 0, RemainVipPoint = 1000 };
+			});
+			Session.On<VipTypeInfoRequest>((session, request) => new VipTypeInfoReply { VipType = 0 });
+			Session.On<TopRankLobbyToS>((session, request) =>
+			{
+				// every board ranks by the gold held
+				List<User> users = session.Server.Users.All().OrderByDescending(u => u.Money).ToList();
+				TopRankLobbyToC reply = new TopRankLobbyToC { YourRank = users.IndexOf(session.User) + 1, Time = DateTime.UtcNow.ToString("yyyy-MM-dd") };
+				int limit = request.Limit > 0 ? request.Limit : request.Size > 0 ? request.Size : users.Count;
+				reply.WinUserList.Add(users.Take(limit).Select((u, i) => new LatestWinUserLobby { Nickname = u.Nickname, ValueRank = u.Money, Index = i + 1, Type = request.Type }));
+				return reply;
+			});
+			Session.On<RedeemRequest>((session, request) =>
+			{
+				State state = Of(session.User);
+				RedeemReply reply = new RedeemReply { Res = RedeemReply.Types.eRes.Error };
+				lock (state)
+				{
+					if (!GiftCodes.TryGetValue(request.Code ?? "", out long gold))
+					{
+						reply.Message = RedeemReply.Types.eType.WrongCode;
+					}
+					else if (!state.Redeemed.Add(request.Code))
+					{
+						reply.Message = RedeemReply.Types.eType.Duplicate;
+					}
+					else
+					{
+						lock (session.Server.Users)
+						{
+							session.User.Money += gold;
+						}
+						reply.Res = RedeemReply.Types.eRes.Success;
+						reply.GoldReward = gold;
+					}
+				}
+				reply.UserCurrencyInfo = Social.Currency(session.User);
+				return reply;
+			});
+			Session.On<TanLocRequest>((session, request) =>
+			{
+				User user = session.User;
+				lock (session.Server.Users)
+				{
+					if (request.Money <= 0 || request.Num <= 0 || request.Money > user.Money || (_lucky != null && _lucky.Shares > 0))
+					{
+						return new TanLocReply { IsSuccess = false, CurrentMoney = user.Money };
+					}
+					user.Money -= request.Money;
+					_lucky = new LuckyMoney { Owner = user, Money = request.Money, Shares = request.Num };
+				}
+				foreach (User other in session.Server.Users.All())
+				{
+					other.Session?.Push(new RutLocInfoToC { HasEvent = true });
+				}
+				return new TanLocReply { IsSuccess = true, CurrentMoney = user.Money };
+			});
+			Session.On<RutLocInfoToS>((session, request) => new RutLocInfoToC { HasEvent = _lucky != null && _lucky.Shares > 0 });
+			Session.On<RutLocRequest>((session, request) =>
+			{
+				User user = session.User;
+				lock (session.Server.Users)
+				{
+					LuckyMoney lucky = _lucky;
+					RutLocReply reply = new RutLocReply { InEvent = lucky != null && lucky.Shares > 0 };
+					if (!reply.InEvent)
+					{
+						return reply;
+					}
+					reply.Nickname = lucky.Owner.Nickname;
+					reply.CydazoId = lucky.Owner.CydazoId;
+					if (lucky.Owner == user)
+					{
+						reply.IsOwner = true;
+					}
+					else if (!lucky.Grabbed.Add(user.CydazoId))
+					{
+						// one share each
+						reply.NearTime = true;
+					}
+					else
+					{
+						long share = lucky.Money / lucky.Shares;
+						lucky.Money -= share;
+						lucky.Shares--;
+						user.Money += share;
+						reply.Money = share;
+						reply.IsValid = true;
+					}
+					return reply;
+				}
+			});
+			Session.On<GetTimeRemainRequest>((session, request) =>
+			{
+				State state = Of(session.User);
+				lock (state)
+				{
+					state.Started ??= DateTime.UtcNow;
+					return new GetTimeRemainReply { RemainTime = Math.Max(0, PlaySeconds - (long)(DateTime.UtcNow - state.Started.Value).TotalSeconds) };
+				}
+			});
+			Session.On<GetEventLoginBonusInfoReq>((session, request) =>
+			{
+				State state = Of(session.User);
+				lock (state)
+				{
+					// the popup once a day
+					bool first = state.BonusDay != DateTime.UtcNow.Date;
+					state.BonusDay = DateTime.UtcNow.Date;
+					return new EventLoginBonusNoti { ShowPopup = first };
+				}
+			});
+		}
+
+		static CydazoMissionInfo Mission(User user, int id)
+		{
+			var m = Missions.First(x => x.Id == id);
+			long progress = Math.Min(user.Money, m.Requirement);
+			Common.eStatus status = Of(user).Claimed.Contains(id) ? Common.eStatus.Claimed : progress >= m.Requirement ? Common.eStatus.Completed : Common.eStatus.Inprogress;
+			CydazoMissionInfo info = new CydazoMissionInfo { Id = id, Level = 1, RequirementValue = m.Requirement, Progress = progress, Status = (int)status, RewardGold = m.Reward, Order = id };
+			info.Parameters.Add(m.Requirement);
+			return info;
+		}
+
+		static long Claim(User user, int id, out eClaimCydazoMissionBonusRetCode result)
+		{
+			result = eClaimCydazoMissionBonusRetCode.RetFail;
+			if (!Missions.Any(m => m.Id == id) || Mission(user, id).Status != (int)Common.eStatus.Completed || !Of(user).Claimed.Add(id))
+			{
+				return 0;
+			}
+			long gold = Missions.First(m => m.Id == id).Reward;
+			user.Money += gold;
+			result = eClaimCydazoMissionBonusRetCode.RetOk;
+			return gold;
+		}
+	}
+}

@@ -1,0 +1,252 @@
+// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts (socket and web API).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Evlerel.Cydazo.Protocol.Common;
+
+namespace GameServer
+{
+	public class Profile
+	{
+		public string Comment = "";
+		public readonly HashSet<string> LikedBy = new HashSet<string>();
+		public readonly HashSet<string> Reported = new HashSet<string>();
+		public readonly HashSet<string> Friends = new HashSet<string>();
+		public readonly HashSet<string> Blocked = new HashSet<string>();
+		public readonly List<MailInfo> Mails = new List<MailInfo>();
+	}
+
+	static class Social
+	{
+		static readonly Dictionary<string, Profile> Profiles = new Dictionary<string, Profile>();
+		static long _mailSid;
+
+		public static Profile Of(User user)
+		{
+			lock (Profiles)
+			{
+				if (!Profiles.TryGetValue(user.CydazoId, out Profile profile))
+				{
+					Profiles[user.CydazoId] = profile = new Profile();
+				}
+				return profile;
+			}
+		}
+
+		public static void Register()
+		{
+			Session.On<CommentUpdateToS>((session, request) =>
+			{
+				Of(session.User).Comment = request.Comment;
+				return new CommentUpdateToC { RetCode = 0 };
+			});
+			Session.On<UpdateFriendLikeStateRequest>((session, request) =>
+			{
+				User friend = session.Server.Users.FindByCydazoId(request.FriendCydazoId);
+				if (friend != null)
+				{
+					if (request.IsLike)
+					{
+						Of(friend).LikedBy.Add(session.User.CydazoId);
+					}
+					else
+					{
+						Of(friend).LikedBy.Remove(session.User.CydazoId);
+					}
+				}
+				return new UpdateFriendLikeStateReply { RetCode = friend != null ? UpdateFriendLikeStateReply.Types.eRetCode.RetOk : UpdateFriendLikeStateReply.Types.eRetCode.RetFail, FriendCydazoId = request.FriendCydazoId, IsLike = request.IsLike };
+			});
+			Session.On<ReportUserRequest>((session, request) =>
+			{
+				// once per reporter and target
+				Of(session.User).Reported.Add(request.TargetId);
+				return new ReportUserReply();
+			});
+			Session.On<SendMailRequest>((session, request) =>
+			{
+				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
+				if (receiver == null || Of(receiver).Blocked.Contains(session.User.CydazoId))
+				{
+					return new SendMailReply { RetCode = SendMailReply.Types.eRetCode.RetFail };
+				}
+				Mail(receiver, session.User, request.MailCategory, request.MailMessage, 0);
+				return new SendMailReply { RetCode = SendMailReply.Types.eRetCode.RetOk };
+			});
+			Session.On<MailBoxRequest>((session, request) => MailBox(session.User, request.MailBoxType));
+			Session.On<DeleteMailRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				lock (profile)
+				{
+					profile.Mails.RemoveAll(mail => request.MailSids.Contains(mail.MailSid));
+				}
+				DeleteMailReply reply = new DeleteMailReply();
+				reply.MailSids.Add(request.MailSids);
+				return reply;
+			});
+			Session.On<AddGameFriendRequest>((session, request) =>
+			{
+				MailInfo mail = Take(session.User, request.MailSid);
+				User sender = mail == null ? null : session.Server.Users.FindByCydazoId(mail.Sender.CydazoId);
+				if (sender == null || mail.MailCategory != (int)MailInfo.Types.eMailCategory.FriendRequest)
+				{
+					return new AddGameFriendReply { RetCode = AddGameFriendReply.Types.eRetCode.RetFail, MailSid = request.MailSid };
+				}
+				Of(session.User).Friends.Add(sender.CydazoId);
+				Of(sender).Friends.Add(session.User.CydazoId);
+				Mail(sender, session.User, (int)MailInfo.Types.eMailCategory.FriendAccept, "", 0);
+				return new AddGameFriendReply { RetCode = AddGameFriendReply.Types.eRetCode.RetOk, MailSid = request.MailSid };
+			});
+			Session.On<UpdateFriendBlockStateRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				if (request.IsBlock)
+				{
+					profile.Blocked.Add(request.FriendCydazoId);
+					profile.Friends.Remove(request.FriendCydazoId);
+				}
+				else
+				{
+					profile.Blocked.Remove(request.FriendCydazoId);
+				}
+				return new UpdateFriendBlockStateReply { RetCode = UpdateFriendBlockStateReply.Types.eRetCode.RetOk, FriendCydazoId = request.FriendCydazoId, IsBlock = request.IsBlock };
+			});
+			Session.On<SendGoldGiftRequest>((session, request) =>
+			{
+				User sender = session.User;
+				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
+				SendGoldGiftReply reply = new SendGoldGiftReply { GiftType = request.GiftType, GiftGold = request.GiftGold };
+				lock (session.Server.Users)
+				{
+					if (receiver == null || receiver == sender || request.GiftGold <= 0 || request.GiftGold > sender.Money)
+					{
+						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetFail;
+					}
+					else
+					{
+						// the gold waits in the receiver's gift box
+						sender.Money -= request.GiftGold;
+						Mail(receiver, sender, (int)MailInfo.Types.eMailCategory.GoldPresent, "", request.GiftGold);
+						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetOk;
+					}
+				}
+				reply.CurrencyInfo = Currency(sender);
+				return reply;
+			});
+			Session.On<ReceiveMailItemRequest>((session, request) =>
+			{
+				ReceiveMailItemReply reply = new ReceiveMailItemReply();
+				foreach (long sid in request.MailSids)
+				{
+					MailInfo mail = Take(session.User, sid);
+					if (mail != null && mail.ItemInfo != null)
+					{
+						lock (session.Server.Users)
+						{
+							session.User.Money += mail.ItemInfo.Quantity;
+						}
+						reply.MailSids.Add(sid);
+					}
+				}
+				reply.CurrencyInfo = Currency(session.User);
+				return reply;
+			});
+
+			Web.Api["/api/client/GetUserInfo"] = (server, form) => Detail(server, server.Users.FindByCydazoId(form.GetValueOrDefault("targetId")));
+			Web.Api["/api/client/FindFriend"] = (server, form) => Detail(server, server.Users.All().FirstOrDefault(u => u.Nickname == form.GetValueOrDefault("friend_username")));
+			Web.Api["/api/client/CheckUserFriend"] = (server, form) =>
+			{
+				User me = server.Users.FindByToken(form.GetValueOrDefault("token"));
+				return me == null ? null : new Dictionary<string, object> { ["status"] = "success", ["Status"] = Of(me).Friends.Contains(form.GetValueOrDefault("friendId")) ? "Friend" : "NotFriend" };
+			};
+			Web.Api["/api/client/GetFriendList"] = (server, form) => List(server, form, profile => profile.Friends);
+			Web.Api["/api/client/GetBlockList"] = (server, form) => List(server, form, profile => profile.Blocked);
+			Web.Api["/api/client/GetReferList"] = (server, form) => List(server, form, profile => new HashSet<string>());
+		}
+
+		public static UserCurrencyInfo Currency(User user)
+		{
+			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money };
+		}
+
+		static void Mail(User receiver, User sender, int category, string text, long gold)
+		{
+			MailInfo mail = new MailInfo
+			{
+				MailSid = System.Threading.Interlocked.Increment(ref _mailSid),
+				Sender = new SenderInfo { CydazoId = sender.CydazoId, Nickname = sender.Nickname, Sex = sender.Sex, PhotoPath = "" },
+				MailCategory = category,
+				MailTitle = text ?? "",
+				RegisterDate = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+				ExpireDate = DateTimeOffset.UtcNow.AddDays(30).ToUnixTimeMilliseconds(),
+				ItemInfo = new ItemInfo { Quantity = gold },
+			};
+			Profile profile = Of(receiver);
+			lock (profile)
+			{
+				profile.Mails.Add(mail);
+			}
+		}
+
+		static MailInfo Take(User user, long sid)
+		{
+			Profile profile = Of(user);
+			lock (profile)
+			{
+				MailInfo mail = profile.Mails.FirstOrDefault(m => m.MailSid == sid);
+				profile.Mails.Remove(mail);
+				return mail;
+			}
+		}
+
+		/// <summary>
+		/// Box 1: the gift box (gold); box 2: messages and friend requests.
+		/// </summary>
+		static MailBoxReply MailBox(User user, int box)
+		{
+			MailBoxReply reply = new MailBoxReply();
+			Profile profile = Of(user);
+			lock (profile)
+			{
+				reply.MailInfos.Add(profile.Mails.Where(mail => (mail.MailCategory == (int)MailInfo.Types.eMailCategory.GoldPresent || mail.MailCategory == (int)MailInfo.Types.eMailCategory.Gift) == (box == 1)));
+			}
+			return reply;
+		}
+
+		static object Detail(Server server, User user)
+		{
+			if (user == null)
+			{
+				return null;
+			}
+			return new Dictionary<string, object>
+			{
+				["zgameId"] = user.CydazoId,
+				["nickName"] = user.Nickname,
+				["photoUrl"] = "",
+				["stateMessage"] = Of(user).Comment,
+				["lastLoginDate"] = "",
+				["lastGiftDate"] = "",
+				["channelId"] = user.Location,
+				["sex"] = user.Sex,
+				["level"] = Rewards.Level(user),
+				["likeCnt"] = Of(user).LikedBy.Count,
+				["gold"] = user.Money,
+				["vipType"] = 0,
+			};
+		}
+
+		static object List(Server server, Dictionary<string, string> form, Func<Profile, HashSet<string>> pick)
+		{
+			User me = server.Users.FindByToken(form.GetValueOrDefault("token"));
+			if (me == null)
+			{
+				return null;
+			}
+			int.TryParse(form.GetValueOrDefault("page"), out int page);
+			int.TryParse(form.GetValueOrDefault("size"), out int size);
+			List<string> ids = pick(Of(me)).ToList();
+			return ids.Skip(Math.Max(page - 1, 0) * Math.Max(size, 1)).Take(size > 0 ? size : ids.Count).Select(id => Detail(server, server.Users.FindByCydazoId(id))).Where(d => d != null).ToList();
+		}
+	}
+}
