@@ -43,6 +43,11 @@ namespace GameServer
 			Rewards.Register();
 			Safe.Register();
 			Shop.Register();
+			Rooms.Register();
+			Tables.Register();
+			Tienlen.Register();
+			MauBinh.Register();
+			Xito.Register();
 		}
 
 		public Session(Server server, TcpClient client)
