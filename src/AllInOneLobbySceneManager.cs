@@ -116,6 +116,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     user.AddListener<MailInfoReply>(RcvMailInfo);
     user.AddListener<GetTimeRemainReply>(RcvGetTimeRemain);
     user.AddListener<GoldBoxInfoReply>(RcvGoldBoxInfo);    
+    user.AddListener<GetAdsRewardListReply>(RcvAdvertisementVideoReward);
     user.AddListener<EnterChannelToC>(RcvEnterChannel);    
 	user.AddListener<UpdatePhotoToC>(RcvUpdatePhotoToC);
 	user.AddListener<ExitChannelToC>(RcvExitChannel);    
@@ -216,6 +217,7 @@ public class AllInOneLobbySceneManager : LobbySceneManager {
     user.RemoveListener<MailInfoReply>(RcvMailInfo);
     user.RemoveListener<GetTimeRemainReply>(RcvGetTimeRemain);    
     user.RemoveListener<GoldBoxInfoReply>(RcvGoldBoxInfo);    
+    user.RemoveListener<GetAdsRewardListReply>(RcvAdvertisementVideoReward);
     user.RemoveListener<EnterChannelToC>(RcvEnterChannel);    
     user.RemoveListener<ExitChannelToC>(RcvExitChannel);
 		user.RemoveListener<UpdatePhotoToC>(RcvUpdatePhotoToC);

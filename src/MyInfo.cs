@@ -350,6 +350,14 @@ public class MyInfo : SELRATRA.Util.Singleton< MyInfo >
 		);
 	}
 
+	/// <summary>
+	/// The shop's products, as the gold-box reply lists them.
+	/// </summary>
+	public List<Com.Evlerel.Cydazo.Protocol.Common.ShopProductInfo> GetShopProductList()
+	{
+		return goldBoxInfo == null ? new List<Com.Evlerel.Cydazo.Protocol.Common.ShopProductInfo>() : PKUtil.ToList(goldBoxInfo.ProductList);
+	}
+
 	public long GetGoldBoxMaxGold()
 	{
 		if( goldBoxInfo == null )

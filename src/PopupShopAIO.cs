@@ -96,6 +96,31 @@ public class PopupShopAIO : SELRATRA.PopupBase, IEscapeSignalReceiver
     private void OnEnable()
     {
         lbTitlePopupShop.text = @"@PopupShop_OnCash".Translate();
+        SELRATRA.Util.GetUser().AddListener<NapTheReply>(RcvNapThe);
+        SetProductList(MyInfo.Instance.GetShopProductList());
+    }
+
+    private void OnDisable()
+    {
+        SELRATRA.Util.GetUser().RemoveListener<NapTheReply>(RcvNapThe);
+    }
+
+    /// <summary>
+    /// The result of OnBtnBuy's card top-up.
+    /// </summary>
+    private void RcvNapThe(UserAgent user, NapTheReply packet)
+    {
+        Indicator.Instance.Hide("RcvNapThe");
+        if (packet.Res == NapTheReply.Types.eRes.Success)
+        {
+            LobbySceneManager.Instance.UpdateUserCurrencyInfo(packet.UserCurrencyInfo);
+            RefreshMoneyInfo();
+            PopupUtil.ShowMessagePopup("@Popup_Notice".Translate(), "@PopupBuyGold_BuySuccess".Translate());
+        }
+        else
+        {
+            PopupUtil.ShowMessagePopup("@Popup_Notice".Translate(), "@PopupBuyGold_BuyFail".Translate());
+        }
     }
 
     public void RefreshMoneyInfo()

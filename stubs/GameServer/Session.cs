@@ -43,6 +43,7 @@ namespace GameServer
 			Rewards.Register();
 			Safe.Register();
 			Shop.Register();
+			Ads.Register();
 			Rooms.Register();
 			Tables.Register();
 			Tienlen.Register();
