@@ -48,20 +48,53 @@ public static class Example
 			Add<LoadingSceneManager>();
 			Add<ReconnectManager>();
 			Add<BroadcastNoticeManager>();
-			Add<PopupManager>();
+			// the string table and the popups the scenes' popup lists hand to PopupUtil
+			Resources.Load<LocalizingString>("StringData");
+			PopupUtil popups = Add<PopupUtil>();
+			foreach (Type type in typeof(PopupBase).Assembly.GetTypes())
+			{
+				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
+				{
+					popups.AddPopup((PopupBase)Resources.Load(type.Name, type));
+				}
+			}
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
 			Add<GamebaseManager>();
+			Add<LobbyVIP>();
+			Add<LobbyMission>();
+			Add<LobbySevenDayBonus>();
+			Add<FriendRequestGiftBoxChecker>();
+			Add<CheckUnverifiedAcoount>();
+			Add<SpriteLoader>();
+			Add<ChannelConfigLoader>();
+			Add<WebGLVisibilityChangeEvent>();
 			Add<RummyGameManager>();
 			Add<RummyNetwork>();
 		});
 		Player.AddScene("AIO-LoginScene", () => Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>());
-		Player.AddScene("AIO-LobbyScene", () => Add<AllInOneLobbySceneManager>());
+		Player.AddScene("AIO-LobbyScene", () =>
+		{
+			// the ranking, gift box and channel list each sit in a panel the lobby shows and hides
+			AllInOneLobbySceneManager lobby = Add<AllInOneLobbySceneManager>();
+			lobby.goldRankingUI = InPanel<LobbyGoldRankingUI>(lobby, "goldRankingPanel");
+			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
+			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
+		});
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
 		SceneManager.LoadScene("AIO-LoginScene");
 		Player.Frame();
+	}
+
+	static T InPanel<T>(Component parent, string panel) where T : Component
+	{
+		GameObject go = new GameObject(panel);
+		go.transform.SetParent(parent.transform, false);
+		GameObject child = new GameObject(typeof(T).Name);
+		child.transform.SetParent(go.transform, false);
+		return child.AddComponent<T>();
 	}
 
 	/// <summary>

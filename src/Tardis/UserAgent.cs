@@ -28,7 +28,14 @@ namespace Tardis
 		bool _logind;
 		string _subId = "";
 
-		public UserAgent(SessionAgent session)
+		/// <summary>
+		/// An agent on no session (a stand-in sender for local messages).
+		/// </summary>
+		public UserAgent()
+		{
+		}
+
+		internal UserAgent(SessionAgent session)
 		{
 			_session = session;
 		}
