@@ -42,6 +42,8 @@ namespace GameServer
 			Rooms.Register();
 			Tables.Register();
 			Tienlen.Register();
+			MauBinh.Register();
+			Xito.Register();
 		}
 
 		public Session(Server server, TcpClient client)
