@@ -48,16 +48,14 @@ public static class Example
 			Add<LoadingSceneManager>();
 			Add<ReconnectManager>();
 			Add<BroadcastNoticeManager>();
-			// the string table and the popups the scenes' popup lists hand to PopupUtil
+			Add<PopupManager>();
+			// The string table of the Resources folder, and the popup templates the scene hands to PopupUtil
 			Resources.Load<LocalizingString>("StringData");
-			PopupUtil popups = Add<PopupUtil>();
+			PopupUtil popupUtil = Add<PopupUtil>();
 			foreach (Type type in typeof(PopupBase).Assembly.GetTypes())
-			{
 				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
-				{
-					popups.AddPopup((PopupBase)Resources.Load(type.Name, type));
-				}
-			}
+					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
+			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
