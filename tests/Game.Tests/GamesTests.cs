@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
+using Com.Evlerel.Cydazo.Protocol.Holla;
 using Xunit;
 
 // Game rules the table jobs rest on: Mau Binh hands, Holla melds, Xito hand cards.
@@ -56,5 +57,46 @@ public class GamesTests
 
         MBCardArrangement none = new MBCardArrangement(new[] { 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, 7, 9, 11 }.Select((r, i) => C((CardRank)r, (CardSuit)(i % 2 + 1))).ToList());
         Assert.Equal(MBNaturalRanking.MbNoneRanking, MBNaturalCalculator.GetNaturalRanking(none).naturalRanking);
+    }
+
+    static RummyCard R(CardRank rank, CardSuit suit) => new RummyCard { Card = C(rank, suit) };
+
+    [Fact]
+    public void HollaMeldsFromTheGrid()
+    {
+        // 5-8 of spades and the 8s of hearts and diamonds: the set takes the 8 of spades and the run
+        // keeps 5-7, so nothing is left (taking the whole run first leaves two 8s)
+        List<RummyCard> hand = new List<RummyCard> {
+            R(CardRank.Five, CardSuit.Spades), R(CardRank.Six, CardSuit.Spades), R(CardRank.Seven, CardSuit.Spades), R(CardRank.Eight, CardSuit.Spades),
+            R(CardRank.Eight, CardSuit.Heart), R(CardRank.Eight, CardSuit.Diamond), R(CardRank.King, CardSuit.Club) };
+        List<RummyThreeCardsMeld> melds = RummyCalculator.GetAllMeldsOf(hand, new List<RummyMeld>());
+        Assert.Equal(2, melds.Count);
+        Assert.Contains(melds, m => m.mainMeld.Type == RummyType.Set && m.mainMeld.RummyCards.Count == 3);
+        Assert.Contains(melds, m => m.mainMeld.Type == RummyType.Run && m.mainMeld.RummyCards.Count == 3);
+        Assert.Single(hand);
+        Assert.Equal(CardRank.King, hand[0].Card.CardRank);
+
+        // a card next to a meld taken earlier (blocked) is laid off on it
+        RummyMeld taken = new RummyMeld { Type = RummyType.Run };
+        taken.RummyCards.Add(new[] { R(CardRank.Three, CardSuit.Club), R(CardRank.Four, CardSuit.Club), R(CardRank.Five, CardSuit.Club) });
+        List<RummyCard> rest = new List<RummyCard> { R(CardRank.Six, CardSuit.Club), R(CardRank.Nine, CardSuit.Heart) };
+        RummyThreeCardsMeld withLayoff = Assert.Single(RummyCalculator.GetAllMeldsOf(rest, new List<RummyMeld> { taken }));
+        Assert.Equal(CardRank.Six, Assert.Single(withLayoff.layoffableCards).Card.CardRank);
+        Assert.Equal(CardRank.Nine, Assert.Single(rest).Card.CardRank);
+
+        // aces are low: A-2-3 is a run, Q-K-A is not
+        Assert.Equal(RummyType.Run, RummyCalculator.GetRummyType(new List<RummyCard> { R(CardRank.Ace, CardSuit.Heart), R(CardRank.Two, CardSuit.Heart), R(CardRank.Three, CardSuit.Heart) }));
+        Assert.Equal(RummyType.None, RummyCalculator.GetRummyType(new List<RummyCard> { R(CardRank.Queen, CardSuit.Heart), R(CardRank.King, CardSuit.Heart), R(CardRank.Ace, CardSuit.Heart) }));
+    }
+
+    [Fact]
+    public void XitoHandCardsPerHand()
+    {
+        List<CardData> cards = new[] { 0, 13, 5, 18, 12 }.Select(n => new CardData(n)).ToList();
+        Assert.Equal(4, CardData.GetPureJocboCardList(JocboType.Twopair, cards).Count);
+        Assert.Equal(5, CardData.GetPureJocboCardList(JocboType.Fullhouse, cards).Count);
+        Assert.Empty(CardData.GetPureJocboCardList(JocboType.None, cards));
+        // a hidden card (negative) is the default card
+        Assert.True(new CardData(-1).IsDefaultCard());
     }
 }
