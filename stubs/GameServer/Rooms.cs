@@ -1,5 +1,8 @@
 // Stand-in for the game server's rooms: create, join and quick-join a table of the user's channel.
+using System.Collections.Generic;
+using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
+using Google.Protobuf;
 using Tardis;
 using Tardis.Transport;
 
@@ -32,7 +35,26 @@ namespace GameServer
 			{
 				return Created(frame.Command, false, "", CreateRoomResult.Types.eRetCode.RetLimitMoney);
 			}
-			return Created(frame.Command, true, Tables.Create(session.User, info).RoomId, CreateRoomResult.Types.eRetCode.RetOk);
+			Table table = Tables.Create(session.User, info);
+			return Enter(session, table, Created(frame.Command, true, table.RoomId, CreateRoomResult.Types.eRetCode.RetOk));
+		}
+
+		/// <summary>
+		/// The reply, then what the game pushes to a user who sat down.
+		/// </summary>
+		static Frame Enter(Session session, Table table, Frame reply)
+		{
+			session.Write(reply);
+			IMessage entered;
+			lock (table)
+			{
+				entered = table.Kind.Entered?.Invoke(table, session.User);
+			}
+			if (entered != null)
+			{
+				session.Push(entered);
+			}
+			return null;
 		}
 
 		static Frame Created(string command, bool ok, string roomId, CreateRoomResult.Types.eRetCode code)
@@ -70,7 +92,8 @@ namespace GameServer
 				code = JoinRoomResult.Types.eRetCode.RetRoomFull;
 			}
 			JoinRoomResult result = new JoinRoomResult { RetCode = code, IsViewer = info.IsViewer };
-			return new Frame(frame.Command, (code == JoinRoomResult.Types.eRetCode.RetOk).ToString(), frame.Arg(0)).With(new Payload().add(new Packet(result)));
+			Frame reply = new Frame(frame.Command, (code == JoinRoomResult.Types.eRetCode.RetOk).ToString(), frame.Arg(0)).With(new Payload().add(new Packet(result)));
+			return code == JoinRoomResult.Types.eRetCode.RetOk ? Enter(session, table, reply) : reply;
 		}
 
 		/// <summary>
@@ -83,22 +106,24 @@ namespace GameServer
 			{
 				return new Frame(frame.Command, AutoJoinRoomResultType.None.ToString(), "").With(new Payload());
 			}
+			List<Table> open;
 			lock (Tables.ById)
 			{
-				foreach (Table table in Tables.ById.Values)
+				open = Tables.ById.Values.Where(t => t.Channel == session.User.Location && t.Game == info.GameType && t.Info.RoomType == info.RoomType && t.Info.SeedMoney == info.SeedMoney && t.Info.Password == "").ToList();
+			}
+			foreach (Table table in open)
+			{
+				if (Tables.Join(table, session.User, false))
 				{
-					if (table.Channel == session.User.Location && table.Game == info.GameType && table.Info.RoomType == info.RoomType && table.Info.SeedMoney == info.SeedMoney && table.Info.Password == "" && Tables.Join(table, session.User, false))
-					{
-						return new Frame(frame.Command, AutoJoinRoomResultType.JOINED.ToString(), table.RoomId).With(new Payload().add(new Packet(new JoinRoomResult { RetCode = JoinRoomResult.Types.eRetCode.RetOk })));
-					}
+					return Enter(session, table, new Frame(frame.Command, AutoJoinRoomResultType.JOINED.ToString(), table.RoomId).With(new Payload().add(new Packet(new JoinRoomResult { RetCode = JoinRoomResult.Types.eRetCode.RetOk }))));
 				}
 			}
 			if (frame.Arg(0) != true.ToString())
 			{
 				return new Frame(frame.Command, AutoJoinRoomResultType.None.ToString(), "").With(new Payload());
 			}
-			Frame created = Created(frame.Command, true, Tables.Create(session.User, info).RoomId, CreateRoomResult.Types.eRetCode.RetOk);
-			return new Frame(frame.Command, AutoJoinRoomResultType.CREATED.ToString(), created.Arg(1)).With(created.PayloadAt(0));
+			Table created = Tables.Create(session.User, info);
+			return Enter(session, created, new Frame(frame.Command, AutoJoinRoomResultType.CREATED.ToString(), created.RoomId).With(new Payload().add(new Packet(new CreateRoomResult { RetCode = CreateRoomResult.Types.eRetCode.RetOk }))));
 		}
 	}
 }

@@ -44,6 +44,7 @@ namespace GameServer
 			Tienlen.Register();
 			MauBinh.Register();
 			Xito.Register();
+			Holla.Register();
 		}
 
 		public Session(Server server, TcpClient client)

@@ -20,6 +20,8 @@ namespace GameServer
 		// The notice to the others when a player sits down (null: none).
 		public Func<Table, int, IMessage> PlayerAdded;
 		public Func<Table, User, IMessage> ViewerAdded;
+		// After the user's create or join reply (null: nothing).
+		public Func<Table, User, IMessage> Entered;
 		public Action<Table> Start;
 		// A seated player leaves while a hand runs.
 		public Action<Table, int> Leave;
@@ -197,14 +199,7 @@ namespace GameServer
 			});
 			On<AIOStartGameToS>((session, table, request) =>
 			{
-				if (table.SeatOf(session.User) == table.Owner && !table.Playing && table.Seated().Count >= 2)
-				{
-					table.Playing = true;
-					table.HandNo++;
-					table.InHand.Clear();
-					table.InHand.AddRange(table.Seated());
-					table.Kind.Start(table);
-				}
+				StartHand(table, session.User);
 				return null;
 			});
 			On<ExitRoomToS>((session, table, request) =>
@@ -380,6 +375,23 @@ namespace GameServer
 				}
 				return true;
 			}
+		}
+
+		/// <summary>
+		/// The owner starts a hand with everyone seated, if two sit and none plays.
+		/// </summary>
+		public static bool StartHand(Table table, User user)
+		{
+			if (table.SeatOf(user) != table.Owner || table.Playing || table.Seated().Count < 2)
+			{
+				return false;
+			}
+			table.Playing = true;
+			table.HandNo++;
+			table.InHand.Clear();
+			table.InHand.AddRange(table.Seated());
+			table.Kind.Start(table);
+			return true;
 		}
 
 		/// <summary>
