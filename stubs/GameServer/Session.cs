@@ -45,6 +45,7 @@ namespace GameServer
 			MauBinh.Register();
 			Xito.Register();
 			Holla.Register();
+			TaiXiu.Register();
 		}
 
 		public Session(Server server, TcpClient client)
