@@ -58,6 +58,7 @@ public static class Example
 		});
 		Player.AddScene("AIO-LoginScene", () => Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>());
 		Player.AddScene("AIO-LobbyScene", () => Add<AllInOneLobbySceneManager>());
+		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
 		SceneManager.LoadScene("AIO-LoginScene");
