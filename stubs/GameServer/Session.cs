@@ -46,6 +46,8 @@ namespace GameServer
 			Xito.Register();
 			Holla.Register();
 			TaiXiu.Register();
+			RoomList.Register();
+			Chat.Register();
 		}
 
 		public Session(Server server, TcpClient client)

@@ -1,4 +1,4 @@
-// Stand-in for the game server's Tai Xiu (over/under) mini game: rounds on its own clock per service, bets, seeded dice, sum 11 or more is Tai, histories, ranking, win streak, mini chat.
+// Stand-in for the game server's Tai Xiu (over/under) mini game: rounds on its own clock per service, bets, seeded dice, sum 11 or more is Tai, histories, ranking, win streak (its mini chat: Chat.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,7 +44,6 @@ namespace GameServer
 			public readonly Dictionary<User, List<WinStreakHistory>> Streaks = new Dictionary<User, List<WinStreakHistory>>();
 			public readonly Dictionary<User, int> Streak = new Dictionary<User, int>();
 			public readonly List<LatestWinUser> Winners = new List<LatestWinUser>();
-			public readonly List<ChatMiniMessageToC> Chat = new List<ChatMiniMessageToC>();
 		}
 
 		static readonly Dictionary<MiniGameType, Service> _services = new Dictionary<MiniGameType, Service>();
@@ -98,19 +97,6 @@ namespace GameServer
 			});
 			On<WinStreakToS>(r => r.ServiceId, (session, service, request) => new WinStreakReply { ServiceId = service.Id, WinStreak = service.Streak.GetValueOrDefault(session.User) });
 			On<ReceivedResultToS>(r => r.ServiceId, (session, service, request) => null);
-			On<ChatMiniMessageListToS>(r => r.ServiceId, (session, service, request) =>
-			{
-				ChatMiniMessageListToC reply = new ChatMiniMessageListToC { ServiceId = service.Id };
-				reply.ListMess.Add(service.Chat);
-				return reply;
-			});
-			On<ChatMiniMessageToS>(r => r.ServiceId, (session, service, request) =>
-			{
-				ChatMiniMessageToC line = new ChatMiniMessageToC { Nickname = session.User.Nickname, Message = request.Message, ServiceId = service.Id, IsImage = request.IsImage, ImageName = request.ImageName, Datetime = DateTime.UtcNow.ToString("HH:mm") };
-				service.Chat.Add(line);
-				Push(service, line);
-				return null;
-			});
 		}
 
 		static void On<T>(Func<T, MiniGameType> serviceId, Func<Session, Service, T, IMessage> answer) where T : IMessage, new()
