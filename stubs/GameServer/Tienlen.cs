@@ -104,6 +104,8 @@ namespace GameServer
 				}
 				table.StartTimer(10);
 				table.Push(draw);
+				// Time up: those who have not picked get the first card left.
+				table.After(11, () => table.InHand.Where(seat => !hand.Drawn.ContainsKey(seat)).ToList().ForEach(seat => Draw(table, seat, Enumerable.Range(0, hand.DrawCards?.Count ?? 0).FirstOrDefault(i => hand.Drawn.Values.All(d => d.CardIndex != i)))));
 				return;
 			}
 			Deal(table);

@@ -160,6 +160,8 @@ namespace GameServer
 				open.Cards.Add(hand.Cards[seat]);
 				table.PushTo(seat, open);
 			}
+			// Time up: those who have not chosen show their first card (and throw away the last).
+			table.After(OpenSeconds + 1, () => table.InHand.Where(seat => !hand.Opened.ContainsKey(seat)).ToList().ForEach(seat => Open(table, seat, hand.Cards[seat][0], hand.Cards[seat].Last())));
 		}
 
 		static List<int> Draw(Hand hand, int count)
