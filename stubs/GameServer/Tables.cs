@@ -175,7 +175,7 @@ namespace GameServer
 		}
 	}
 
-	static class Tables
+	public static class Tables
 	{
 		public static readonly Dictionary<GameType, TableGame> Games = new Dictionary<GameType, TableGame>();
 		public static readonly Dictionary<string, Table> ById = new Dictionary<string, Table>();

@@ -10,7 +10,7 @@ namespace GameServer
 {
 	using BettingType = Com.Evlerel.Cydazo.Protocol.Common.BettingType;
 
-	static class TaiXiu
+	public static class TaiXiu
 	{
 		// Round lengths (settings: a test runs a round in seconds).
 		public static int BetSeconds = 50;
