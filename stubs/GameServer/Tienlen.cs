@@ -233,7 +233,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The first out wins the seed from each other player; the rest rank by cards left.
+		/// The first out wins the seed from each other player; the rest rank by cards left, each with
+		/// one penalty of the cards left at x1.
 		/// </summary>
 		static void End(Table table, int winner)
 		{
@@ -247,6 +248,13 @@ namespace GameServer
 				table.Pay(seat, change);
 				GameResultInfo info = new GameResultInfo { SeatIndex = seat, ChangeMoney = change, ResultMoney = table.Seats[seat].Money, RoomChangeMoney = change, Level = 1, Rank = order.IndexOf(seat) + 1 };
 				info.HandCards.Add(hand.Cards[seat]);
+				if (seat != winner)
+				{
+					// The cards left, at one seed (x1).
+					PenaltyInfo penalty = new PenaltyInfo { PenaltyScore = 1 };
+					penalty.Cards.Add(hand.Cards[seat]);
+					info.PenaltyList.Add(penalty);
+				}
 				result.GameResultInfos.Add(info);
 			}
 			table.Boss = winner;
