@@ -32,6 +32,7 @@ namespace GameServer
 					Seats = game == GameType.Tienlen ? 4 : 2,
 					RoomInfo = RoomInfo,
 					PlayerAdded = (table, seat) => new AddRoomPlayerInfoToC { RoomPlayerInfo = Player(table, seat) },
+					ViewerAdded = (table, user) => new AddRoomViewerInfoToC { RoomViewerInfo = new TienLenRoomViewerInfo { Nickname = user.Nickname } },
 					Start = Start,
 				};
 				Tables.On<SelectCardToS>(game, (session, table, request) => Draw(table, table.SeatOf(session.User), request.CardIndex));
