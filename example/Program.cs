@@ -80,6 +80,7 @@ public static class Example
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
 		});
+		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
 		SceneManager.LoadScene("AIO-LoginScene");

@@ -49,6 +49,8 @@ namespace GameServer
 			Tienlen.Register();
 			MauBinh.Register();
 			Xito.Register();
+			Holla.Register();
+			TaiXiu.Register();
 			RoomList.Register();
 			Chat.Register();
 		}

@@ -32,6 +32,7 @@ namespace GameServer
 					Seats = game == GameType.Tienlen ? 4 : 2,
 					RoomInfo = RoomInfo,
 					PlayerAdded = (table, seat) => new AddRoomPlayerInfoToC { RoomPlayerInfo = Player(table, seat) },
+					ViewerAdded = (table, user) => new AddRoomViewerInfoToC { RoomViewerInfo = new TienLenRoomViewerInfo { Nickname = user.Nickname } },
 					Start = Start,
 				};
 				Tables.On<SelectCardToS>(game, (session, table, request) => Draw(table, table.SeatOf(session.User), request.CardIndex));
@@ -104,6 +105,8 @@ namespace GameServer
 				}
 				table.StartTimer(10);
 				table.Push(draw);
+				// Time up: those who have not picked get the first card left.
+				table.After(11, () => table.InHand.Where(seat => !hand.Drawn.ContainsKey(seat)).ToList().ForEach(seat => Draw(table, seat, Enumerable.Range(0, hand.DrawCards?.Count ?? 0).FirstOrDefault(i => hand.Drawn.Values.All(d => d.CardIndex != i)))));
 				return;
 			}
 			Deal(table);
@@ -231,7 +234,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The first out wins the seed from each other player; the rest rank by cards left.
+		/// The first out wins the seed from each other player; the rest rank by cards left, each with
+		/// one penalty of the cards left at x1.
 		/// </summary>
 		static void End(Table table, int winner)
 		{
@@ -245,6 +249,13 @@ namespace GameServer
 				table.Pay(seat, change);
 				GameResultInfo info = new GameResultInfo { SeatIndex = seat, ChangeMoney = change, ResultMoney = table.Seats[seat].Money, RoomChangeMoney = change, Level = 1, Rank = order.IndexOf(seat) + 1 };
 				info.HandCards.Add(hand.Cards[seat]);
+				if (seat != winner)
+				{
+					// The cards left, at one seed (x1).
+					PenaltyInfo penalty = new PenaltyInfo { PenaltyScore = 1 };
+					penalty.Cards.Add(hand.Cards[seat]);
+					info.PenaltyList.Add(penalty);
+				}
 				result.GameResultInfos.Add(info);
 			}
 			table.Boss = winner;
