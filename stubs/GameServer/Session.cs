@@ -39,11 +39,18 @@ namespace GameServer
 		{
 			Login.Register();
 			Lobby.Register();
+			Social.Register();
+			Rewards.Register();
+			Safe.Register();
+			Shop.Register();
+			Ads.Register();
 			Rooms.Register();
 			Tables.Register();
 			Tienlen.Register();
 			MauBinh.Register();
 			Xito.Register();
+			Holla.Register();
+			TaiXiu.Register();
 			RoomList.Register();
 			Chat.Register();
 		}
