@@ -8,7 +8,6 @@ namespace Tardis
 		SUCCESS = 0,
 		Success = SUCCESS,
 		RESULT_SUCCESS = SUCCESS,
-		FAIL,
 	}
 
 	public enum ErrorCode

@@ -56,6 +56,7 @@ namespace Tardis
 		public void Connect(string ip, int port)
 		{
 			Close(false);
+			_user.Reset();
 			int generation = _generation;
 			TcpClient client = new TcpClient { NoDelay = true };
 			Task.Run(async () =>

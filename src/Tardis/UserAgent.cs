@@ -40,9 +40,11 @@ namespace Tardis
 			_session = session;
 		}
 
+		/// <summary>
+		/// The user stays logged in (a relogin on the same socket) until the result says otherwise.
+		/// </summary>
 		public void Login(Payload payload, string channelId, string extra = "")
 		{
-			_logind = false;
 			_session.Write(new Frame(UserCommands.Login.ToString(), channelId, extra).With(payload));
 		}
 
@@ -92,6 +94,15 @@ namespace Tardis
 		public void FlushQueue()
 		{
 			_session.FlushUserQueue();
+		}
+
+		/// <summary>
+		/// A new socket: not logged in, no request pending.
+		/// </summary>
+		internal void Reset()
+		{
+			_logind = false;
+			_pending.Clear();
 		}
 
 		internal void CheckTimeouts()

@@ -19,7 +19,7 @@ namespace GameServer
 			Session.On<EnterLobbyReq>((session, request) =>
 			{
 				// The lobby of a game: its protocol name (XITO, TIENLEN_1_1, ...)
-				string game = typeof(GameType).GetField(request.GameType.ToString()).GetCustomAttribute<OriginalNameAttribute>().Name;
+				string game = request.GameType.GetType().GetField(request.GameType.ToString()).GetCustomAttribute<OriginalNameAttribute>().Name;
 				session.User.Location = game + ":LOBBY";
 				return new EnterLobbyRes { Result = 0, LobbyId = session.User.Location };
 			});

@@ -37,10 +37,6 @@ namespace GameServer
 		static Frame LoginToChannel(Session session, Frame frame)
 		{
 			User user = session.User;
-			if (user == null)
-			{
-				return new Frame(UserCommands.Login.ToString(), LoginResultType.FAIL.ToString());
-			}
 			UserLoginInfo info = UserLoginInfo.Parser.ParseFrom(frame.PayloadAt(0).getPacket(nameof(UserLoginInfo)).GetBytes());
 			LoginResult result = new LoginResult { UserId = user.UserId, Token = user.Token };
 			if (user.Session != null && user.Session != session)

@@ -66,6 +66,10 @@ namespace GameServer
 			{
 				// the client went away
 			}
+			catch (Exception e)
+			{
+				Console.WriteLine("[session] " + e);
+			}
 			if (User != null && User.Session == this)
 			{
 				User.Session = null;
@@ -75,7 +79,12 @@ namespace GameServer
 
 		void Handle(Frame frame)
 		{
-			if (frame.Command == UserCommands.Request.ToString() || frame.Command == UserCommands.Send.ToString())
+			if (User == null && frame.Command != SessionCommands.Authenticate.ToString())
+			{
+				// nothing but authentication before authentication
+				Write(new Frame("Error", ErrorCode.Error_AuthFailed.ToString(), frame.Command));
+			}
+			else if (frame.Command == UserCommands.Request.ToString() || frame.Command == UserCommands.Send.ToString())
 			{
 				Packet packet = frame.PayloadAt(0).GetPackets()[0];
 				IMessage reply = null;
