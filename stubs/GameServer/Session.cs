@@ -44,6 +44,10 @@ namespace GameServer
 			Tienlen.Register();
 			MauBinh.Register();
 			Xito.Register();
+			Holla.Register();
+			TaiXiu.Register();
+			RoomList.Register();
+			Chat.Register();
 		}
 
 		public Session(Server server, TcpClient client)
