@@ -85,8 +85,8 @@ namespace Tardis
 					_stream = client.GetStream();
 					_connected = true;
 				}
-				new Thread(() => Read(generation, client.GetStream())) { IsBackground = true, Name = "Tardis" }.Start();
 				Post(generation, false, () => onConnectListeners?.Invoke(this, true));
+				new Thread(() => Read(generation, client.GetStream())) { IsBackground = true, Name = "Tardis" }.Start();
 			});
 		}
 
