@@ -56,6 +56,7 @@ namespace Tardis
 		public void Connect(string ip, int port)
 		{
 			Close(false);
+			_user.Reset();
 			int generation = _generation;
 			TcpClient client = new TcpClient { NoDelay = true };
 			Task.Run(async () =>
@@ -84,8 +85,8 @@ namespace Tardis
 					_stream = client.GetStream();
 					_connected = true;
 				}
-				new Thread(() => Read(generation, client.GetStream())) { IsBackground = true, Name = "Tardis" }.Start();
 				Post(generation, false, () => onConnectListeners?.Invoke(this, true));
+				new Thread(() => Read(generation, client.GetStream())) { IsBackground = true, Name = "Tardis" }.Start();
 			});
 		}
 
