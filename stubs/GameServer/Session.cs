@@ -39,6 +39,11 @@ namespace GameServer
 		{
 			Login.Register();
 			Lobby.Register();
+			Rooms.Register();
+			Tables.Register();
+			Tienlen.Register();
+			MauBinh.Register();
+			Xito.Register();
 		}
 
 		public Session(Server server, TcpClient client)
