@@ -1,0 +1,224 @@
+// The table game jobs from the lobby under the player, against the server stand-in; the table's other seat is a bot that speaks the session's frames.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using Google.Protobuf;
+using Tardis;
+using Tardis.Transport;
+using UnityEngine;
+using Xunit;
+using Common = Com.Evlerel.Cydazo.Protocol.Common;
+using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
+using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
+using XT = Com.Evlerel.Cydazo.Protocol.Xito;
+
+[Collection("Player")]
+public class GameJobTests
+{
+	// T1, T2, T3, T9: the user creates a Tienlen table, the bot sits down, the user starts, both draw
+	// for the first turn, and auto-play throws for the user a set the bot sees.
+	[Fact]
+	public void TienlenAutoPlayThrowsForTheUser()
+	{
+		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			bot.On<TL.SelectTurnCardToC>(draw => bot.Send(new TL.SelectCardToS { CardIndex = draw.SunCardInfos.Count - 1 }));
+			bot.On<TL.NoticeTurnToC>(turn =>
+			{
+				// The bot passes, or leads its lowest card.
+				if (turn.TurnSeatIndex == 1)
+					bot.Send(new TL.ThrowCardToS { IsTimeOut = true });
+			});
+			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
+			Until(() => bot.Got<TL.SelectTurnCardToC>() != null);
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute("call TienlenBossDecideManager.DefaultSelectCard"));
+			Until(() => bot.Got<TL.StartGameToC>() != null);
+			Assert.Equal("", Player.Execute("call TienlenUserAddUI.OnToggleAutoPlay True"));
+			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count > 0));
+		});
+	}
+
+	// M1, M2, M7, M9: both submit their arrangements and the chi-by-chi result changes the money.
+	[Fact]
+	public void MauBinhSubmitEndsWithTheChiResult()
+	{
+		Run("Bixa", "BIXA:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			bot.On<Common.StartGameToC>(start => bot.Send(new Common.MBSubmitCardReq { CardArrangement = start.PlayerCards }));
+			Until(() => Player.Execute("call MBUIController.OnClickStart") == "" && bot.Got<Common.StartGameToC>() != null);
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute("call MBArrangeCardController.RequestSubmitCards"));
+			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
+			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
+			Assert.Equal(100000 + mine.ChangeAmount, GameServer.Tables.ById.Values.First().Seats[0].Money);
+		});
+	}
+
+	// X1, X2, X3, X5: the owner starts, each shows a card, and the user's call reaches the bot.
+	[Fact]
+	public void XitoCallReachesTheOtherSeat()
+	{
+		Run("Xito", "XITO:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 0 0 5 \"\" 0 False True", bot =>
+		{
+			bot.On<XT.OpenCardToC>(open => bot.Send(new XT.SelectCardToS { SelectNumber = open.Cards[0] }));
+			bot.On<XT.PrepareBettingToC>(turn =>
+			{
+				if (turn.SeatIndex == 1)
+					bot.Send(new XT.BettingToS { SelectedButton = turn.BettingInfos.Any(b => b.BettingType == (int)BettingType.Check) ? (int)BettingType.Check : (int)BettingType.Call });
+			});
+			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
+			Until(() => bot.Got<XT.PrepareBettingToC>()?.SeatIndex == 0);
+			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting 3 False"));
+			Until(() => bot.All<XT.BettingResultToC>().Any(r => r.SeatIndex == 0));
+		});
+	}
+
+	/// <summary>
+	/// Logs in a guest, enters the game's lobby and channel, makes the room with the lobby's own
+	/// request, seats the bot at it, and runs the job.
+	/// </summary>
+	static void Run(string game, string channel, string create, Action<Bot> job)
+	{
+		GameServer.Server server = GameServer.Server.Start();
+		GameServer.Tables.ById.Clear();
+		Bot bot = null;
+		try
+		{
+			Player.RealTime = true;
+			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "games-" + Guid.NewGuid().ToString("N"));
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			Until(() => Player.Show().Contains("loginButtons"));
+			Player.Execute("call AllInOneLoginManager.loginGuest");
+			Player.Execute("click btnOK");
+			Until(() => Player.Show().Contains("\"Guest1\""));
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby " + game));
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterChannel " + channel));
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute(create));
+			Until(() => GameServer.Tables.ById.Count > 0 && UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(Enum.Parse<GameType>(game)));
+			bot = new Bot(server, channel);
+			bot.Join(GameServer.Tables.ById.Keys.First());
+			job(bot);
+		}
+		finally
+		{
+			bot?.Close();
+			server.Stop();
+		}
+	}
+
+	// Frames (the network keeps working) until it holds, at most 20 s.
+	static void Until(Func<bool> holds)
+	{
+		for (int i = 0; i < 80 && !holds(); i++)
+		{
+			Player.Wait(0.25f);
+		}
+		Assert.True(holds());
+	}
+
+	/// <summary>
+	/// A second player on its own session: authenticates, logs in, joins, readies, and answers what
+	/// the job has it answer.
+	/// </summary>
+	class Bot
+	{
+		public readonly GameServer.User User;
+		readonly TcpClient _client;
+		readonly List<Packet> _got = new List<Packet>();
+		readonly Dictionary<string, Action<Packet>> _answers = new Dictionary<string, Action<Packet>>();
+
+		public Bot(GameServer.Server server, string channel)
+		{
+			User = server.Users.Guest("bot");
+			_client = new TcpClient(server.Host, server.GamePort);
+			new Thread(Read) { IsBackground = true }.Start();
+			Write(new Frame(SessionCommands.Authenticate.ToString(), "bot", User.UserId, User.Token).With(new Payload()));
+			Write(new Frame(UserCommands.Login.ToString(), channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
+			Send(new Common.EnterChannelToS { ChannelId = channel });
+		}
+
+		public void Join(string roomId)
+		{
+			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo()))));
+			Send(new Aio.AIOReadyGameToS());
+		}
+
+		public void On<T>(Action<T> answer) where T : IMessage<T>, new()
+		{
+			lock (_got)
+			{
+				_answers[typeof(T).Name] = packet => answer(Parse<T>(packet));
+			}
+		}
+
+		public T Got<T>() where T : IMessage<T>, new()
+		{
+			return All<T>().LastOrDefault();
+		}
+
+		public List<T> All<T>() where T : IMessage<T>, new()
+		{
+			lock (_got)
+			{
+				return _got.Where(p => p.GetName() == typeof(T).Name).Select(Parse<T>).ToList();
+			}
+		}
+
+		public void Send(IMessage message)
+		{
+			Write(new Frame(UserCommands.Send.ToString()).With(new Payload().add(new Packet(message))));
+			Thread.Sleep(100);
+		}
+
+		public void Close()
+		{
+			_client.Close();
+		}
+
+		static T Parse<T>(Packet packet) where T : IMessage<T>, new()
+		{
+			T message = new T();
+			message.MergeFrom(packet.GetBytes());
+			return message;
+		}
+
+		void Write(Frame frame)
+		{
+			lock (_client)
+			{
+				frame.WriteTo(_client.GetStream());
+			}
+		}
+
+		void Read()
+		{
+			try
+			{
+				Frame frame;
+				while ((frame = Frame.ReadFrom(_client.GetStream())) != null)
+				{
+					foreach (Packet packet in frame.Payloads.Count > 0 ? frame.PayloadAt(0).GetPackets() : new List<Packet>())
+					{
+						Action<Packet> answer;
+						lock (_got)
+						{
+							_got.Add(packet);
+							_answers.TryGetValue(packet.GetName(), out answer);
+						}
+						answer?.Invoke(packet);
+					}
+				}
+			}
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+			{
+				// closed
+			}
+		}
+	}
+}
