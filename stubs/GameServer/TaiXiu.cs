@@ -46,13 +46,14 @@ namespace GameServer
 			public readonly List<LatestWinUser> Winners = new List<LatestWinUser>();
 		}
 
-		static readonly Dictionary<MiniGameType, Service> _services = new Dictionary<MiniGameType, Service>();
+		// Each server's services.
+		static readonly Dictionary<(Server, MiniGameType), Service> _services = new Dictionary<(Server, MiniGameType), Service>();
 
 		public static void Register()
 		{
 			Session.On<GameInfoToS>((session, request) =>
 			{
-				Service service = Of(request.ServiceId);
+				Service service = Of(session.Server, request.ServiceId);
 				lock (service)
 				{
 					service.Watchers.Add(session.User);
@@ -103,7 +104,7 @@ namespace GameServer
 		{
 			Session.On<T>((session, request) =>
 			{
-				Service service = Of(serviceId(request));
+				Service service = Of(session.Server, serviceId(request));
 				lock (service)
 				{
 					service.Watchers.Add(session.User);
@@ -115,13 +116,13 @@ namespace GameServer
 		/// <summary>
 		/// The service's rounds start with its first watcher.
 		/// </summary>
-		static Service Of(MiniGameType id)
+		static Service Of(Server server, MiniGameType id)
 		{
 			lock (_services)
 			{
-				if (!_services.TryGetValue(id, out Service service))
+				if (!_services.TryGetValue((server, id), out Service service))
 				{
-					_services[id] = service = new Service { Id = id, GameNo = 1, Random = new Random(Seed + (int)id), Ends = DateTime.UtcNow.AddSeconds(BetSeconds) };
+					_services[(server, id)] = service = new Service { Id = id, GameNo = 1, Random = new Random(Seed + (int)id), Ends = DateTime.UtcNow.AddSeconds(BetSeconds) };
 					new Thread(() => Run(service)) { IsBackground = true }.Start();
 				}
 				return service;

@@ -1,4 +1,4 @@
-// The table game jobs from the lobby under the player, against the server stand-in; the table's other seat is a bot that speaks the session's frames.
+// The game jobs from the lobby under the player, against the server stand-in; the table's other seat is a bot that speaks the session's frames.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,6 +14,7 @@ using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
 using XT = Com.Evlerel.Cydazo.Protocol.Xito;
+using Holla = Com.Evlerel.Cydazo.Protocol.Holla;
 
 [Collection("Player")]
 public class GameJobTests
@@ -77,15 +78,79 @@ public class GameJobTests
 		});
 	}
 
+	// H1, H2, H3, H10: the bot's Holla table, the user quick-joins, the bot starts and discards, the
+	// user draws from the deck (the bot sees it) and sorts the hand by rank.
+	[Fact]
+	public void HollaDrawReachesTheOtherSeat()
+	{
+		Run("Holla", "HOLLA:FreeAll", "call AllInOneLobbySceneManager.ReqAutoJoinRoom 1000 0 0", bot =>
+		{
+			bot.On<Holla.RummyGameStartedNoti>(started => bot.Send(new Holla.RummyUserDiscardReq { Card = started.MyCards[0] }));
+			Until(() => bot.Got<Holla.RummyPlayerJoinNoti>() != null);
+			bot.Send(new Holla.RummyStartGameReq());
+			Until(() => bot.All<Holla.RummyPlayerNextTurnNoti>().Any(turn => turn.PlayerID != bot.User.CydazoId));
+			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchDraw"));
+			Until(() => bot.All<Holla.RummyPlayerDrawCardNoti>().Any(d => d.PlayerID != bot.User.CydazoId));
+			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchSortByRank"));
+		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
+	}
+
+	// D2, D3, D5: the popup opens from the lobby, the user bets over and the bot under; at the reveal
+	// the popup shows the user's win or loss as the dice say.
+	[Fact]
+	public void TaiXiuBetIsSettledAtTheReveal()
+	{
+		GameServer.TaiXiu.BetSeconds = 3;
+		GameServer.TaiXiu.RevealSeconds = 2;
+		InLobby(server =>
+		{
+			using Bot bot = new Bot(server, "AIO:SPACE");
+			bot.Send(new Common.GameInfoToS());
+			Until(() => bot.Got<Common.GameInfoToC>()?.CurrentState == GameServer.TaiXiu.Betting);
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnBtnTaixiu"));
+			Assert.Equal("", Player.Execute("call TaiXiuNetworkReceiver.ReqMyBettingToS Over 1000"));
+			bot.Send(new Common.MyBettingToS { Choose = Common.BettingType.Under, BetMoney = 1000 });
+			Until(() => bot.Got<Common.OverUnderResult>() != null);
+			Common.GameInfoToC reveal = bot.Got<Common.GameInfoToC>();
+			string shown = reveal.Dice1 + reveal.Dice2 + reveal.Dice3 >= 11 ? "+1,000" : "-1,000";
+			Until(() => Player.Show().Contains("_lbResultMoney \"" + shown + "\""));
+		});
+		GameServer.TaiXiu.BetSeconds = 50;
+		GameServer.TaiXiu.RevealSeconds = 15;
+	}
+
 	/// <summary>
 	/// Logs in a guest, enters the game's lobby and channel, makes the room with the lobby's own
-	/// request, seats the bot at it, and runs the job.
+	/// request (or, with a room info for the bot, has the bot make it first), seats the bot, and runs
+	/// the job.
 	/// </summary>
-	static void Run(string game, string channel, string create, Action<Bot> job)
+	static void Run(string game, string channel, string enter, Action<Bot> job, Common.JoinRoomInfo botRoom = null)
+	{
+		InLobby(server =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby " + game));
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterChannel " + channel));
+			Player.Wait(1);
+			using Bot bot = new Bot(server, channel);
+			if (botRoom != null)
+			{
+				bot.Create(botRoom);
+			}
+			Assert.Equal("", Player.Execute(enter));
+			Until(() => GameServer.Tables.ById.Count > 0 && UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(Enum.Parse<GameType>(game)));
+			if (botRoom == null)
+			{
+				bot.Join(GameServer.Tables.ById.Keys.First());
+			}
+			job(bot);
+		});
+	}
+
+	static void InLobby(Action<GameServer.Server> job)
 	{
 		GameServer.Server server = GameServer.Server.Start();
 		GameServer.Tables.ById.Clear();
-		Bot bot = null;
 		try
 		{
 			Player.RealTime = true;
@@ -95,19 +160,10 @@ public class GameJobTests
 			Player.Execute("call AllInOneLoginManager.loginGuest");
 			Player.Execute("click btnOK");
 			Until(() => Player.Show().Contains("\"Guest1\""));
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby " + game));
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterChannel " + channel));
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute(create));
-			Until(() => GameServer.Tables.ById.Count > 0 && UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(Enum.Parse<GameType>(game)));
-			bot = new Bot(server, channel);
-			bot.Join(GameServer.Tables.ById.Keys.First());
-			job(bot);
+			job(server);
 		}
 		finally
 		{
-			bot?.Close();
 			server.Stop();
 		}
 	}
@@ -126,7 +182,7 @@ public class GameJobTests
 	/// A second player on its own session: authenticates, logs in, joins, readies, and answers what
 	/// the job has it answer.
 	/// </summary>
-	class Bot
+	class Bot : IDisposable
 	{
 		public readonly GameServer.User User;
 		readonly TcpClient _client;
@@ -147,6 +203,12 @@ public class GameJobTests
 		{
 			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo()))));
 			Send(new Aio.AIOReadyGameToS());
+		}
+
+		public void Create(Common.JoinRoomInfo room)
+		{
+			Write(new Frame(UserCommands.CreateRoom.ToString()).With(new Payload().add(new Packet(room))));
+			Thread.Sleep(100);
 		}
 
 		public void On<T>(Action<T> answer) where T : IMessage<T>, new()
@@ -176,7 +238,7 @@ public class GameJobTests
 			Thread.Sleep(100);
 		}
 
-		public void Close()
+		public void Dispose()
 		{
 			_client.Close();
 		}
