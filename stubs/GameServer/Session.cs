@@ -39,6 +39,11 @@ namespace GameServer
 		{
 			Login.Register();
 			Lobby.Register();
+			Social.Register();
+			Rewards.Register();
+			Safe.Register();
+			Shop.Register();
+			Ads.Register();
 			Rooms.Register();
 			Tables.Register();
 			Tienlen.Register();
