@@ -116,7 +116,7 @@ namespace UnityEngine
 				foreach (var pair in loaded)
 					if (pair.Key.EndsWith(":" + path) && !(pair.Value is GameObject))
 						return pair.Value;
-			var type = systemTypeInstance == typeof(Object) ? typeof(GameObject) : systemTypeInstance;
+			var type = systemTypeInstance == typeof(Object) ? DataScript(path) ?? typeof(GameObject) : systemTypeInstance;
 			if (typeof(Component).IsAssignableFrom(type))
 			{
 				var prefab = (GameObject)Load(path, typeof(GameObject));
@@ -135,8 +135,37 @@ namespace UnityEngine
 				asset = go;
 			}
 			else
-				asset = Runtime.BlankAsset(type, name);
+				asset = Data(type, path) ?? Runtime.BlankAsset(type, name);
 			return loaded[key] = asset;
+		}
+
+		// The folder of the project's Resources data: serialized ScriptableObjects as <path>.json
+		public static string DataFolder = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources");
+
+		static Type DataScript(string path)
+		{
+			string file = System.IO.Path.Combine(DataFolder, path + ".json");
+			if (!System.IO.File.Exists(file))
+				return null;
+			using var json = System.Text.Json.JsonDocument.Parse(System.IO.File.ReadAllText(file));
+			string script = json.RootElement.GetProperty("m_Script").GetString();
+			return AppDomain.CurrentDomain.GetAssemblies()
+				.SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+				.FirstOrDefault(t => t.Name == script && typeof(ScriptableObject).IsAssignableFrom(t));
+		}
+
+		// A ScriptableObject saved under the Resources folder: its fields from the file, then OnEnable as on load
+		static Object Data(Type type, string path)
+		{
+			string file = System.IO.Path.Combine(DataFolder, path + ".json");
+			if (!typeof(ScriptableObject).IsAssignableFrom(type) || !System.IO.File.Exists(file))
+				return null;
+			var options = new System.Text.Json.JsonSerializerOptions { IncludeFields = true };
+			options.Converters.Add(new System.Text.Json.Serialization.JsonStringEnumConverter());
+			var asset = (Object)System.Text.Json.JsonSerializer.Deserialize(System.IO.File.ReadAllText(file), type, options);
+			asset.name = path.Substring(path.LastIndexOf('/') + 1);
+			type.GetMethod("OnEnable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.Invoke(asset, null);
+			return asset;
 		}
 		public static AsyncOperation UnloadUnusedAssets() { var op = new AsyncOperation(); op.Finish(); return op; }
 
