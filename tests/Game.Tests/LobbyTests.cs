@@ -1,0 +1,209 @@
+// The lobby jobs from the program's start under the player, against the server stand-in; a second client speaks the session's frames.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using Google.Protobuf;
+using Tardis;
+using Tardis.Transport;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+using Common = Com.Evlerel.Cydazo.Protocol.Common;
+
+[Collection("Player")]
+public class LobbyTests
+{
+	const string Channel = "TIENLEN:FreeAll";
+
+	// L9, L10, L13, L14, L15, L17: in the Tien Len channel a room another client makes with a
+	// password shows in the list; the wrong password is refused with the client's message, the
+	// right one opens the game scene.
+	[Fact]
+	public void LockedRoomFromAnotherClientIsListedAndJoinedWithItsPassword()
+	{
+		InChannel((server, other) =>
+		{
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 1000, MaxUser = 4, Password = "1234", RoomType = 2 });
+			Until(() => Player.Show("roomListUI").Contains("1,000"));
+
+			Assert.Equal("", Player.Execute("call LobbyRoomListItem.OnBtnJoinRoom"));
+			Assert.Equal("", Player.Execute("type passwordInput 9999"));
+			Assert.Equal("", Player.Execute("call PopupJoinRoomPassword.OnBtnOK"));
+			Until(() => Player.Show("PopupManager").Contains("Sai mật khẩu phòng"));
+			Assert.Equal("AIO-LobbyScene", SceneManager.GetActiveScene().name);
+
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListItem.OnBtnJoinRoom"));
+			Assert.Equal("", Player.Execute("type passwordInput 1234"));
+			Assert.Equal("", Player.Execute("call PopupJoinRoomPassword.OnBtnOK"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+		});
+	}
+
+	// L16, L17: quick play sits the user at the open room of the stake; a stake of 100 or less
+	// makes an open five-seat room whatever the form says (AllInOneLobbySceneManager.ReqCreateRoom).
+	[Fact]
+	public void QuickPlayJoinsTheOpenRoomAndSmallStakesMakeOpenRooms()
+	{
+		InChannel((server, other) =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqCreateRoom 100 2 0 4 secret 0 False True"));
+			Until(() => GameServer.Tables.ById.Count == 1);
+			Common.JoinRoomInfo made = GameServer.Tables.ById.Values.Single().Info;
+			Assert.Equal("", made.Password);
+			Assert.Equal(5, made.MaxUser);
+		});
+		InChannel((server, other) =>
+		{
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 10000, MaxUser = 4, RoomType = 2 });
+			Until(() => Player.Show("roomListUI").Contains("10,000"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnQuickPlay"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+		});
+	}
+
+	// L23: a channel chat line from the other client shows in the chat popup; the user's line
+	// reaches the other client.
+	[Fact]
+	public void ChannelChatGoesBothWays()
+	{
+		InChannel((server, other) =>
+		{
+			Assert.Equal("", Player.Execute("call LobbyChannelUserListUI.OnBtnChatting"));
+			other.Send(new Common.ChannelChatMessageToS { Message = "xin chao" });
+			Until(() => Player.Show("PopupChatting").Contains("Guest2 : xin chao"));
+
+			Assert.Equal("", Player.Execute("type input hello there"));
+			Assert.Equal("", Player.Execute("call PopupChatting.OnBtnSend"));
+			Until(() => other.Got<Common.ChannelChatMessageToC>().Any(line => line.Message == "hello there" && line.Nickname == "Guest1"));
+		});
+	}
+
+	/// <summary>
+	/// A guest logs in, enters the Tien Len lobby and its free channel; the other client is in the channel too.
+	/// </summary>
+	static void InChannel(Action<GameServer.Server, Client> job)
+	{
+		// A fresh start: the last test's objects go, and the singletons' quitting flags their destruction set.
+		Player.Reset();
+		foreach (Type type in typeof(PKUtil).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
+		{
+			for (Type t = type; t != null; t = t.BaseType)
+			{
+				t.GetField("applicationIsQuitting", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)?.SetValue(null, false);
+			}
+		}
+		GameServer.Server server = GameServer.Server.Start();
+		GameServer.Tables.ById.Clear();
+		try
+		{
+			Player.RealTime = true;
+			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "lobby-" + Guid.NewGuid().ToString("N"));
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			Until(() => Player.Show().Contains("loginButtons"));
+			Player.Execute("call AllInOneLoginManager.loginGuest");
+			Player.Execute("click btnOK");
+			Until(() => Player.Show().Contains("\"Guest1\""));
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen"));
+			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
+			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
+			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
+			using Client other = new Client(server);
+			job(server, other);
+		}
+		finally
+		{
+			server.Stop();
+		}
+	}
+
+	// Frames (the network keeps working) until it holds, at most 15 s.
+	static void Until(Func<bool> holds)
+	{
+		for (int i = 0; i < 60 && !holds(); i++)
+		{
+			Player.Wait(0.25f);
+		}
+		Assert.True(holds());
+	}
+
+	/// <summary>
+	/// Another user on a session of its own, in the channel.
+	/// </summary>
+	class Client : IDisposable
+	{
+		readonly TcpClient _client;
+		readonly List<Packet> _got = new List<Packet>();
+
+		public Client(GameServer.Server server)
+		{
+			GameServer.User user = server.Users.Guest("other");
+			_client = new TcpClient(server.Host, server.GamePort);
+			new Thread(Read) { IsBackground = true }.Start();
+			Write(new Frame(SessionCommands.Authenticate.ToString(), "other", user.UserId, user.Token).With(new Payload()));
+			Write(new Frame(UserCommands.Login.ToString(), Channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
+			Send(new Common.EnterChannelToS { ChannelId = Channel });
+		}
+
+		public void Create(Common.JoinRoomInfo room)
+		{
+			Write(new Frame(UserCommands.CreateRoom.ToString()).With(new Payload().add(new Packet(room))));
+		}
+
+		public void Send(IMessage message)
+		{
+			Write(new Frame(UserCommands.Send.ToString()).With(new Payload().add(new Packet(message))));
+			Thread.Sleep(100);
+		}
+
+		public List<T> Got<T>() where T : IMessage<T>, new()
+		{
+			lock (_got)
+			{
+				return _got.Where(p => p.GetName() == typeof(T).Name).Select(p =>
+				{
+					T message = new T();
+					message.MergeFrom(p.GetBytes());
+					return message;
+				}).ToList();
+			}
+		}
+
+		public void Dispose()
+		{
+			_client.Close();
+		}
+
+		void Write(Frame frame)
+		{
+			lock (_client)
+			{
+				frame.WriteTo(_client.GetStream());
+			}
+		}
+
+		void Read()
+		{
+			try
+			{
+				Frame frame;
+				while ((frame = Frame.ReadFrom(_client.GetStream())) != null)
+				{
+					lock (_got)
+					{
+						_got.AddRange(frame.Payloads.Count > 0 ? frame.PayloadAt(0).GetPackets() : new List<Packet>());
+					}
+				}
+			}
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+			{
+				// closed
+			}
+		}
+	}
+}
