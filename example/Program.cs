@@ -79,12 +79,23 @@ public static class Example
 			lobby.goldRankingUI = InPanel<LobbyGoldRankingUI>(lobby, "goldRankingPanel");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
+			// the room list's rows are the room item prefab
+			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
+			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");
+			lobby.roomListUI.infiniteList.itemPrefab = Resources.Load<LobbyRoomListItem>("LobbyRoomListItem").transform;
 		});
 		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
 		SceneManager.LoadScene("AIO-LoginScene");
 		Player.Frame();
+	}
+
+	static T Child<T>(Component parent, string name) where T : Component
+	{
+		GameObject go = new GameObject(name);
+		go.transform.SetParent(parent.transform, false);
+		return go.AddComponent<T>();
 	}
 
 	static T InPanel<T>(Component parent, string panel) where T : Component
