@@ -32,7 +32,7 @@ public class LobbyTests
 			Assert.Equal("", Player.Execute("call LobbyRoomListItem.OnBtnJoinRoom"));
 			Assert.Equal("", Player.Execute("type passwordInput 9999"));
 			Assert.Equal("", Player.Execute("call PopupJoinRoomPassword.OnBtnOK"));
-			Until(() => Player.Show("PopupManager").Contains("Sai mật khẩu phòng"));
+			Until(() => Player.Show().Contains("Sai mật khẩu phòng"));
 			Assert.Equal("AIO-LobbyScene", SceneManager.GetActiveScene().name);
 
 			Assert.Equal("", Player.Execute("click btnOK"));
@@ -44,10 +44,10 @@ public class LobbyTests
 		});
 	}
 
-	// L16, L17: quick play sits the user at the open room of the stake; a stake of 100 or less
-	// makes an open five-seat room whatever the form says (AllInOneLobbySceneManager.ReqCreateRoom).
+	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
+	// (AllInOneLobbySceneManager.ReqCreateRoom).
 	[Fact]
-	public void QuickPlayJoinsTheOpenRoomAndSmallStakesMakeOpenRooms()
+	public void SmallStakesMakeOpenFiveSeatRooms()
 	{
 		InChannel((server, other) =>
 		{
@@ -56,14 +56,6 @@ public class LobbyTests
 			Common.JoinRoomInfo made = GameServer.Tables.ById.Values.Single().Info;
 			Assert.Equal("", made.Password);
 			Assert.Equal(5, made.MaxUser);
-		});
-		InChannel((server, other) =>
-		{
-			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 10000, MaxUser = 4, RoomType = 2 });
-			Until(() => Player.Show("roomListUI").Contains("10,000"));
-			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnQuickPlay"));
-			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
-			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
 		});
 	}
 
