@@ -79,6 +79,8 @@ public static class Example
 			lobby.goldRankingUI = InPanel<LobbyGoldRankingUI>(lobby, "goldRankingPanel");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
+			// NGUI scenes sit under a UI root
+			lobby.gameObject.AddComponent<UIRoot>();
 			// the room list's rows are the room item prefab
 			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
 			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");

@@ -81,6 +81,19 @@ namespace GameServer
 			Console.WriteLine("config " + server.ConfigUrl);
 			Console.WriteLine("web api http://" + server.Host + ":" + server.HttpPort);
 			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
+			// Typed lines: "broadcast TEXT" to everyone, "drop NICKNAME" closes that user's session.
+			for (string line; (line = Console.ReadLine()) != null;)
+			{
+				string[] words = line.Split(' ', 2);
+				if (words.Length == 2 && words[0] == "broadcast")
+				{
+					Notices.Broadcast(server, words[1]);
+				}
+				else if (words.Length == 2 && words[0] == "drop")
+				{
+					server.Users.Online(user => user.Nickname == words[1]).ForEach(Notices.Drop);
+				}
+			}
 			Thread.Sleep(Timeout.Infinite);
 		}
 	}

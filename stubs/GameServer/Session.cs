@@ -53,6 +53,7 @@ namespace GameServer
 			TaiXiu.Register();
 			RoomList.Register();
 			Chat.Register();
+			Notices.Register();
 		}
 
 		public Session(Server server, TcpClient client)

@@ -477,6 +477,8 @@ namespace UnityEngine
 					f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
 				else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
 					f.SetValue(c, Activator.CreateInstance(ft));
+				else if (ft.IsClass && ft.IsSerializable && !typeof(Object).IsAssignableFrom(ft) && !typeof(Delegate).IsAssignableFrom(ft) && ft.GetConstructor(Type.EmptyTypes) != null)
+					f.SetValue(c, Activator.CreateInstance(ft)); // a [Serializable] class field holds an instance, as Unity deserializes it
 				else if (!typeof(Object).IsAssignableFrom(ft) || ft.IsAbstract || ft.ContainsGenericParameters)
 					continue;
 				else if (ft == typeof(GameObject) || typeof(Component).IsAssignableFrom(ft))

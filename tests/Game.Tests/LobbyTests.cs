@@ -76,6 +76,51 @@ public class LobbyTests
 		});
 	}
 
+	// L66, L67, L68: from the settings popup, English relabels the channel, and back; the client
+	// refuses an old password under 8 characters without asking; a valid change is accepted.
+	[Fact]
+	public void LanguageSwitchesAndPasswordChangeChecksTheOldPassword()
+	{
+		InChannel((server, other) =>
+		{
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 1"));
+			Assert.Contains("_playnowSprite [Play]", Player.Show("channelFreeAll"));
+			Assert.Equal((int)SystemLanguage.English, PlayerPrefs.GetInt("LanguageSetting"));
+			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 0"));
+			Assert.Contains("_playnowSprite [Chơi]", Player.Show("channelFreeAll"));
+
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnChangePassword"));
+			Assert.Equal("", Player.Execute("type passwordOldInput short"));
+			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
+			Assert.Contains("Đổi mật khẩu thất bại", Player.Show());
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("type passwordOldInput oldpass99"));
+			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
+			Until(() => Player.Show().Contains("Đổi mật khẩu thành công"));
+		});
+	}
+
+	// L71, L73: a broadcast notice and a message's toast show; the same account logging in
+	// elsewhere shows the forced-logout notice.
+	[Fact]
+	public void NoticesToastsAndForcedLogoutShow()
+	{
+		InChannel((server, other) =>
+		{
+			GameServer.Notices.Broadcast(server, "Bao tri luc 2 gio");
+			Until(() => Player.Show().Contains("Bao tri luc 2 gio"));
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			other.Send(new Common.SendMailRequest { ReceiverId = me.CydazoId, MailCategory = (int)Common.MailInfo.Types.eMailCategory.SendMessage, MailMessage = "chao" });
+			Until(() => Player.Show().Contains("Guest2 gửi cho bạn một tin nhắn"));
+
+			using Client elsewhere = new Client(server, me, kickOut: true);
+			Until(() => Player.Show().Contains("Tài khoản đăng nhập trên thiết bị khác"));
+		});
+	}
+
 	/// <summary>
 	/// A guest logs in, enters the Tien Len lobby and its free channel; the other client is in the channel too.
 	/// </summary>
@@ -132,13 +177,13 @@ public class LobbyTests
 		readonly TcpClient _client;
 		readonly List<Packet> _got = new List<Packet>();
 
-		public Client(GameServer.Server server)
+		public Client(GameServer.Server server, GameServer.User user = null, bool kickOut = false)
 		{
-			GameServer.User user = server.Users.Guest("other");
+			user = user ?? server.Users.Guest("other");
 			_client = new TcpClient(server.Host, server.GamePort);
 			new Thread(Read) { IsBackground = true }.Start();
 			Write(new Frame(SessionCommands.Authenticate.ToString(), "other", user.UserId, user.Token).With(new Payload()));
-			Write(new Frame(UserCommands.Login.ToString(), Channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
+			Write(new Frame(UserCommands.Login.ToString(), Channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo { KickOutDuplicate = kickOut }))));
 			Send(new Common.EnterChannelToS { ChannelId = Channel });
 		}
 

@@ -1,0 +1,83 @@
+// Stand-in for the game server's account settings, password change, broadcast notices, mail alarms and dropped sessions.
+using System;
+using System.Collections.Generic;
+using Com.Evlerel.Cydazo.Protocol.Common;
+using Google.Protobuf;
+using Tardis;
+
+namespace GameServer
+{
+	public static class Notices
+	{
+		// Settings and web passwords by user id (a guest has none until it sets one).
+		static readonly Dictionary<string, SettingInfo> Settings = new Dictionary<string, SettingInfo>();
+		static readonly Dictionary<string, string> Passwords = new Dictionary<string, string>();
+
+		public static void Register()
+		{
+			Session.On<SettingUpdateToS>((session, request) =>
+			{
+				lock (Settings)
+				{
+					Settings[session.User.UserId] = request.SettingInfo;
+				}
+				return new SettingUpdateToC { RetCode = 0 };
+			});
+			// The settings come with entering the app.
+			Func<Session, Packet, IMessage> enterApp = Session.Messages[nameof(EnterAppReq)];
+			Session.Messages[nameof(EnterAppReq)] = (session, packet) =>
+			{
+				lock (Settings)
+				{
+					if (Settings.TryGetValue(session.User.UserId, out SettingInfo settings))
+					{
+						session.Push(new SettingInfoReply { SettingInfo = settings });
+					}
+				}
+				return enterApp(session, packet);
+			};
+			// A friend request, a message or gold tells the receiver: 1, 2, 3.
+			Func<Session, Packet, IMessage> sendMail = Session.Messages[nameof(SendMailRequest)];
+			Session.Messages[nameof(SendMailRequest)] = (session, packet) =>
+			{
+				IMessage reply = sendMail(session, packet);
+				SendMailRequest request = SendMailRequest.Parser.ParseFrom(packet.GetBytes());
+				int type = request.MailCategory == (int)MailInfo.Types.eMailCategory.FriendRequest ? 1 : request.MailCategory == (int)MailInfo.Types.eMailCategory.SendMessage ? 2 : 3;
+				if (reply is SendMailReply sent && sent.RetCode == SendMailReply.Types.eRetCode.RetOk)
+				{
+					session.Server.Users.Online(user => user.CydazoId == request.ReceiverId).ForEach(user => user.Session.Push(new NewMailAlarmToC { SenderId = session.User.CydazoId, SenderNickname = session.User.Nickname, ReceiverId = request.ReceiverId, NotificationType = type }));
+				}
+				return reply;
+			};
+			Web.Api["/api/client/ChangePass"] = (server, form) =>
+			{
+				User user = server.Users.FindByToken(form.GetValueOrDefault("token"));
+				lock (Passwords)
+				{
+					if (user == null || Passwords.TryGetValue(user.UserId, out string password) && password != form.GetValueOrDefault("oldPassword"))
+					{
+						return null;
+					}
+					Passwords[user.UserId] = form.GetValueOrDefault("newPassword");
+					return new { };
+				}
+			};
+		}
+
+		/// <summary>
+		/// A notice to everyone connected.
+		/// </summary>
+		public static void Broadcast(Server server, string message)
+		{
+			server.Users.Online(user => true).ForEach(user => user.Session.Push(new BroadcastNoticeToC { Message = message }));
+		}
+
+		/// <summary>
+		/// Closes the user's session, as a lost connection would.
+		/// </summary>
+		public static void Drop(User user)
+		{
+			user.Session?.Close();
+		}
+	}
+}
