@@ -121,6 +121,26 @@ public class LobbyTests
 		});
 	}
 
+	// L72, L69: after the server drops the session the client reconnects and shows the lobby
+	// again; logging out clears the saved login and quits.
+	[Fact]
+	public void ReconnectsAfterADropAndLogoutClearsTheSavedLogin()
+	{
+		InChannel((server, other) =>
+		{
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			GameServer.Session dropped = me.Session;
+			GameServer.Notices.Drop(me);
+			Until(() => me.Session != null && me.Session != dropped && Player.Show("userInfoUI").Contains("nicknameText \"Guest1\""));
+
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnLogOut"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", GamebaseManager.LastGamebaseToken);
+			Assert.True(Player.HasQuit);
+		});
+	}
+
 	/// <summary>
 	/// A guest logs in, enters the Tien Len lobby and its free channel; the other client is in the channel too.
 	/// </summary>
