@@ -30,7 +30,7 @@ namespace GameServer
 		{
 			Tables.Games[GameType.Holla] = new TableGame
 			{
-				RoomInfo = (table, user) => new RummyGetRoomStateRes { RoomState = State(table), Result = RummyGetRoomStateRes.Types.Result.Success },
+				RoomInfo = RoomState,
 				PlayerAdded = (table, seat) => new RummyPlayerJoinNoti { RummyPlayerInfo = Player(table, seat) },
 				Entered = (table, user) => new RummyRoomStateNoti { RoomInfo = State(table) },
 				Start = Start,
@@ -100,6 +100,20 @@ namespace GameServer
 				info.LaidDownMeld.Add(hand.Laid[seat]);
 			}
 			return info;
+		}
+
+		/// <summary>
+		/// The room with the asker's own hand.
+		/// </summary>
+		static IMessage RoomState(Table table, User user)
+		{
+			int seat = table.SeatOf(user);
+			RummyPlayerHandInfo mine = new RummyPlayerHandInfo { PlayerID = user.CydazoId };
+			if (table.Hand is Hand hand && hand.Cards.TryGetValue(seat, out List<RummyCard> cards))
+			{
+				mine.Cards.Add(cards);
+			}
+			return new RummyGetRoomStateRes { RoomState = State(table), HandInfo = mine, Result = RummyGetRoomStateRes.Types.Result.Success };
 		}
 
 		static RummyRoomStateInfo State(Table table)

@@ -40,20 +40,24 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The reply, then what the game pushes to a user who sat down.
+		/// The reply, then (once the client has loaded the table's scene) what the game pushes to a
+		/// user who sat down.
 		/// </summary>
 		static Frame Enter(Session session, Table table, Frame reply)
 		{
 			session.Write(reply);
-			IMessage entered;
-			lock (table)
+			System.Threading.Tasks.Task.Delay(500).ContinueWith(_ =>
 			{
-				entered = table.Kind.Entered?.Invoke(table, session.User);
-			}
-			if (entered != null)
-			{
-				session.Push(entered);
-			}
+				IMessage entered;
+				lock (table)
+				{
+					entered = table.Kind.Entered?.Invoke(table, session.User);
+				}
+				if (entered != null)
+				{
+					session.Push(entered);
+				}
+			});
 			return null;
 		}
 
