@@ -98,9 +98,19 @@ namespace UnityEngine
 		public Vector2 sizeDelta { get; set; } = new Vector2(100, 100);
 		public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 		public Vector2 anchoredPosition { get { return localPosition; } set { localPosition = new Vector3(value.x, value.y, localPosition.z); } }
-		public Rect rect { get { return new Rect(-sizeDelta.x * pivot.x, -sizeDelta.y * pivot.y, sizeDelta.x, sizeDelta.y); } }
+		public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
+		public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
+		// the size is sizeDelta plus the part of the parent's size between the anchors
+		public Rect rect
+		{
+			get
+			{
+				var size = sizeDelta + (parentRef is RectTransform p ? Vector2.Scale(p.rect.size, anchorMax - anchorMin) : Vector2.zero);
+				return new Rect(-size.x * pivot.x, -size.y * pivot.y, size.x, size.y);
+			}
+		}
 
-		// with equal anchors: offsets are the rect's corners relative to the anchor point
+		// offsets are the rect's corners relative to the anchor corners
 		public Vector2 offsetMin
 		{
 			get { return anchoredPosition - Vector2.Scale(sizeDelta, pivot); }
