@@ -71,6 +71,25 @@ public class RulesTests
     }
 
     [Fact]
+    public void AutoPlayPicksTheCombinationToThrow()
+    {
+        TienlenUserAddUI addUI = new TienlenUserAddUI();
+
+        // The first touched card completes the smallest set holding it that beats the stage.
+        List<CardData> throwCards;
+        CardData seven = C(CardShape.Heart, CardNumber.CARD_7);
+        List<CardData> hand = L(C(CardShape.Dia, CardNumber.CARD_9), seven, C(CardShape.Spade, CardNumber.CARD_7));
+        Assert.True(addUI.GetCardCanThrow(L(C(CardShape.Spade, CardNumber.CARD_5), C(CardShape.Heart, CardNumber.CARD_5)), hand, seven, out throwCards));
+        Assert.Equal("SCARD_7 HCARD_7", Text(throwCards));
+        Assert.False(addUI.GetCardCanThrow(L(C(CardShape.Spade, CardNumber.CARD_2)), hand, seven, out throwCards));
+
+        // Leading, the throw leaving the fewest singles wins: the straight, not a lone 3.
+        List<CardData> best = addUI.GetRecommendThrowBestSolution(new List<CardData>(),
+            L(C(CardShape.Clover, CardNumber.CARD_9), C(CardShape.Dia, CardNumber.CARD_5), C(CardShape.Heart, CardNumber.CARD_4), C(CardShape.Spade, CardNumber.CARD_3)));
+        Assert.Equal("SCARD_3 HCARD_4 DCARD_5", Text(best));
+    }
+
+    [Fact]
     public void MoneyIsGroupedByThousands()
     {
         Assert.Equal("0", PKUtil.ToMoneyString(0));
