@@ -634,7 +634,7 @@ public class RummyNetwork : SingletonDontDestroy<RummyNetwork>
     /// </summary>
     public void RequestRoomStateF()
     {
-        UserInfo userInfo = SELRATRA.Util.Singleton<MyInfo>.Instance.GetUserInfo();
+        Com.Evlerel.Cydazo.Protocol.Common.UserInfoCalveFen userInfo = SELRATRA.Util.Singleton<MyInfo>.Instance.GetUserInfo();
         if (userInfo.IsHollaAdmin)
         {
             RequestRoomState();

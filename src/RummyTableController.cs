@@ -253,7 +253,7 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
         UIs.ForEach(delegate (RummyCardUI c)
         {
             c.SetRummyMark(RummyCardRummyMark.NOT_IN_RUMMY);
-            c.info.GetCardId(isSortedCard: true);
+            c.info.GetCardId(isReset: true);
         });
         result = laydownZoneUI.AddCards(UIs, melds, true);
         return result;

@@ -7,4 +7,12 @@ public static class TMPLocalizeExtensions
     {
         label.text = PKUtil.ToMoneyString(money);
     }
+
+    /// <summary>
+    /// The text drawn in the label's sprite digits (win or lose set).
+    /// </summary>
+    public static void SetTextSprite(this TMPro.TextMeshProUGUI label, string text, bool isWin)
+    {
+        label.text = text;
+    }
 }

@@ -19,6 +19,7 @@ namespace UnityEngine
 		public Transform GetChild(int index) { return children[index]; }
 		public int GetSiblingIndex() { return parentRef == null ? 0 : parentRef.children.IndexOf(this); }
 		public void SetSiblingIndex(int index) { if (parentRef != null) { parentRef.children.Remove(this); parentRef.children.Insert(Math.Min(index, parentRef.children.Count), this); } }
+		public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
 		public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentRef) if (t == (object)p) return true; return false; }
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
