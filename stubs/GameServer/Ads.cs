@@ -10,7 +10,7 @@ namespace GameServer
 		public static int MaxViewToday = 5;
 		public static long Gold = 1000;
 
-		static readonly Dictionary<string, int> Views = new Dictionary<string, int>();
+		static readonly Dictionary<User, int> Views = new Dictionary<User, int>();
 
 		public static void Register()
 		{
@@ -19,14 +19,14 @@ namespace GameServer
 				GetAdsRewardListReply reply = new GetAdsRewardListReply { MaxViewToday = MaxViewToday, ViewRequire = 1, EnableEvent = true };
 				lock (Views)
 				{
-					Views.TryGetValue(session.User.CydazoId, out int views);
+					Views.TryGetValue(session.User, out int views);
 					if (views >= MaxViewToday)
 					{
 						reply.ReasonLimitType = GetAdsRewardListReply.Types.eReasonLimitType.MaxViewAccountPerDay;
 					}
 					else
 					{
-						Views[session.User.CydazoId] = ++views;
+						Views[session.User] = ++views;
 						lock (session.Server.Users)
 						{
 							session.User.Money += Gold;

@@ -6,7 +6,7 @@ using Com.Evlerel.Cydazo.Protocol.Common;
 
 namespace GameServer
 {
-	static class Rewards
+	public static class Rewards
 	{
 		// Settings.
 		public static int StartLevel = 1;
@@ -42,16 +42,19 @@ namespace GameServer
 			public readonly HashSet<string> Grabbed = new HashSet<string>();
 		}
 
-		static readonly Dictionary<string, State> States = new Dictionary<string, State>();
-		static LuckyMoney _lucky;
+		static readonly Dictionary<User, State> States = new Dictionary<User, State>();
+		/// <summary>
+		/// The lucky money given out on each server, one at a time.
+		/// </summary>
+		static readonly Dictionary<Server, LuckyMoney> Lucky = new Dictionary<Server, LuckyMoney>();
 
 		static State Of(User user)
 		{
 			lock (States)
 			{
-				if (!States.TryGetValue(user.CydazoId, out State state))
+				if (!States.TryGetValue(user, out State state))
 				{
-					States[user.CydazoId] = state = new State();
+					States[user] = state = new State();
 				}
 				return state;
 			}
@@ -186,12 +189,12 @@ namespace GameServer
 				User user = session.User;
 				lock (session.Server.Users)
 				{
-					if (request.Money <= 0 || request.Num <= 0 || request.Money > user.Money || (_lucky != null && _lucky.Shares > 0))
+					if (request.Money <= 0 || request.Num <= 0 || request.Money > user.Money || (Lucky.TryGetValue(session.Server, out LuckyMoney running) && running.Shares > 0))
 					{
 						return new TanLocReply { IsSuccess = false, CurrentMoney = user.Money };
 					}
 					user.Money -= request.Money;
-					_lucky = new LuckyMoney { Owner = user, Money = request.Money, Shares = request.Num };
+					Lucky[session.Server] = new LuckyMoney { Owner = user, Money = request.Money, Shares = request.Num };
 				}
 				foreach (User other in session.Server.Users.All())
 				{
@@ -199,14 +202,13 @@ namespace GameServer
 				}
 				return new TanLocReply { IsSuccess = true, CurrentMoney = user.Money };
 			});
-			Session.On<RutLocInfoToS>((session, request) => new RutLocInfoToC { HasEvent = _lucky != null && _lucky.Shares > 0 });
+			Session.On<RutLocInfoToS>((session, request) => new RutLocInfoToC { HasEvent = Lucky.TryGetValue(session.Server, out LuckyMoney lucky) && lucky.Shares > 0 });
 			Session.On<RutLocRequest>((session, request) =>
 			{
 				User user = session.User;
 				lock (session.Server.Users)
 				{
-					LuckyMoney lucky = _lucky;
-					RutLocReply reply = new RutLocReply { InEvent = lucky != null && lucky.Shares > 0 };
+					RutLocReply reply = new RutLocReply { InEvent = Lucky.TryGetValue(session.Server, out LuckyMoney lucky) && lucky.Shares > 0 };
 					if (!reply.InEvent)
 					{
 						return reply;

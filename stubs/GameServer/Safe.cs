@@ -4,7 +4,7 @@ using Com.Evlerel.Cydazo.Protocol.Common;
 
 namespace GameServer
 {
-	static class Safe
+	public static class Safe
 	{
 		// Settings.
 		public static int LimitLevel = 0;
@@ -19,15 +19,15 @@ namespace GameServer
 			public bool Open;
 		}
 
-		static readonly Dictionary<string, Box> Boxes = new Dictionary<string, Box>();
+		static readonly Dictionary<User, Box> Boxes = new Dictionary<User, Box>();
 
 		public static Box Of(User user)
 		{
 			lock (Boxes)
 			{
-				if (!Boxes.TryGetValue(user.CydazoId, out Box box))
+				if (!Boxes.TryGetValue(user, out Box box))
 				{
-					Boxes[user.CydazoId] = box = new Box();
+					Boxes[user] = box = new Box();
 				}
 				return box;
 			}

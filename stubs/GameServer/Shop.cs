@@ -6,7 +6,7 @@ using Com.Evlerel.Cydazo.Protocol.Common;
 
 namespace GameServer
 {
-	static class Shop
+	public static class Shop
 	{
 		/// <summary>
 		/// Setting: scratch cards the server holds (telco:serial:code -> gold); none by default.

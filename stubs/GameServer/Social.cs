@@ -18,16 +18,16 @@ namespace GameServer
 
 	static class Social
 	{
-		static readonly Dictionary<string, Profile> Profiles = new Dictionary<string, Profile>();
+		static readonly Dictionary<User, Profile> Profiles = new Dictionary<User, Profile>();
 		static long _mailSid;
 
 		public static Profile Of(User user)
 		{
 			lock (Profiles)
 			{
-				if (!Profiles.TryGetValue(user.CydazoId, out Profile profile))
+				if (!Profiles.TryGetValue(user, out Profile profile))
 				{
-					Profiles[user.CydazoId] = profile = new Profile();
+					Profiles[user] = profile = new Profile();
 				}
 				return profile;
 			}
