@@ -1,111 +1,110 @@
 using System;
-using System.Reflection;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
 /// The game scenes (the names PKUtil.ConvertGameTypeToName gives) with the objects each holds, wired
 /// as the scene files would: the game's own subclasses in the fields that the shared table managers
-/// declare with their base types (their Awake casts them). The classes are named by string, so a game
-/// whose classes are not built yet leaves its scene without them rather than the start without a build.
+/// declare with their base types (their Awake casts them), the user's seat with its buttons, the
+/// seat the others' seats copy, and the seat positions and card layouts.
 /// </summary>
 public static class GameScenes
 {
-	static readonly Assembly Game = typeof(PKUtil).Assembly;
-
 	public static void Register()
 	{
-		Player.AddScene("TienlenScene", () => Tienlen("Tienlen", 4));
-		Player.AddScene("TienlenVSScene", () => Tienlen("TienlenVS", 2));
-		Player.AddScene("XitoScene", Xito);
-		Player.AddScene("MBScene", () => All("MBGameManager", "MBNetWork", "MBArrangeCardController", "MBSeatManager", "MBUIController", "MBEndGameEffect", "MBDeckController", "ChatManagerUGUI"));
-		Player.AddScene("RummyScene", () => All("RummyTableController", "RummyUIController", "RummyMenuPanel", "RummyDeckController", "RummyActionButtonsController", "RummyGameResultController", "RummyChipController", "RummyAnimationsManager", "ChatManagerUGUI"));
+		Player.AddScene("TienlenScene", () => Tienlen<TienlenProcedureManager, TienlenTableUIManager, TienlenPlayerManager, TienlenPlayerUI, TienlenInputManager, TienlenEffectManager, TienlenMissionManager, TienlenBossDecideManager, TienlenCardEffectManager>(4));
+		Player.AddScene("TienlenVSScene", () =>
+		{
+			TienlenVSProcedureManager procedure = Tienlen<TienlenVSProcedureManager, TienlenVSTableUIManager, TienlenVSPlayerManager, TienlenVSPlayerUI, TienlenVSInputManager, TienlenVSEffectManager, TienlenVSMissionManager, TienlenVSBossDecideManager, TienlenVSCardEffectManager>(2);
+			procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
+			Add<MascotManager>();
+		});
+		Player.AddScene("XitoScene", () =>
+		{
+			XitoProcedureManager procedure = Table<XitoProcedureManager, XitoTableUIManager, XitoPlayerManager, XitoPlayerUI, XitoUserAddUI, XitoInputManager, XitoEffectManager>(5);
+			((XitoPlayerUI)procedure.PlayerManagerInst._userUI)._xitoForUserUI = (XitoUserAddUI)procedure.PlayerManagerInst._userUI._forUserUI;
+			Add<ChipManager>();
+			XitoNetworkManager network = Add<XitoNetworkManager>();
+			network._procedure = network._xitoProcedure = procedure;
+		});
+		Player.AddScene("MBScene", () =>
+		{
+			Add<MBGameManager>();
+			Add<MBNetWork>();
+			Add<MBArrangeCardController>();
+			Add<MBSeatManager>();
+			Add<MBUIController>();
+			Add<MBEndGameEffect>();
+			Add<MBDeckController>();
+			Add<ChatManagerUGUI>();
+		});
+		Player.AddScene("RummyScene", () =>
+		{
+			Add<RummyTableController>();
+			Add<RummyUIController>();
+			Add<RummyMenuPanel>();
+			Add<RummyDeckController>();
+			Add<RummyActionButtonsController>();
+			Add<RummyGameResultController>();
+			Add<RummyChipController>();
+			Add<RummyAnimationsManager>();
+			Add<ChatManagerUGUI>();
+		});
 	}
 
 	/// <summary>
-	/// Tienlen and 1-vs-1 (prefix TienlenVS): the VS classes where the mode has its own.
+	/// Tienlen or 1-vs-1 (the VS classes subclass the Tienlen ones).
 	/// </summary>
-	static void Tienlen(string prefix, int seats)
+	static P Tienlen<P, T, M, U, I, E, Mi, B, C>(int seats) where P : TienlenProcedureManager where T : TableUIManager where M : TienlenPlayerManager where U : TienlenPlayerUI where I : InputManager where E : TienlenEffectManager where Mi : TienlenMissionManager where B : TienlenBossDecideManager where C : TienlenCardEffectManager
 	{
-		string vs = prefix == "TienlenVS" ? prefix : "Tienlen";
-		Component procedure = Table(vs, seats, "TienlenUserAddUI");
-		Set(procedure, "MissionManager", Add(vs + "MissionManager"));
-		Set(Get(procedure, "PlayerManagerInst"), "_bossDecideManager", Add(vs + "BossDecideManager"));
-		Set(Get(procedure, "EffectManagerInst"), "_cardEffectManager", Add(vs + "CardEffectManager"));
-		if (vs == "TienlenVS")
-		{
-			Set(procedure, "PenaltyManager", Add("TienlenVSPenaltyManager"));
-			Add("MascotManager");
-		}
-		Set(Add("TienlenNetworkManager"), "_procedure", procedure);
-	}
-
-	static void Xito()
-	{
-		Component procedure = Table("Xito", 5, "XitoUserAddUI");
-		Add("ChipManager");
-		Set(Add("XitoNetworkManager"), "_procedure", procedure);
-	}
-
-	/// <summary>
-	/// The procedure manager of a table game with its managers; the user's seat UI with its buttons,
-	/// the seat UI the others' seats copy, and the seat positions.
-	/// </summary>
-	static Component Table(string game, int seats, string userAddUI)
-	{
-		Component players = Add(game + "PlayerManager");
-		Component user = Add(game + "PlayerUI");
-		Set(user, "_forUserUI", Game.GetType(userAddUI) == null ? null : user?.gameObject.AddComponent(Game.GetType(userAddUI)));
-		GameObject[] positions = new GameObject[seats];
-		for (int i = 0; i < seats; i++)
-		{
-			positions[i] = new GameObject("_playerPosition" + i);
-		}
-		Set(players, "_userUI", user);
-		// The others' seat UI is a prefab: kept off the screen under an inactive holder.
-		GameObject prefabs = new GameObject("Prefabs");
-		prefabs.SetActive(false);
-		Component pref = Add(game + "PlayerUI");
-		pref?.transform.SetParent(prefabs.transform, false);
-		Set(players, "_playerPref", pref);
-		Set(players, "_playerPosition", positions);
-		Component procedure = Add(game + "ProcedureManager");
-		Set(procedure, "TableManagerInst", Add(game + "TableUIManager"));
-		Set(procedure, "PlayerManagerInst", players);
-		Set(procedure, "InputManagerInst", Add(game + "InputManager"));
-		Set(procedure, "EffectManagerInst", Add(game + "EffectManager"));
-		Set(procedure, "BubbleManagerInst", Add("BubbleManager"));
+		P procedure = Table<P, T, M, U, TienlenUserAddUI, I, E>(seats);
+		TienlenPlayerUI user = (TienlenPlayerUI)procedure.PlayerManagerInst._userUI;
+		user._tienlenForUserUI = (TienlenUserAddUI)user._forUserUI;
+		procedure.MissionManager = Add<Mi>();
+		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = Add<B>();
+		((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager = Add<C>();
+		TienlenNetworkManager network = Add<TienlenNetworkManager>();
+		network._procedure = network._tienlenProcedure = procedure;
 		return procedure;
 	}
 
-	static void All(params string[] types)
+	static P Table<P, T, M, U, A, I, E>(int seats) where P : ProcedureManager where T : TableUIManager where M : PlayerManager where U : PlayerUI where A : UserAddUI where I : InputManager where E : EffectManager
 	{
-		Array.ForEach(types, type => Add(type));
+		M players = Add<M>();
+		U user = Add<U>();
+		user._forUserUI = user.gameObject.AddComponent<A>();
+		user._forUserUI._playerUI = user;
+		players._userUI = user;
+		// The others' seat UI is a prefab: kept off the screen under an inactive holder.
+		GameObject prefabs = new GameObject("Prefabs");
+		prefabs.SetActive(false);
+		players._playerPref = Add<U>();
+		players._playerPref.transform.SetParent(prefabs.transform, false);
+		players._playerPosition = new GameObject[seats];
+		List<PlayerManager.CardSpaceInfo> layout = new List<PlayerManager.CardSpaceInfo>();
+		for (int i = 0; i < seats; i++)
+		{
+			players._playerPosition[i] = new GameObject("_playerPosition" + i);
+			layout.Add(new PlayerManager.CardSpaceInfo());
+		}
+		foreach (RoomType roomType in Enum.GetValues<RoomType>())
+		{
+			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
+		}
+		P procedure = Add<P>();
+		procedure.TableManagerInst = Add<T>();
+		procedure.PlayerManagerInst = players;
+		procedure.InputManagerInst = Add<I>();
+		procedure.EffectManagerInst = Add<E>();
+		procedure.BubbleManagerInst = Add<BubbleManager>();
+		return procedure;
 	}
 
 	/// <summary>
-	/// A scene object named after its script; null while the script is not built.
+	/// A scene object named after its script.
 	/// </summary>
-	static Component Add(string type)
+	static T Add<T>() where T : Component
 	{
-		Type t = Game.GetType(type);
-		if (t == null)
-		{
-			Debug.LogWarning("scene script not built: " + type);
-			return null;
-		}
-		return new GameObject(type).AddComponent(t);
-	}
-
-	static object Get(Component target, string field)
-	{
-		return target?.GetType().GetField(field)?.GetValue(target);
-	}
-
-	static void Set(object target, string field, object value)
-	{
-		if (target != null && value != null)
-		{
-			target.GetType().GetField(field)?.SetValue(target, value);
-		}
+		return new GameObject(typeof(T).Name).AddComponent<T>();
 	}
 }

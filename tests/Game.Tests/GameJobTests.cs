@@ -153,6 +153,7 @@ public class GameJobTests
 		GameServer.Tables.ById.Clear();
 		try
 		{
+			Player.Reset();
 			Player.RealTime = true;
 			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "games-" + Guid.NewGuid().ToString("N"));
 			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
