@@ -467,32 +467,45 @@ namespace UnityEngine
 			if (!(c is MonoBehaviour))
 				return;
 			foreach (var f in Fields(c.GetType(), true))
+				FillField(c, f, c, depth);
+		}
+
+		// A field of a component, or of a [Serializable] class the file holds inline (never null, its own references filled in turn)
+		static void FillField(object target, FieldInfo f, Component owner, int depth)
+		{
+			if (f.GetValue(target) != null)
+				return;
+			var ft = f.FieldType;
+			if (ft == typeof(string))
+				f.SetValue(target, "");
+			else if (ft.IsArray)
+				f.SetValue(target, Array.CreateInstance(ft.GetElementType(), 0));
+			else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
+				f.SetValue(target, Activator.CreateInstance(ft));
+			else if (!typeof(Object).IsAssignableFrom(ft))
 			{
-				if (f.GetValue(c) != null)
-					continue;
-				var ft = f.FieldType;
-				if (ft == typeof(string))
-					f.SetValue(c, "");
-				else if (ft.IsArray)
-					f.SetValue(c, Array.CreateInstance(ft.GetElementType(), 0));
-				else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
-					f.SetValue(c, Activator.CreateInstance(ft));
-				else if (!typeof(Object).IsAssignableFrom(ft) || ft.IsAbstract || ft.ContainsGenericParameters)
-					continue;
-				else if (ft == typeof(GameObject) || typeof(Component).IsAssignableFrom(ft))
-				{
-					if (depth > 2 || ft == c.GetType())
-						continue;
-					var child = new GameObject(f.Name);
-					child.transform.SetParent(c.transform, false);
-					Component blank = ft == typeof(Transform) ? child.transform : ft == typeof(GameObject) ? null : child.AddComponent(ft);
-					f.SetValue(c, blank ?? (object)child);
-					if (blank != null)
-						Fill(blank, depth + 1);
-				}
-				else
-					f.SetValue(c, BlankAsset(ft, f.Name));
+				if (!ft.IsClass || !ft.IsSerializable || ft.IsAbstract || ft.Assembly == typeof(object).Assembly || ft.GetConstructor(Type.EmptyTypes) == null || depth > 2)
+					return;
+				var inline = Activator.CreateInstance(ft);
+				f.SetValue(target, inline);
+				foreach (var g in ft.GetFields(BindingFlags.Instance | BindingFlags.Public))
+					FillField(inline, g, owner, depth + 1);
 			}
+			else if (ft.IsAbstract || ft.ContainsGenericParameters)
+				return;
+			else if (ft == typeof(GameObject) || typeof(Component).IsAssignableFrom(ft))
+			{
+				if (depth > 2 || ft == owner.GetType())
+					return;
+				var child = new GameObject(f.Name);
+				child.transform.SetParent(owner.transform, false);
+				Component blank = ft == typeof(Transform) ? child.transform : ft == typeof(GameObject) ? null : child.AddComponent(ft);
+				f.SetValue(target, blank ?? (object)child);
+				if (blank != null)
+					Fill(blank, depth + 1);
+			}
+			else
+				f.SetValue(target, BlankAsset(ft, f.Name));
 		}
 
 		// A placeholder asset (texture, sprite, clip, material, scriptable object), or null for a type that has no blank form
