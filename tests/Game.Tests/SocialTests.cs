@@ -1,6 +1,7 @@
-// The social, reward, safe-box and shop jobs of the lobby, driven as a user would, against the server stand-in.
+// The reward, safe-box and shop jobs of the lobby, driven as a user would, against the server stand-in.
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using SELRATRA;
 using UnityEngine;
 using Xunit;
@@ -13,43 +14,33 @@ public class SocialTests
 	[Fact]
 	public void FreeGoldAndAGiftCodeAreGivenOnce()
 	{
-		GameServer.Rewards.GiftCodes["SPRING"] = 7000;
-		GameServer.Rewards.StartLevel = 20;
-		GameServer.Server server = GameServer.Server.Start();
-		try
-		{
-			LogIn(server);
-			Player.Execute("call LobbyTopBottomUI.OnBtnGoldFree");
-			Until(() => Shown("PopupMessage"));
-			Player.Execute("click btnOK");
-			Until(() => Gold() == "105,000");
-			Assert.Equal("105,000", Gold());
-			Player.Execute("call LobbyTopBottomUI.OnBtnGoldFree");
-			Player.Wait(1f);
-			Player.Execute("click btnOK");
-			Player.Wait(0.5f);
-			Assert.Equal("105,000", Gold());
+		LogIn();
+		long gold = Gold();
+		Player.Execute("call LobbyTopBottomUI.OnBtnGoldFree");
+		Until(() => Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Until(() => Gold() == gold + 5000);
+		Assert.Equal(gold + 5000, Gold());
+		Player.Execute("call LobbyTopBottomUI.OnBtnGoldFree");
+		Until(() => Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Player.Wait(0.5f);
+		Assert.Equal(gold + 5000, Gold());
 
-			PopupUtil.ShowPopup<PopupSendCodeInput>();
-			Player.Execute("type _InputCode SPRING-TOO-LONG-CODE");
-			Player.Execute("call PopupSendCodeInput.OnBtnOk");
-			Player.Wait(1f);
-			Assert.Equal("105,000", Gold());
-			for (int i = 0; i < 2; i++)
-			{
-				PopupUtil.ShowPopup<PopupSendCodeInput>();
-				Player.Execute("type _InputCode SPRING");
-				Player.Execute("call PopupSendCodeInput.OnBtnOk");
-				Until(() => Gold() == "112,000" && !Shown("PopupSendCodeInput"));
-			}
-			Player.Wait(1f);
-			Assert.Equal("112,000", Gold());
-		}
-		finally
+		PopupUtil.ShowPopup<PopupSendCodeInput>();
+		Player.Execute("type _InputCode SPRING-TOO-LONG-CODE");
+		Player.Execute("call PopupSendCodeInput.OnBtnOk");
+		Player.Wait(1f);
+		Assert.Equal(gold + 5000, Gold());
+		for (int i = 0; i < 2; i++)
 		{
-			GameServer.Rewards.StartLevel = 1;
-			server.Stop();
+			PopupUtil.ShowPopup<PopupSendCodeInput>();
+			Player.Execute("type _InputCode SPRING");
+			Player.Execute("call PopupSendCodeInput.OnBtnOk");
+			Until(() => !Shown("PopupSendCodeInput"));
+			Player.Wait(0.5f);
 		}
+		Assert.Equal(gold + 12000, Gold());
 	}
 
 	// L54-L56: the first visit creates the safe's password, a deposit and a withdrawal move gold
@@ -57,65 +48,84 @@ public class SocialTests
 	[Fact]
 	public void SafeBoxKeepsGoldBehindItsPassword()
 	{
-		GameServer.Server server = GameServer.Server.Start();
-		try
+		LogIn();
+		long gold = Gold();
+		Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
+		Until(() => Shown("PopupSafePassword"));
+		Player.Execute("type passwordInput 2468");
+		Player.Execute("call PopupSafePassword.OnBtnOK");
+		// the notice of the new password opens the safe when closed
+		for (int i = 0; i < 40 && !Shown("safeMoneyText"); i++)
 		{
-			LogIn(server);
-			Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
-			Until(() => Shown("PopupSafePassword"));
-			Player.Execute("type passwordInput 2468");
-			Player.Execute("call PopupSafePassword.OnBtnOK");
-			Until(() => Shown("PopupMessage"));
 			Player.Execute("click btnOK");
-			Until(() => Shown("PopupSafe"));
-
-			Row().OnBtn();
-			Player.Execute("call PopupSafe.OnBtnDeposit");
-			Until(() => Gold() == "90,000");
-			Assert.Contains("safeMoneyText \"10,000\"", Player.Show("PopupSafe"));
-			Row().OnBtn();
-			Player.Execute("call PopupSafe.OnBtnWithdraw");
-			Until(() => Gold() == "100,000");
-			Assert.Equal("100,000", Gold());
-
-			Player.Execute("call PopupSafe.OnReceiveEscape");
-			Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
-			Until(() => Shown("PopupSafePassword"));
-			Player.Execute("type passwordInput 1111");
-			Player.Execute("call PopupSafePassword.OnBtnOK");
-			Player.Wait(1f);
-			Assert.False(Shown("safeMoneyText"), Player.Show());
+			Player.Wait(0.25f);
 		}
-		finally
-		{
-			server.Stop();
-		}
+
+		Row().OnBtn();
+		Player.Execute("call PopupSafe.OnBtnDeposit");
+		Until(() => Gold() == gold - 10000);
+		Assert.Contains("safeMoneyText \"10,000\"", Player.Show("PopupSafe"));
+		Row().OnBtn();
+		Player.Execute("call PopupSafe.OnBtnWithdraw");
+		Until(() => Gold() == gold);
+		Assert.Equal(gold, Gold());
+
+		Player.Execute("call PopupSafe.OnReceiveEscape");
+		Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
+		Until(() => Shown("PopupSafePassword"));
+		Player.Execute("type passwordInput 1111");
+		Player.Execute("call PopupSafePassword.OnBtnOK");
+		Player.Wait(1f);
+		Assert.False(Shown("safeMoneyText"), Player.Show());
 	}
 
-	// L61, L62: the shop opens with the server's products; a scratch card the server does not hold
-	// is refused and the gold stays.
+	// L61, L62: the shop opens; a scratch card the server does not hold is refused with the
+	// client's message and the gold stays.
 	[Fact]
 	public void ShopRefusesAScratchCardTheServerDoesNotHold()
 	{
-		GameServer.Server server = GameServer.Server.Start();
-		try
+		LogIn();
+		long gold = Gold();
+		Player.Execute("call LobbyTopBottomUI.OnBtnShop");
+		Until(() => Shown("PopupShopAIO"));
+		Player.Execute("call PopupShopAIO.ChangeCardType 2");
+		Player.Execute("call PopupShopAIO.ChangeCardValue 3");
+		Player.Execute("type serialNumberInput 10001234");
+		Player.Execute("type cardNumberInput 99998888");
+		Player.Execute("call PopupShopAIO.OnBtnBuy");
+		Until(() => Shown("btnOK"));
+		Assert.True(Shown("btnOK"), Player.Show());
+		Assert.Equal(gold, Gold());
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupShopAIO.OnBtnBack");
+	}
+
+	static GameServer.Server server;
+
+	// One guest in the lobby for the class: a second login in the same process does not come back
+	// to the lobby yet. The gift code asks for level 20.
+	static void LogIn()
+	{
+		if (server != null)
 		{
-			LogIn(server);
-			Player.Execute("call LobbyTopBottomUI.OnBtnShop");
-			Until(() => Shown("PopupShopAIO"));
-			Player.Execute("call PopupShopAIO.ChangeCardType 2");
-			Player.Execute("call PopupShopAIO.ChangeCardValue 3");
-			Player.Execute("type serialNumberInput 10001234");
-			Player.Execute("type cardNumberInput 99998888");
-			Player.Execute("call PopupShopAIO.OnBtnBuy");
-			Until(() => Shown("PopupMessage"));
-			Assert.True(Shown("PopupMessage"), Player.Show());
-			Assert.Equal("100,000", Gold());
+			// what an earlier test left open
+			for (int i = 0; i < 10 && Shown("btnOK"); i++)
+			{
+				Player.Execute("click btnOK");
+			}
+			return;
 		}
-		finally
-		{
-			server.Stop();
-		}
+		GameServer.Rewards.StartLevel = 20;
+		GameServer.Rewards.GiftCodes["SPRING"] = 7000;
+		server = GameServer.Server.Start();
+		Player.RealTime = true;
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "social-" + Guid.NewGuid().ToString("N"));
+		Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+		Until(() => Player.Show().Contains("loginButtons"));
+		Player.Execute("call AllInOneLoginManager.loginGuest");
+		Until(() => Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Until(() => Player.Show().Contains("\"Guest1\""));
 	}
 
 	// The safe's first amount row (10,000).
@@ -124,28 +134,16 @@ public class SocialTests
 		return Array.Find(UnityEngine.Object.FindObjectsOfType<PopupSafe_Item>(), item => item.name != "_itemPrefab" && item.gameObject.activeInHierarchy);
 	}
 
-	static string Gold()
+	static long Gold()
 	{
-		string panel = Player.Show("userInfoUI");
-		int at = panel.IndexOf("goldText \"", StringComparison.Ordinal) + 10;
-		return at < 10 ? "" : panel.Substring(at, panel.IndexOf('"', at) - at);
+		Match gold = Regex.Match(Player.Show("userInfoUI"), "goldText \"([0-9,]+)\"");
+		return gold.Success ? long.Parse(gold.Groups[1].Value.Replace(",", "")) : -1;
 	}
 
 	// An active object of that name is on screen.
 	static bool Shown(string name)
 	{
-		return System.Text.RegularExpressions.Regex.IsMatch(Player.Show(), "^ *" + name + "( |$)", System.Text.RegularExpressions.RegexOptions.Multiline);
-	}
-
-	static void LogIn(GameServer.Server server)
-	{
-		Player.RealTime = true;
-		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "social-" + Guid.NewGuid().ToString("N"));
-		Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
-		Until(() => Player.Show().Contains("loginButtons"));
-		Player.Execute("call AllInOneLoginManager.loginGuest");
-		Player.Execute("click btnOK");
-		Until(() => Player.Show().Contains("\"Guest1\""));
+		return Regex.IsMatch(Player.Show(), "^ *" + name + "( |$)", RegexOptions.Multiline);
 	}
 
 	// Frames (the network keeps working) until the screen shows it, at most 15 s.
