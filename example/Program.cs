@@ -56,6 +56,9 @@ public static class Example
 				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
 					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
 			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
+			// what the player-info and friend popups carry besides their script
+			Resources.Load<PopupPlayerInfo>("PopupPlayerInfo").gameObject.AddComponent<PlayerInfoNetworkReceiver>();
+			Resources.Load<PopupFriend>("PopupFriend").gameObject.AddComponent<FriendNetworkReceiver>().gameObject.AddComponent<EscapeSignalReceiver>();
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();

@@ -16,7 +16,7 @@ namespace GameServer
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
 	}
 
-	static class Social
+	public static class Social
 	{
 		static readonly Dictionary<User, Profile> Profiles = new Dictionary<User, Profile>();
 		static long _mailSid;

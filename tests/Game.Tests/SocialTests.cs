@@ -100,6 +100,34 @@ public class SocialTests
 		Player.Execute("call PopupShopAIO.OnBtnBack");
 	}
 
+	// L27, L28, L32: a player found by nickname shows his profile, is liked and gets a gold
+	// gift (my gold goes down, his gift box holds it).
+	[Fact]
+	public void AFoundPlayerIsLikedAndGivenGold()
+	{
+		LogIn();
+		GameServer.User friend = server.Users.Guest("friend-device");
+		long gold = Gold();
+		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
+		Until(() => Shown("PopupFriend"));
+		Player.Execute("call PopupFriend.OnBtnFind");
+		Player.Execute("type input " + friend.Nickname);
+		Player.Execute("call PopupFindFriend.OnBtnFind");
+		Until(() => Shown("_lbNickName \"" + friend.Nickname + "\""));
+		Assert.True(Shown("_lbNickName \"" + friend.Nickname + "\""), Player.Show());
+
+		Player.Execute("call PopupPlayerInfo.OnBtnUpdateUserLike");
+		Player.Execute("call PopupPlayerInfo.OnBtnGift");
+		Until(() => Shown("PopupSendGold"));
+		Player.Execute("type goldInput 3000");
+		Player.Execute("call PopupSendGold.OnBtnSend");
+		Until(() => Gold() == gold - 3000);
+		Assert.Equal(gold - 3000, Gold());
+		GameServer.Profile profile = GameServer.Social.Of(friend);
+		Assert.Contains(server.Users.All().Find(u => u.Nickname == "Guest1").CydazoId, profile.LikedBy);
+		Assert.Equal(3000, profile.Mails.Find(m => m.ItemInfo.Quantity > 0).ItemInfo.Quantity);
+	}
+
 	static GameServer.Server server;
 
 	// One guest in the lobby for the class: a second login in the same process does not come back
