@@ -128,6 +128,25 @@ public class SocialTests
 		Assert.Equal(3000, profile.Mails.Find(m => m.ItemInfo.Quantity > 0).ItemInfo.Quantity);
 	}
 
+	// L50 input check: lucky money under 100,000,000 (here: more than the hand holds) is refused
+	// by the client with its notice and nothing is given out.
+	[Fact]
+	public void LuckyMoneyUnderTheMinimumIsRefused()
+	{
+		LogIn();
+		long gold = Gold();
+		Player.Execute("call AllInOneLobbySceneManager.showPopupTanLoc");
+		Until(() => Shown("PopupPhatLoc"));
+		Player.Execute("call PopupPhatLoc.OnBtnOk");
+		Until(() => Shown("btnOK"));
+		// refused before sending: the form stays open
+		Assert.True(Shown("btnOK") && Shown("PopupPhatLoc"), Player.Show());
+		Player.Execute("click btnOK");
+		Player.Wait(0.5f);
+		Assert.Equal(gold, Gold());
+		Player.Execute("call PopupPhatLoc.OnReceiveEscape");
+	}
+
 	static GameServer.Server server;
 
 	// One guest in the lobby for the class: a second login in the same process does not come back
