@@ -1,12 +1,13 @@
 /// <summary>
-/// The feelings a player can throw at another (btn_motion_01 ...), as ChatBubbleManager plays them.
+/// The feelings one player sends another at a table (ExpressFeeling's type), each with its
+/// sound.
 /// </summary>
 public enum EmoticonFeelingKind
 {
-	DDIND = 1,
-	CLAPPING_HAND,
-	CHEER,
-	PARTY,
-	CHEERS,
-	DUMP,
+    DDIND = 1,
+    CLAPPING_HAND,
+    CHEER,
+    PARTY,
+    CHEERS,
+    DUMP,
 }
