@@ -120,7 +120,7 @@ public class MissonDailyItem : InfiniteItemBehavior
             {
                 // Only the in-progress branch resets the background sprite; a recycled row showing
                 // another status keeps the previous background.
-                case (int)Common.eStatus.Inprogress:
+                case (int)LobbyMission.MissionStatus.MISSION_STATUS_IN_PROGRESS:
                     TxtClaim.color = new Color(0.28235295f, 0.28235295f, 0.28235295f);
                     TxtClaim.effectColor = new Color(0.62352943f, 0.62352943f, 0.62352943f);
                     BtnClaimSprite.spriteName = _spriteIdDisableMissionFinsih;
@@ -130,12 +130,12 @@ public class MissonDailyItem : InfiniteItemBehavior
                     break;
                 // Completed turns the button orange and enables the collider so BtnClaim can be
                 // pressed.
-                case (int)Common.eStatus.Completed:
+                case (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED:
                     BtnClaimSprite.spriteName = _spriteIdClaimMissionFinsih;
                     TxtClaim.effectColor = new Color(0.7764706f, 0.4f, 0.06666667f);
                     BtnClaimCollider.enabled = true;
                     break;
-                case (int)Common.eStatus.Claimed:
+                case (int)LobbyMission.MissionStatus.MISSION_STATUS_BONUS_CLAIMED:
                     CompleteMission();
                     break;
                 default:

@@ -114,7 +114,7 @@ namespace GameServer
 				}
 				return reply;
 			});
-			Session.On<GetCompleteCydazoMissionCountRequest>((session, request) => new GetCompleteCydazoMissionCountResponse { CompletedDailyMissions = Missions.Count(m => Mission(session.User, m.Id).Status == (int)Common.eStatus.Completed) });
+			Session.On<GetCompleteCydazoMissionCountRequest>((session, request) => new GetCompleteCydazoMissionCountResponse { CompletedDailyMissions = Missions.Count(m => Mission(session.User, m.Id).Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED) });
 			Session.On<ClaimCydazoMissionBonusRequest>((session, request) =>
 			{
 				ClaimCydazoMissionBonusResponse reply = new ClaimCydazoMissionBonusResponse { ClaimedMission = new CydazoMissionInfo(), NextMission = new CydazoMissionInfo() };
@@ -126,6 +126,8 @@ namespace GameServer
 					reply.ClaimedMission = Mission(session.User, request.Id);
 				}
 				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
+				// the new balance, as a push
+				session.Push(reply.CurrencyInfo);
 				return reply;
 			});
 			Session.On<ClaimMultiCydazoMissionBonusRequest>((session, request) =>
@@ -140,6 +142,8 @@ namespace GameServer
 					reply.NextMissions.Add(new CydazoMissionInfo());
 				}
 				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
+				// the new balance, as a push
+				session.Push(reply.CurrencyInfo);
 				return reply;
 			});
 			Session.On<UserVipInfoRequest>((session, request) =>
@@ -262,7 +266,7 @@ namespace GameServer
 		{
 			var m = Missions.First(x => x.Id == id);
 			long progress = Math.Min(user.Money, m.Requirement);
-			Common.eStatus status = Of(user).Claimed.Contains(id) ? Common.eStatus.Claimed : progress >= m.Requirement ? Common.eStatus.Completed : Common.eStatus.Inprogress;
+			LobbyMission.MissionStatus status = Of(user).Claimed.Contains(id) ? LobbyMission.MissionStatus.MISSION_STATUS_BONUS_CLAIMED : progress >= m.Requirement ? LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED : LobbyMission.MissionStatus.MISSION_STATUS_IN_PROGRESS;
 			CydazoMissionInfo info = new CydazoMissionInfo { Id = id, Level = 1, RequirementValue = m.Requirement, Progress = progress, Status = (int)status, RewardGold = m.Reward, Order = id };
 			info.Parameters.Add(m.Requirement);
 			return info;
@@ -271,7 +275,7 @@ namespace GameServer
 		static long Claim(User user, int id, out eClaimCydazoMissionBonusRetCode result)
 		{
 			result = eClaimCydazoMissionBonusRetCode.RetFail;
-			if (!Missions.Any(m => m.Id == id) || Mission(user, id).Status != (int)Common.eStatus.Completed || !Of(user).Claimed.Add(id))
+			if (!Missions.Any(m => m.Id == id) || Mission(user, id).Status != (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED || !Of(user).Claimed.Add(id))
 			{
 				return 0;
 			}
