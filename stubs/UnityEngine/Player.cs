@@ -88,11 +88,39 @@ namespace UnityEngine
 			PlayerPrefs.Save();
 		}
 
-		// Drops every object (DontDestroyOnLoad ones too), tween and pending call, so a test starts afresh
+		// Drops every object (DontDestroyOnLoad ones too), tween and pending call, and, as the domain reload
+		// of a fresh start does, sets the scripts' static fields back to their first values, so a test starts afresh
 		public static void Reset()
 		{
 			Runtime.Reset();
 			HasQuit = false;
+			foreach (var scripts in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a != typeof(Player).Assembly && a.GetTypes().Any(t => t.IsSubclassOf(typeof(MonoBehaviour)))).ToArray())
+				ResetStatics(scripts);
+		}
+
+		// The first values come from a fresh copy of the assembly; readonly fields and protobuf descriptors stay (set once, as constants)
+		static void ResetStatics(Assembly scripts)
+		{
+			var fresh = new System.Runtime.Loader.AssemblyLoadContext("fresh start", true);
+			var copy = fresh.LoadFromAssemblyPath(scripts.Location);
+			Type Copy(Type t) => t.IsConstructedGenericType ? Copy(t.GetGenericTypeDefinition()).MakeGenericType(t.GetGenericArguments().Select(Copy).ToArray()) : t.Assembly == scripts ? copy.GetType(t.FullName, true) : t;
+			var types = new HashSet<Type>();
+			foreach (var type in scripts.GetTypes())
+				for (var t = type; t != null && t.Assembly == scripts; t = t.BaseType)
+					if (!t.ContainsGenericParameters)
+						types.Add(t);
+			foreach (var t in types)
+				foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					if (f.IsLiteral || f.IsInitOnly || f.FieldType.Namespace == "Google.Protobuf.Reflection")
+						continue;
+					var first = Copy(t).GetField(f.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(null);
+					if (first != null && f.FieldType.IsEnum)
+						f.SetValue(null, Enum.ToObject(f.FieldType, System.Convert.ToInt64(first)));
+					else if (first == null || f.FieldType.IsInstanceOfType(first))
+						f.SetValue(null, first);
+				}
+			fresh.Unload();
 		}
 
 		public static void ApplicationPause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }

@@ -81,15 +81,7 @@ public class LobbyTests
 	/// </summary>
 	static void InChannel(Action<GameServer.Server, Client> job)
 	{
-		// A fresh start: the last test's objects go, and the singletons' quitting flags their destruction set.
 		Player.Reset();
-		foreach (Type type in typeof(PKUtil).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
-		{
-			for (Type t = type; t != null; t = t.BaseType)
-			{
-				t.GetField("applicationIsQuitting", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)?.SetValue(null, false);
-			}
-		}
 		GameServer.Server server = GameServer.Server.Start();
 		GameServer.Tables.ById.Clear();
 		try

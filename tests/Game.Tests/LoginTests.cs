@@ -12,6 +12,7 @@ public class LoginTests
 	[Fact]
 	public void GuestLogsInAndTheLobbyShowsNicknameAndMoney()
 	{
+		Player.Reset();
 		GameServer.Server server = GameServer.Server.Start();
 		try
 		{

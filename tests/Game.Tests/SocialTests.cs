@@ -102,8 +102,7 @@ public class SocialTests
 
 	static GameServer.Server server;
 
-	// One guest in the lobby for the class: a second login in the same process does not come back
-	// to the lobby yet. The gift code asks for level 20.
+	// One guest in the lobby for the class. The gift code asks for level 20.
 	static void LogIn()
 	{
 		if (server != null)
@@ -115,6 +114,7 @@ public class SocialTests
 			}
 			return;
 		}
+		Player.Reset();
 		GameServer.Rewards.StartLevel = 20;
 		GameServer.Rewards.GiftCodes["SPRING"] = 7000;
 		server = GameServer.Server.Start();
