@@ -22,7 +22,10 @@ public static class GameScenes
 		Player.AddScene("XitoScene", () =>
 		{
 			XitoProcedureManager procedure = Table<XitoProcedureManager, XitoTableUIManager, XitoPlayerManager, XitoPlayerUI, XitoUserAddUI, XitoInputManager, XitoEffectManager>(5);
-			((XitoPlayerUI)procedure.PlayerManagerInst._userUI)._xitoForUserUI = (XitoUserAddUI)procedure.PlayerManagerInst._userUI._forUserUI;
+			foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+			{
+				((XitoPlayerUI)seat)._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+			}
 			Add<ChipManager>();
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
@@ -58,8 +61,10 @@ public static class GameScenes
 	static P Tienlen<P, T, M, U, I, E, Mi, B, C>(int seats) where P : TienlenProcedureManager where T : TableUIManager where M : TienlenPlayerManager where U : TienlenPlayerUI where I : InputManager where E : TienlenEffectManager where Mi : TienlenMissionManager where B : TienlenBossDecideManager where C : TienlenCardEffectManager
 	{
 		P procedure = Table<P, T, M, U, TienlenUserAddUI, I, E>(seats);
-		TienlenPlayerUI user = (TienlenPlayerUI)procedure.PlayerManagerInst._userUI;
-		user._tienlenForUserUI = (TienlenUserAddUI)user._forUserUI;
+		foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+		{
+			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
+		}
 		procedure.MissionManager = Add<Mi>();
 		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = Add<B>();
 		((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager = Add<C>();
@@ -71,14 +76,11 @@ public static class GameScenes
 	static P Table<P, T, M, U, A, I, E>(int seats) where P : ProcedureManager where T : TableUIManager where M : PlayerManager where U : PlayerUI where A : UserAddUI where I : InputManager where E : EffectManager
 	{
 		M players = Add<M>();
-		U user = Add<U>();
-		user._forUserUI = user.gameObject.AddComponent<A>();
-		user._forUserUI._playerUI = user;
-		players._userUI = user;
-		// The others' seat UI is a prefab: kept off the screen under an inactive holder.
+		players._userUI = Seat<U, A>();
+		// The others' seat UI is a prefab: kept off the screen under an inactive holder, its add-on UI of the game's type too (the seat's Awake casts it).
 		GameObject prefabs = new GameObject("Prefabs");
 		prefabs.SetActive(false);
-		players._playerPref = Add<U>();
+		players._playerPref = Seat<U, A>();
 		players._playerPref.transform.SetParent(prefabs.transform, false);
 		players._playerPosition = new GameObject[seats];
 		List<PlayerManager.CardSpaceInfo> layout = new List<PlayerManager.CardSpaceInfo>();
@@ -91,6 +93,10 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
+		// The cards are a pool of the card prefab.
+		GameObject card = new GameObject("CardUI");
+		card.transform.SetParent(prefabs.transform, false);
+		Add<CardManager>()._cardObjectPool = new RecycleMono.Manager { pref = card.AddComponent<CardUI>() };
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
@@ -98,6 +104,14 @@ public static class GameScenes
 		procedure.EffectManagerInst = Add<E>();
 		procedure.BubbleManagerInst = Add<BubbleManager>();
 		return procedure;
+	}
+
+	static U Seat<U, A>() where U : PlayerUI where A : UserAddUI
+	{
+		U seat = Add<U>();
+		seat._forUserUI = seat.gameObject.AddComponent<A>();
+		seat._forUserUI._playerUI = seat;
+		return seat;
 	}
 
 	/// <summary>

@@ -198,7 +198,8 @@ public class UISprite : UIBasicSprite
 		{
 			mSprite = mAtlas.GetSprite(mSpriteName);
 		}
-		return mSprite;
+		// Missing art: a blank placeholder of no size.
+		return mSprite ?? new UISpriteData { name = mSpriteName };
 	}
 
 	public override void MakePixelPerfect()
