@@ -32,13 +32,32 @@ public static class GameScenes
 		});
 		Player.AddScene("MBScene", () =>
 		{
-			Add<MBGameManager>();
+			// The singletons the managers hold are the scene's own (a blank copy would wake first and take the singleton).
+			MBGameManager game = Add<MBGameManager>();
 			Add<MBNetWork>();
-			Add<MBArrangeCardController>();
-			Add<MBSeatManager>();
+			MBArrangeCardController arrange = Add<MBArrangeCardController>();
+			// The four seats are the children of seatsParent, each with 13 card slots; the user sits at the last (MBSeatManager.UpdateSeatIndex).
+			MBSeatManager seats = game.seatManager = Add<MBSeatManager>();
+			seats.seatsParent = new GameObject("seatsParent").transform;
+			for (int i = 0; i < 4; i++)
+			{
+				MBSeatController seat = new GameObject("MBSeatController" + i).AddComponent<MBSeatController>();
+				seat.transform.SetParent(seats.seatsParent, false);
+				seat.playerUI = new GameObject("playerUI").AddComponent<MBPlayerUI>();
+				seat.playerUI.transform.SetParent(seat.transform, false);
+				seat.view = seat.gameObject.AddComponent<MBSeatView>();
+				seat.view.controller = seat;
+				seat.view.listCardTransform = new List<Transform>();
+				for (int j = 0; j < 13; j++)
+				{
+					seat.view.listCardTransform.Add(new GameObject("card" + j).transform);
+					seat.view.listCardTransform[j].SetParent(seat.transform, false);
+				}
+				arrange.seatController = seat;
+			}
 			Add<MBUIController>();
 			Add<MBEndGameEffect>();
-			Add<MBDeckController>();
+			seats.deckController = game.deckController = Add<MBDeckController>();
 			Add<ChatManagerUGUI>();
 		});
 		Player.AddScene("RummyScene", () =>
