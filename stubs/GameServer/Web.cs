@@ -110,7 +110,7 @@ namespace GameServer
 					["viewPlayerInfo"] = true,
 					["s"] = true,
 					["c"] = true,
-					["taixiuEnableGame"] = "",
+					["taixiuEnableGame"] = "y",
 					["taixiuEnableGameVer02"] = "",
 					["shopBonusGold"] = "",
 					["supportURL"] = "",
