@@ -17,6 +17,7 @@ public static class GameScenes
 		{
 			TienlenVSProcedureManager procedure = Tienlen<TienlenVSProcedureManager, TienlenVSTableUIManager, TienlenVSPlayerManager, TienlenVSPlayerUI, TienlenVSInputManager, TienlenVSEffectManager, TienlenVSMissionManager, TienlenVSBossDecideManager, TienlenVSCardEffectManager>(2);
 			procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
+			procedure.PenaltyManager._addMultiplePool = Pool<TienlenVSResultMultiple>();
 			Add<MascotManager>();
 		});
 		Player.AddScene("XitoScene", () =>
@@ -26,7 +27,7 @@ public static class GameScenes
 			{
 				((XitoPlayerUI)seat)._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
 			}
-			Add<ChipManager>();
+			Add<ChipManager>()._objectPool = Pool<ChipUI>();
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
 		});
@@ -62,10 +63,19 @@ public static class GameScenes
 		});
 		Player.AddScene("RummyScene", () =>
 		{
-			Add<RummyTableController>();
-			Add<RummyUIController>();
+			// The controllers' views; the table view holds the four seats.
+			RummyTableView table = View<RummyTableView>(Add<RummyTableController>());
+			table.seatList = new RummySeatController[4];
+			for (int i = 0; i < 4; i++)
+			{
+				RummySeatController seat = table.seatList[i] = new GameObject("RummySeatController" + i).AddComponent<RummySeatController>();
+				seat.transform.SetParent(table.transform, false);
+				seat.playerUI = Child<RummyPlayerUI>(seat);
+				seat.cardsUI = Child<RummySeatCardsUI>(seat);
+			}
+			View<RummyUIView>(Add<RummyUIController>());
 			Add<RummyMenuPanel>();
-			Add<RummyDeckController>();
+			View<RummyDeckView>(Add<RummyDeckController>());
 			Add<RummyActionButtonsController>();
 			Add<RummyGameResultController>();
 			Add<RummyChipController>();
@@ -84,9 +94,21 @@ public static class GameScenes
 		{
 			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
 		}
+		// The pools hold the prefabs of the types they hand out.
 		procedure.MissionManager = Add<Mi>();
-		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = Add<B>();
-		((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager = Add<C>();
+		procedure.MissionManager._missionEffectPool = Pool<TienlenMissionEffect>();
+		B boss = Add<B>();
+		boss._selectEffectPool = Pool<TienlenSelectCardInfo>();
+		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = boss;
+		TienlenEffectManager effects = (TienlenEffectManager)procedure.EffectManagerInst;
+		effects._bombMoneyPool = Pool<RoomMoneyAnimation>();
+		effects._winEffectPool = Pool<TienlenRankEffect>();
+		effects._loseEffectPool = Pool<TienlenRankEffect>();
+		effects._rankEffectPool = Pool<TienlenRankEffect>();
+		C cards = Add<C>();
+		cards._cardUIPool = Pool<CardUI>();
+		cards._smallCardPool = Pool<SmallCard>();
+		effects._cardEffectManager = cards;
 		TienlenNetworkManager network = Add<TienlenNetworkManager>();
 		network._procedure = network._tienlenProcedure = procedure;
 		return procedure;
@@ -112,10 +134,7 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
-		// The cards are a pool of the card prefab.
-		GameObject card = new GameObject("CardUI");
-		card.transform.SetParent(prefabs.transform, false);
-		Add<CardManager>()._cardObjectPool = new RecycleMono.Manager { pref = card.AddComponent<CardUI>() };
+		Add<CardManager>()._cardObjectPool = Pool<CardUI>();
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
@@ -131,6 +150,30 @@ public static class GameScenes
 		seat._forUserUI = seat.gameObject.AddComponent<A>();
 		seat._forUserUI._playerUI = seat;
 		return seat;
+	}
+
+	static V View<V>(BaseController controller) where V : BaseView
+	{
+		V view = Child<V>(controller);
+		controller.viewGameObject = view.gameObject;
+		return view;
+	}
+
+	/// <summary>
+	/// A pool of a prefab kept off the screen under an inactive holder.
+	/// </summary>
+	static RecycleMono.Manager Pool<T>() where T : RecycleMono
+	{
+		GameObject holder = new GameObject("Prefabs");
+		holder.SetActive(false);
+		return new RecycleMono.Manager { pref = Child<T>(holder.transform) };
+	}
+
+	static T Child<T>(Component parent) where T : Component
+	{
+		T child = Add<T>();
+		child.transform.SetParent(parent.transform, false);
+		return child;
 	}
 
 	/// <summary>
