@@ -17,33 +17,65 @@ public static class GameScenes
 		{
 			TienlenVSProcedureManager procedure = Tienlen<TienlenVSProcedureManager, TienlenVSTableUIManager, TienlenVSPlayerManager, TienlenVSPlayerUI, TienlenVSInputManager, TienlenVSEffectManager, TienlenVSMissionManager, TienlenVSBossDecideManager, TienlenVSCardEffectManager>(2);
 			procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
+			procedure.PenaltyManager._addMultiplePool = Pool<TienlenVSResultMultiple>();
 			Add<MascotManager>();
 		});
 		Player.AddScene("XitoScene", () =>
 		{
 			XitoProcedureManager procedure = Table<XitoProcedureManager, XitoTableUIManager, XitoPlayerManager, XitoPlayerUI, XitoUserAddUI, XitoInputManager, XitoEffectManager>(5);
-			((XitoPlayerUI)procedure.PlayerManagerInst._userUI)._xitoForUserUI = (XitoUserAddUI)procedure.PlayerManagerInst._userUI._forUserUI;
-			Add<ChipManager>();
+			foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+			{
+				((XitoPlayerUI)seat)._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+			}
+			Add<ChipManager>()._objectPool = Pool<ChipUI>();
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
 		});
 		Player.AddScene("MBScene", () =>
 		{
-			Add<MBGameManager>();
+			// The singletons the managers hold are the scene's own (a blank copy would wake first and take the singleton).
+			MBGameManager game = Add<MBGameManager>();
 			Add<MBNetWork>();
-			Add<MBArrangeCardController>();
-			Add<MBSeatManager>();
+			MBArrangeCardController arrange = Add<MBArrangeCardController>();
+			// The four seats are the children of seatsParent, each with 13 card slots; the user sits at the last (MBSeatManager.UpdateSeatIndex).
+			MBSeatManager seats = game.seatManager = Add<MBSeatManager>();
+			seats.seatsParent = new GameObject("seatsParent").transform;
+			for (int i = 0; i < 4; i++)
+			{
+				MBSeatController seat = new GameObject("MBSeatController" + i).AddComponent<MBSeatController>();
+				seat.transform.SetParent(seats.seatsParent, false);
+				seat.playerUI = new GameObject("playerUI").AddComponent<MBPlayerUI>();
+				seat.playerUI.transform.SetParent(seat.transform, false);
+				seat.view = seat.gameObject.AddComponent<MBSeatView>();
+				seat.view.controller = seat;
+				seat.view.listCardTransform = new List<Transform>();
+				for (int j = 0; j < 13; j++)
+				{
+					seat.view.listCardTransform.Add(new GameObject("card" + j).transform);
+					seat.view.listCardTransform[j].SetParent(seat.transform, false);
+				}
+				arrange.seatController = seat;
+			}
 			Add<MBUIController>();
 			Add<MBEndGameEffect>();
-			Add<MBDeckController>();
+			seats.deckController = game.deckController = Add<MBDeckController>();
 			Add<ChatManagerUGUI>();
 		});
 		Player.AddScene("RummyScene", () =>
 		{
-			Add<RummyTableController>();
-			Add<RummyUIController>();
+			// The controllers' views; the table view holds the four seats.
+			RummyTableView table = View<RummyTableView>(Add<RummyTableController>());
+			table.seatList = new RummySeatController[4];
+			for (int i = 0; i < 4; i++)
+			{
+				RummySeatController seat = table.seatList[i] = new GameObject("RummySeatController" + i).AddComponent<RummySeatController>();
+				seat.transform.SetParent(table.transform, false);
+				seat.playerUI = Child<RummyPlayerUI>(seat);
+				seat.cardsUI = Child<RummySeatCardsUI>(seat);
+			}
+			View<RummyUIView>(Add<RummyUIController>());
 			Add<RummyMenuPanel>();
-			Add<RummyDeckController>();
+			View<RummyDeckView>(Add<RummyDeckController>());
 			Add<RummyActionButtonsController>();
 			Add<RummyGameResultController>();
 			Add<RummyChipController>();
@@ -58,11 +90,25 @@ public static class GameScenes
 	static P Tienlen<P, T, M, U, I, E, Mi, B, C>(int seats) where P : TienlenProcedureManager where T : TableUIManager where M : TienlenPlayerManager where U : TienlenPlayerUI where I : InputManager where E : TienlenEffectManager where Mi : TienlenMissionManager where B : TienlenBossDecideManager where C : TienlenCardEffectManager
 	{
 		P procedure = Table<P, T, M, U, TienlenUserAddUI, I, E>(seats);
-		TienlenPlayerUI user = (TienlenPlayerUI)procedure.PlayerManagerInst._userUI;
-		user._tienlenForUserUI = (TienlenUserAddUI)user._forUserUI;
+		foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+		{
+			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
+		}
+		// The pools hold the prefabs of the types they hand out.
 		procedure.MissionManager = Add<Mi>();
-		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = Add<B>();
-		((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager = Add<C>();
+		procedure.MissionManager._missionEffectPool = Pool<TienlenMissionEffect>();
+		B boss = Add<B>();
+		boss._selectEffectPool = Pool<TienlenSelectCardInfo>();
+		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = boss;
+		TienlenEffectManager effects = (TienlenEffectManager)procedure.EffectManagerInst;
+		effects._bombMoneyPool = Pool<RoomMoneyAnimation>();
+		effects._winEffectPool = Pool<TienlenRankEffect>();
+		effects._loseEffectPool = Pool<TienlenRankEffect>();
+		effects._rankEffectPool = Pool<TienlenRankEffect>();
+		C cards = Add<C>();
+		cards._cardUIPool = Pool<CardUI>();
+		cards._smallCardPool = Pool<SmallCard>();
+		effects._cardEffectManager = cards;
 		TienlenNetworkManager network = Add<TienlenNetworkManager>();
 		network._procedure = network._tienlenProcedure = procedure;
 		return procedure;
@@ -71,14 +117,11 @@ public static class GameScenes
 	static P Table<P, T, M, U, A, I, E>(int seats) where P : ProcedureManager where T : TableUIManager where M : PlayerManager where U : PlayerUI where A : UserAddUI where I : InputManager where E : EffectManager
 	{
 		M players = Add<M>();
-		U user = Add<U>();
-		user._forUserUI = user.gameObject.AddComponent<A>();
-		user._forUserUI._playerUI = user;
-		players._userUI = user;
-		// The others' seat UI is a prefab: kept off the screen under an inactive holder.
+		players._userUI = Seat<U, A>();
+		// The others' seat UI is a prefab: kept off the screen under an inactive holder, its add-on UI of the game's type too (the seat's Awake casts it).
 		GameObject prefabs = new GameObject("Prefabs");
 		prefabs.SetActive(false);
-		players._playerPref = Add<U>();
+		players._playerPref = Seat<U, A>();
 		players._playerPref.transform.SetParent(prefabs.transform, false);
 		players._playerPosition = new GameObject[seats];
 		List<PlayerManager.CardSpaceInfo> layout = new List<PlayerManager.CardSpaceInfo>();
@@ -91,6 +134,7 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
+		Add<CardManager>()._cardObjectPool = Pool<CardUI>();
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
@@ -98,6 +142,38 @@ public static class GameScenes
 		procedure.EffectManagerInst = Add<E>();
 		procedure.BubbleManagerInst = Add<BubbleManager>();
 		return procedure;
+	}
+
+	static U Seat<U, A>() where U : PlayerUI where A : UserAddUI
+	{
+		U seat = Add<U>();
+		seat._forUserUI = seat.gameObject.AddComponent<A>();
+		seat._forUserUI._playerUI = seat;
+		return seat;
+	}
+
+	static V View<V>(BaseController controller) where V : BaseView
+	{
+		V view = Child<V>(controller);
+		controller.viewGameObject = view.gameObject;
+		return view;
+	}
+
+	/// <summary>
+	/// A pool of a prefab kept off the screen under an inactive holder.
+	/// </summary>
+	static RecycleMono.Manager Pool<T>() where T : RecycleMono
+	{
+		GameObject holder = new GameObject("Prefabs");
+		holder.SetActive(false);
+		return new RecycleMono.Manager { pref = Child<T>(holder.transform) };
+	}
+
+	static T Child<T>(Component parent) where T : Component
+	{
+		T child = Add<T>();
+		child.transform.SetParent(parent.transform, false);
+		return child;
 	}
 
 	/// <summary>
