@@ -13,6 +13,10 @@ namespace GameServer
 		public int HttpPort;
 		public int GamePort;
 		public readonly Users Users = new Users();
+		// What the config tells the client: the current version, and a maintenance window.
+		public string Version = "1.0.4";
+		public bool Maintenance;
+		public string MaintenanceFrom = "", MaintenanceTo = "";
 		readonly List<TcpListener> _listeners = new List<TcpListener>();
 
 		Server(string host)

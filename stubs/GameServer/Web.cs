@@ -90,12 +90,12 @@ namespace GameServer
 		{
 			return JsonConvert.SerializeObject(new Dictionary<string, object>
 			{
-				["isMaintenance_desktop"] = false,
-				["version_desktop"] = "1.0.4",
+				["isMaintenance_desktop"] = _server.Maintenance,
+				["version_desktop"] = _server.Version,
 				["bundle_desktop"] = "365",
-				["link_desktop"] = "",
-				["fromDate_desktop"] = "",
-				["toDate_desktop"] = "",
+				["link_desktop"] = "http://" + _server.Host + ":" + _server.HttpPort + "/download",
+				["fromDate_desktop"] = _server.MaintenanceFrom,
+				["toDate_desktop"] = _server.MaintenanceTo,
 				["session_server"] = new[] { new { name = "local", ip = _server.Host, dns = "", sessionCount = 0, state = "READY", portNo = _server.GamePort } },
 				["forbidden_words"] = new string[0],
 				["client_setting"] = new Dictionary<string, object>

@@ -12,15 +12,8 @@ public class LoginTests
 	[Fact]
 	public void GuestLogsInAndTheLobbyShowsNicknameAndMoney()
 	{
-		Player.Reset();
-		GameServer.Server server = GameServer.Server.Start();
-		try
+		Run(server => true, server =>
 		{
-			Player.RealTime = true;
-			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "login-" + Guid.NewGuid().ToString("N"));
-			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
-			Until(() => Player.Show().Contains("loginButtons"));
-
 			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginGuest"));
 			Assert.Equal("", Player.Execute("click btnOK"));
 			Until(() => Player.Show().Contains("\"Guest1\""));
@@ -28,6 +21,41 @@ public class LoginTests
 			string lobby = Player.Show("userInfoUI");
 			Assert.Contains("nicknameText \"Guest1\"", lobby);
 			Assert.Contains("goldText \"100,000\"", lobby);
+		});
+	}
+
+	// L8: a config with a newer version, or in maintenance, stops the login at the client's notice.
+	[Fact]
+	public void NewerVersionOrMaintenanceShowsTheNotice()
+	{
+		Run(server => { server.Version = "1.0.5"; return false; }, server =>
+		{
+			Until(() => Player.Show().Contains("Đã có phiên bản mới"));
+			Assert.Contains("Đã có phiên bản mới", Player.Show());
+		});
+		Run(server => { server.Maintenance = true; return false; }, server =>
+		{
+			Until(() => Player.Show().Contains("Máy chủ đang bảo trì"));
+			Assert.Contains("Máy chủ đang bảo trì", Player.Show());
+		});
+	}
+
+	// A fresh start against a fresh server set up by setUp; true waits for the login buttons.
+	static void Run(Func<GameServer.Server, bool> setUp, Action<GameServer.Server> job)
+	{
+		Player.Reset();
+		GameServer.Server server = GameServer.Server.Start();
+		try
+		{
+			bool buttons = setUp(server);
+			Player.RealTime = true;
+			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "login-" + Guid.NewGuid().ToString("N"));
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			if (buttons)
+			{
+				Until(() => Player.Show().Contains("loginButtons"));
+			}
+			job(server);
 		}
 		finally
 		{
