@@ -1,5 +1,6 @@
 // Stand-in for the game server's login: authentication, login to a channel, entering the app, user info.
 using Com.Evlerel.Cydazo.Protocol.Common;
+using Google.Protobuf;
 using Tardis;
 using Tardis.Transport;
 
@@ -13,6 +14,7 @@ namespace GameServer
 			Session.Commands[UserCommands.Login.ToString()] = LoginToChannel;
 			Session.On<EnterAppReq>((session, request) => new EnterAppRes { Result = 0 });
 			Session.On<UserInfoRequest>((session, request) => new UserInfoReply { UserInfo = UserInfo(session.User) });
+			Session.On<UpdateUserInfoToS>(UpdateUserInfo);
 		}
 
 		/// <summary>
@@ -51,7 +53,12 @@ namespace GameServer
 			}
 			user.Session = session;
 			UserCommands command = user.LoggedInBefore ? UserCommands.Relogin : UserCommands.Login;
-			if (user.LoggedInBefore && user.Location != "")
+			if (user.Nickname == "")
+			{
+				// a new account makes its profile first
+				result.RetCode = LoginResult.Types.eRetCode.RetCreate;
+			}
+			else if (user.LoggedInBefore && user.Location != "")
 			{
 				result.RetCode = user.Location.StartsWith("AIO:") ? LoginResult.Types.eRetCode.RetReloginSpace : LoginResult.Types.eRetCode.RetReloginLobby;
 				result.LocationInfo = new LocationInfo { ChannelId = user.Location };
@@ -62,6 +69,36 @@ namespace GameServer
 			}
 			user.LoggedInBefore = true;
 			return Reply(frame, command, result);
+		}
+
+		/// <summary>
+		/// The first profile: a free nickname, not the user name.
+		/// </summary>
+		static IMessage UpdateUserInfo(Session session, UpdateUserInfoToS request)
+		{
+			User user = session.User;
+			UpdateUserInfoToC reply = new UpdateUserInfoToC();
+			lock (session.Server.Users)
+			{
+				if (string.IsNullOrWhiteSpace(request.Nickname))
+				{
+					reply.RetCode = UpdateUserInfoToC.Types.eRetCode.RetInvalidNickname;
+				}
+				else if (request.Nickname == user.UserId)
+				{
+					reply.RetCode = UpdateUserInfoToC.Types.eRetCode.RetSameIdNickname;
+				}
+				else if (session.Server.Users.All().Exists(other => other.Nickname == request.Nickname))
+				{
+					reply.RetCode = UpdateUserInfoToC.Types.eRetCode.RetAlreadyNickname;
+				}
+				else
+				{
+					user.Nickname = request.Nickname;
+					user.Sex = request.Sex;
+				}
+			}
+			return reply;
 		}
 
 		static Frame Reply(Frame frame, UserCommands command, LoginResult result)

@@ -22,6 +22,34 @@ namespace GameServer
 		public long StartMoney = 100000;
 		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
 		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();
+		readonly Dictionary<string, string> _passwords = new Dictionary<string, string>();
+
+		/// <summary>
+		/// A new account with this user name (no nickname yet), or null when the name is taken.
+		/// </summary>
+		public User Register(string userName, string password)
+		{
+			lock (_byId)
+			{
+				if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(password) || _byId.ContainsKey(userName))
+				{
+					return null;
+				}
+				_passwords[userName] = password;
+				return _byId[userName] = new User { UserId = userName, CydazoId = (100000 + _byId.Count + 1).ToString(), Token = Guid.NewGuid().ToString("N"), Nickname = "", Money = StartMoney };
+			}
+		}
+
+		/// <summary>
+		/// The account when the password is its own, or null.
+		/// </summary>
+		public User SignIn(string userName, string password)
+		{
+			lock (_byId)
+			{
+				return _passwords.TryGetValue(userName ?? "", out string own) && own == password ? _byId[userName] : null;
+			}
+		}
 
 		/// <summary>
 		/// The device's guest account, made on its first guest login.

@@ -21,6 +21,8 @@ namespace GameServer
 				User user = server.Users.Guest(form.GetValueOrDefault("device_id"));
 				return new { userId = user.UserId, token = user.Token };
 			},
+			["/api/custom/SignUp"] = (server, form) => form.GetValueOrDefault("password") == form.GetValueOrDefault("password_confirm") && server.Users.Register(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) != null ? new { } : null,
+			["/api/custom/SignIn"] = (server, form) => server.Users.SignIn(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) is User user ? new { userId = user.UserId, token = user.Token } : null,
 		};
 
 		readonly Server _server;

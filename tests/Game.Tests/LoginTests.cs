@@ -40,6 +40,51 @@ public class LoginTests
 		});
 	}
 
+	// L4: an account's user name and password log in; a wrong password is refused with the client's message.
+	[Fact]
+	public void UserNameAndPasswordLogIn()
+	{
+		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
+			Assert.Equal("", Player.Execute("type userNameInput alice"));
+			Assert.Equal("", Player.Execute("type passwordInput wrong99"));
+			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
+			Until(() => Player.Show().Contains("Đăng nhập thất bại"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("type passwordInput secret99"));
+			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+			Assert.Contains("nicknameText \"Alice\"", Player.Show("userInfoUI"));
+		});
+	}
+
+	// L5: a new account registered on the login screen is asked for a nickname on its first login,
+	// and the lobby shows it.
+	[Fact]
+	public void FirstLoginAsksForTheNickname()
+	{
+		Run(server => true, server =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
+			Assert.Equal("", Player.Execute("type userNameInput bob"));
+			Assert.Equal("", Player.Execute("type passwordInput secret99"));
+			Assert.Equal("", Player.Execute("type emailInput bob@mail.test"));
+			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnRegister"));
+			Until(() => Player.Show().Contains("nicknameInput"));
+			Assert.Equal("", Player.Execute("type nicknameInput bob"));
+			Assert.Equal("", Player.Execute("call PopupSetUserInfo.OnBtnOK"));
+			Until(() => Player.Show().Contains("không được trùng tên đăng nhập"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("type nicknameInput Bobby"));
+			Assert.Equal("", Player.Execute("call PopupSetUserInfo.OnBtnOK"));
+			Until(() => Player.Show().Contains("PopupCongraturation"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Bobby\""));
+			Assert.Contains("nicknameText \"Bobby\"", Player.Show("userInfoUI"));
+		});
+	}
+
 	// A fresh start against a fresh server set up by setUp; true waits for the login buttons.
 	static void Run(Func<GameServer.Server, bool> setUp, Action<GameServer.Server> job)
 	{
