@@ -46,14 +46,10 @@ public class LoginTests
 	{
 		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
 		{
-			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
-			Assert.Equal("", Player.Execute("type userNameInput alice"));
-			Assert.Equal("", Player.Execute("type passwordInput wrong99"));
-			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
+			SignIn("alice", "wrong99");
 			Until(() => Player.Show().Contains("Đăng nhập thất bại"));
 			Assert.Equal("", Player.Execute("click btnOK"));
-			Assert.Equal("", Player.Execute("type passwordInput secret99"));
-			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
+			SignIn("alice", "secret99");
 			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
 			Assert.Contains("nicknameText \"Alice\"", Player.Show("userInfoUI"));
 		});
@@ -83,6 +79,35 @@ public class LoginTests
 			Until(() => Player.Show().Contains("nicknameText \"Bobby\""));
 			Assert.Contains("nicknameText \"Bobby\"", Player.Show("userInfoUI"));
 		});
+	}
+
+	// L7: signing in while the account is logged in elsewhere offers the take-over, which moves the
+	// account to this client.
+	[Fact]
+	public void LoginElsewhereIsTakenOver()
+	{
+		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
+		{
+			GameServer.User alice = server.Users.SignIn("alice", "secret99");
+			using LobbyTests.Client elsewhere = new LobbyTests.Client(server, alice);
+			Until(() => alice.Session != null);
+			GameServer.Session old = alice.Session;
+			SignIn("alice", "secret99");
+			Until(() => Player.Show().Contains("Tài khoản đang đăng nhập ở nơi khác"));
+			Assert.Same(old, alice.Session);
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+			Assert.NotSame(old, alice.Session);
+		});
+	}
+
+	// The login screen's user-name sign-in.
+	static void SignIn(string userName, string password)
+	{
+		Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
+		Assert.Equal("", Player.Execute("type userNameInput " + userName));
+		Assert.Equal("", Player.Execute("type passwordInput " + password));
+		Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
 	}
 
 	// A fresh start against a fresh server set up by setUp; true waits for the login buttons.
