@@ -1,6 +1,7 @@
 // Stand-in for the game server's login: authentication, login to a channel, entering the app, user info.
 using Com.Evlerel.Cydazo.Protocol.Common;
 using Google.Protobuf;
+using Newtonsoft.Json;
 using Tardis;
 using Tardis.Transport;
 
@@ -22,7 +23,7 @@ namespace GameServer
 		/// </summary>
 		static Frame Authenticate(Session session, Frame frame)
 		{
-			User user = session.Server.Users.Find(frame.Arg(1), frame.Arg(2));
+			User user = session.Server.Users.Find(frame.Arg(1), frame.Arg(2)) ?? SignedIn(session, frame);
 			if (user == null)
 			{
 				// 2: the session (token) expired
@@ -30,6 +31,16 @@ namespace GameServer
 			}
 			session.User = user;
 			return new Frame(frame.Command, true.ToString()).With(new Payload());
+		}
+
+		/// <summary>
+		/// A wallet sign-in: the device info packet carries the signed challenge.
+		/// </summary>
+		static User SignedIn(Session session, Frame frame)
+		{
+			Packet packet = frame.PayloadAt(0).GetPackets().Count == 0 ? null : frame.PayloadAt(0).GetPackets()[0];
+			SELRATRA.DeviceInfo info = packet == null ? null : JsonConvert.DeserializeObject<SELRATRA.DeviceInfo>(System.Text.Encoding.UTF8.GetString(packet.GetBytes()));
+			return info == null ? null : session.Server.Users.SignedIn(frame.Arg(1), info.message, info.signature);
 		}
 
 		/// <summary>

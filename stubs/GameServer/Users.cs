@@ -23,6 +23,65 @@ namespace GameServer
 		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
 		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();
 		readonly Dictionary<string, string> _passwords = new Dictionary<string, string>();
+		// wallet sign-in: the open challenge and the signing address of each e-mail account
+		readonly Dictionary<string, string> _challenges = new Dictionary<string, string>();
+		readonly Dictionary<string, string> _addresses = new Dictionary<string, string>();
+
+		/// <summary>
+		/// The account of this e-mail, made (no nickname yet) on first use.
+		/// </summary>
+		public User ByEmail(string email)
+		{
+			lock (_byId)
+			{
+				if (!_byId.TryGetValue(email, out User user))
+				{
+					user = _byId[email] = new User { UserId = email, CydazoId = (100000 + _byId.Count + 1).ToString(), Token = Guid.NewGuid().ToString("N"), Nickname = "", Money = StartMoney };
+				}
+				return user;
+			}
+		}
+
+		/// <summary>
+		/// A new message for the account to sign, good for one sign-in.
+		/// </summary>
+		public string Challenge(string account)
+		{
+			lock (_byId)
+			{
+				return _challenges[account ?? ""] = "Sign in as " + account + "\nNonce: " + Guid.NewGuid().ToString("N");
+			}
+		}
+
+		/// <summary>
+		/// The account when the message is its open challenge and the signature is by the account's
+		/// key (the first signer's address is kept for it), else null.
+		/// </summary>
+		public User SignedIn(string account, string message, string signature)
+		{
+			lock (_byId)
+			{
+				if (string.IsNullOrEmpty(account) || !_challenges.TryGetValue(account, out string open) || open != message || string.IsNullOrEmpty(signature))
+				{
+					return null;
+				}
+				_challenges.Remove(account);
+				string address;
+				try
+				{
+					address = new Nethereum.Signer.EthereumMessageSigner().EncodeUTF8AndEcRecover(message, signature);
+				}
+				catch (Exception)
+				{
+					return null;
+				}
+				if (!_addresses.TryAdd(account, address) && !string.Equals(_addresses[account], address, StringComparison.OrdinalIgnoreCase))
+				{
+					return null;
+				}
+				return ByEmail(account);
+			}
+		}
 
 		/// <summary>
 		/// A new account with this user name (no nickname yet), or null when the name is taken.

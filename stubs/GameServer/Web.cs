@@ -21,6 +21,7 @@ namespace GameServer
 				User user = server.Users.Guest(form.GetValueOrDefault("device_id"));
 				return new { userId = user.UserId, token = user.Token };
 			},
+			["/api/auth/GetMessage"] = (server, form) => server.Users.Challenge(string.IsNullOrEmpty(form.GetValueOrDefault("email")) ? form.GetValueOrDefault("verifyId") : form.GetValueOrDefault("email")),
 			["/api/custom/SignUp"] = (server, form) => form.GetValueOrDefault("password") == form.GetValueOrDefault("password_confirm") && server.Users.Register(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) != null ? new { } : null,
 			["/api/custom/SignIn"] = (server, form) => server.Users.SignIn(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) is User user ? new { userId = user.UserId, token = user.Token } : null,
 		};

@@ -101,6 +101,21 @@ public class LoginTests
 		});
 	}
 
+	// L2: an e-mail sign-in through Web3Auth signs the server's challenge; the server checks the
+	// signature and the account logs in.
+	[Fact]
+	public void EmailSignInSignsTheServersChallenge()
+	{
+		Run(server => { server.Users.ByEmail("carol@mail.test").Nickname = "Carol"; return true; }, server =>
+		{
+			Assert.Equal("", Player.Execute("type _inputEmail carol@mail.test"));
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginEmailPasswordless"));
+			Until(() => Player.Show().Contains("nicknameText \"Carol\""));
+			Assert.Contains("nicknameText \"Carol\"", Player.Show("userInfoUI"));
+			Assert.StartsWith("Sign in as carol@mail.test", GamebaseManager.message);
+		});
+	}
+
 	// The login screen's user-name sign-in.
 	static void SignIn(string userName, string password)
 	{
