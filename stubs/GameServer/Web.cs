@@ -21,6 +21,9 @@ namespace GameServer
 				User user = server.Users.Guest(form.GetValueOrDefault("device_id"));
 				return new { userId = user.UserId, token = user.Token };
 			},
+			["/api/auth/GetMessage"] = (server, form) => server.Users.Challenge(string.IsNullOrEmpty(form.GetValueOrDefault("email")) ? form.GetValueOrDefault("verifyId") : form.GetValueOrDefault("email")),
+			["/api/custom/SignUp"] = (server, form) => form.GetValueOrDefault("password") == form.GetValueOrDefault("password_confirm") && server.Users.Register(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) != null ? new { } : null,
+			["/api/custom/SignIn"] = (server, form) => server.Users.SignIn(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) is User user ? new { userId = user.UserId, token = user.Token } : null,
 		};
 
 		readonly Server _server;
@@ -90,12 +93,12 @@ namespace GameServer
 		{
 			return JsonConvert.SerializeObject(new Dictionary<string, object>
 			{
-				["isMaintenance_desktop"] = false,
-				["version_desktop"] = "1.0.4",
+				["isMaintenance_desktop"] = _server.Maintenance,
+				["version_desktop"] = _server.Version,
 				["bundle_desktop"] = "365",
-				["link_desktop"] = "",
-				["fromDate_desktop"] = "",
-				["toDate_desktop"] = "",
+				["link_desktop"] = "http://" + _server.Host + ":" + _server.HttpPort + "/download",
+				["fromDate_desktop"] = _server.MaintenanceFrom,
+				["toDate_desktop"] = _server.MaintenanceTo,
 				["session_server"] = new[] { new { name = "local", ip = _server.Host, dns = "", sessionCount = 0, state = "READY", portNo = _server.GamePort } },
 				["forbidden_words"] = new string[0],
 				["client_setting"] = new Dictionary<string, object>

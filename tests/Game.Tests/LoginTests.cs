@@ -12,15 +12,8 @@ public class LoginTests
 	[Fact]
 	public void GuestLogsInAndTheLobbyShowsNicknameAndMoney()
 	{
-		Player.Reset();
-		GameServer.Server server = GameServer.Server.Start();
-		try
+		Run(server => true, server =>
 		{
-			Player.RealTime = true;
-			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "login-" + Guid.NewGuid().ToString("N"));
-			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
-			Until(() => Player.Show().Contains("loginButtons"));
-
 			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginGuest"));
 			Assert.Equal("", Player.Execute("click btnOK"));
 			Until(() => Player.Show().Contains("\"Guest1\""));
@@ -28,6 +21,126 @@ public class LoginTests
 			string lobby = Player.Show("userInfoUI");
 			Assert.Contains("nicknameText \"Guest1\"", lobby);
 			Assert.Contains("goldText \"100,000\"", lobby);
+		});
+	}
+
+	// L8: a config with a newer version, or in maintenance, stops the login at the client's notice.
+	[Fact]
+	public void NewerVersionOrMaintenanceShowsTheNotice()
+	{
+		Run(server => { server.Version = "1.0.5"; return false; }, server =>
+		{
+			Until(() => Player.Show().Contains("Đã có phiên bản mới"));
+			Assert.Contains("Đã có phiên bản mới", Player.Show());
+		});
+		Run(server => { server.Maintenance = true; return false; }, server =>
+		{
+			Until(() => Player.Show().Contains("Máy chủ đang bảo trì"));
+			Assert.Contains("Máy chủ đang bảo trì", Player.Show());
+		});
+	}
+
+	// L4: an account's user name and password log in; a wrong password is refused with the client's message.
+	[Fact]
+	public void UserNameAndPasswordLogIn()
+	{
+		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
+		{
+			SignIn("alice", "wrong99");
+			Until(() => Player.Show().Contains("Đăng nhập thất bại"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			SignIn("alice", "secret99");
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+			Assert.Contains("nicknameText \"Alice\"", Player.Show("userInfoUI"));
+		});
+	}
+
+	// L5: a new account registered on the login screen is asked for a nickname on its first login,
+	// and the lobby shows it.
+	[Fact]
+	public void FirstLoginAsksForTheNickname()
+	{
+		Run(server => true, server =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
+			Assert.Equal("", Player.Execute("type userNameInput bob"));
+			Assert.Equal("", Player.Execute("type passwordInput secret99"));
+			Assert.Equal("", Player.Execute("type emailInput bob@mail.test"));
+			Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnRegister"));
+			Until(() => Player.Show().Contains("nicknameInput"));
+			Assert.Equal("", Player.Execute("type nicknameInput bob"));
+			Assert.Equal("", Player.Execute("call PopupSetUserInfo.OnBtnOK"));
+			Until(() => Player.Show().Contains("không được trùng tên đăng nhập"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("type nicknameInput Bobby"));
+			Assert.Equal("", Player.Execute("call PopupSetUserInfo.OnBtnOK"));
+			Until(() => Player.Show().Contains("PopupCongraturation"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Bobby\""));
+			Assert.Contains("nicknameText \"Bobby\"", Player.Show("userInfoUI"));
+		});
+	}
+
+	// L7: signing in while the account is logged in elsewhere offers the take-over, which moves the
+	// account to this client.
+	[Fact]
+	public void LoginElsewhereIsTakenOver()
+	{
+		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
+		{
+			GameServer.User alice = server.Users.SignIn("alice", "secret99");
+			using LobbyTests.Client elsewhere = new LobbyTests.Client(server, alice);
+			Until(() => alice.Session != null);
+			GameServer.Session old = alice.Session;
+			SignIn("alice", "secret99");
+			Until(() => Player.Show().Contains("Tài khoản đang đăng nhập ở nơi khác"));
+			Assert.Same(old, alice.Session);
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+			Assert.NotSame(old, alice.Session);
+		});
+	}
+
+	// L2: an e-mail sign-in through Web3Auth signs the server's challenge; the server checks the
+	// signature and the account logs in.
+	[Fact]
+	public void EmailSignInSignsTheServersChallenge()
+	{
+		Run(server => { server.Users.ByEmail("carol@mail.test").Nickname = "Carol"; return true; }, server =>
+		{
+			Assert.Equal("", Player.Execute("type _inputEmail carol@mail.test"));
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginEmailPasswordless"));
+			Until(() => Player.Show().Contains("nicknameText \"Carol\""));
+			Assert.Contains("nicknameText \"Carol\"", Player.Show("userInfoUI"));
+			Assert.StartsWith("Sign in as carol@mail.test", GamebaseManager.message);
+		});
+	}
+
+	// The login screen's user-name sign-in.
+	static void SignIn(string userName, string password)
+	{
+		Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginManual"));
+		Assert.Equal("", Player.Execute("type userNameInput " + userName));
+		Assert.Equal("", Player.Execute("type passwordInput " + password));
+		Assert.Equal("", Player.Execute("call PopupLoginPC.OnBtnLogIn"));
+	}
+
+	// A fresh start against a fresh server set up by setUp; true waits for the login buttons.
+	static void Run(Func<GameServer.Server, bool> setUp, Action<GameServer.Server> job)
+	{
+		Player.Reset();
+		GameServer.Server server = GameServer.Server.Start();
+		try
+		{
+			bool buttons = setUp(server);
+			Player.RealTime = true;
+			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "login-" + Guid.NewGuid().ToString("N"));
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			if (buttons)
+			{
+				Until(() => Player.Show().Contains("loginButtons"));
+			}
+			job(server);
 		}
 		finally
 		{
