@@ -58,7 +58,23 @@ public static class Example
 			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
 			// what the player-info and friend popups carry besides their script
 			Resources.Load<PopupPlayerInfo>("PopupPlayerInfo").gameObject.AddComponent<PlayerInfoNetworkReceiver>();
-			Resources.Load<PopupFriend>("PopupFriend").gameObject.AddComponent<FriendNetworkReceiver>().gameObject.AddComponent<EscapeSignalReceiver>();
+			PopupFriend friend = Resources.Load<PopupFriend>("PopupFriend");
+			friend.gameObject.AddComponent<FriendNetworkReceiver>().gameObject.AddComponent<EscapeSignalReceiver>();
+			// its three lists: rows of their item prefabs, page buttons
+			friend.friendListUI = Child<PopupFriend_FriendListUI>(friend, "friendListUI");
+			friend.friendListUI.infiniteList = Rows<PopupFriend_FriendListItem>(friend.friendListUI);
+			friend.friendListUI.pageController = Pages(friend.friendListUI);
+			friend.messageUI = Child<PopupFriend_MessageUI>(friend, "messageUI");
+			friend.messageUI.infiniteList = Rows<PopupFriend_MessageItem>(friend.messageUI);
+			// a message row's text sits in a bubble that friend requests hide
+			PopupFriend_MessageItem message = friend.messageUI.infiniteList.itemPrefab.GetComponent<PopupFriend_MessageItem>();
+			GameObject bubble = new GameObject("messageBubble");
+			bubble.transform.SetParent(message.transform, false);
+			message.messageText = Child<UILabel>(bubble.transform, "messageText");
+			friend.messageUI.pageController = Pages(friend.messageUI);
+			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
+			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
+			friend.blockListUI.pageController = Pages(friend.blockListUI);
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
@@ -101,6 +117,20 @@ public static class Example
 		GameObject go = new GameObject(name);
 		go.transform.SetParent(parent.transform, false);
 		return go.AddComponent<T>();
+	}
+
+	static InfiniteListPopulator Rows<TItem>(Component list) where TItem : Component
+	{
+		InfiniteListPopulator rows = Child<InfiniteListPopulator>(list, "infiniteList");
+		rows.itemPrefab = Resources.Load<TItem>(typeof(TItem).Name).transform;
+		return rows;
+	}
+
+	static PageButtonController Pages(Component list)
+	{
+		PageButtonController pages = Child<PageButtonController>(list, "pageController");
+		pages.pageButtonPrefab = Resources.Load<PageButtonCompnent>("PageButtonCompnent").gameObject;
+		return pages;
 	}
 
 	static T InPanel<T>(Component parent, string panel) where T : Component

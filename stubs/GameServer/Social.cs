@@ -177,8 +177,8 @@ namespace GameServer
 				Sender = new SenderInfo { CydazoId = sender.CydazoId, Nickname = sender.Nickname, Sex = sender.Sex, PhotoPath = "" },
 				MailCategory = category,
 				MailTitle = text ?? "",
-				RegisterDate = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
-				ExpireDate = DateTimeOffset.UtcNow.AddDays(30).ToUnixTimeMilliseconds(),
+				RegisterDate = DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
+				ExpireDate = DateTimeOffset.UtcNow.AddDays(30).ToUnixTimeSeconds(),
 				ItemInfo = new ItemInfo { Quantity = gold },
 			};
 			Profile profile = Of(receiver);

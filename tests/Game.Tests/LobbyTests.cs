@@ -184,7 +184,7 @@ public class LobbyTests
 	/// <summary>
 	/// Another user on a session of its own, in the channel.
 	/// </summary>
-	class Client : IDisposable
+	internal class Client : IDisposable
 	{
 		readonly TcpClient _client;
 		readonly List<Packet> _got = new List<Packet>();

@@ -124,7 +124,7 @@ public class SocialTests
 		Until(() => Gold() == gold - 3000);
 		Assert.Equal(gold - 3000, Gold());
 		GameServer.Profile profile = GameServer.Social.Of(friend);
-		Assert.Contains(server.Users.All().Find(u => u.Nickname == "Guest1").CydazoId, profile.LikedBy);
+		Assert.Contains(Me().CydazoId, profile.LikedBy);
 		Assert.Equal(3000, profile.Mails.Find(m => m.ItemInfo.Quantity > 0).ItemInfo.Quantity);
 	}
 
@@ -145,6 +145,30 @@ public class SocialTests
 		Player.Wait(0.5f);
 		Assert.Equal(gold, Gold());
 		Player.Execute("call PopupPhatLoc.OnReceiveEscape");
+	}
+
+	// L30, L34, L35: a friend request from another client shows in my inbox; accepting it puts
+	// each in the other's friend list.
+	[Fact]
+	public void AnAcceptedFriendRequestMakesFriends()
+	{
+		LogIn();
+		GameServer.User other = server.Users.Guest("asker-device");
+		using LobbyTests.Client client = new LobbyTests.Client(server, other);
+		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.SendMailRequest { ReceiverId = Me().CydazoId, MailCategory = (int)Com.Evlerel.Cydazo.Protocol.Common.MailInfo.Types.eMailCategory.FriendRequest, MailMessage = "" });
+		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
+		Until(() => Shown("PopupFriend"));
+		// the friend tab opens 0.3 s later
+		Player.Wait(0.5f);
+		Player.Execute("call PopupFriend.OnTabMessage");
+		Until(() => Shown("nicknameText \"" + other.Nickname + "\""));
+		Assert.True(Shown("nicknameText \"" + other.Nickname + "\""), Player.Show("PopupFriend"));
+		Player.Execute("call PopupFriend_MessageItem.OnBtnAccept");
+		Player.Execute("call PopupFriend.OnTabFriendList");
+		Until(() => Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Assert.Contains("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
+		Assert.Contains(Me().CydazoId, GameServer.Social.Of(other).Friends);
+		Player.Execute("call PopupFriend.OnBtnBack");
 	}
 
 	static GameServer.Server server;
@@ -173,6 +197,11 @@ public class SocialTests
 		Until(() => Shown("btnOK"));
 		Player.Execute("click btnOK");
 		Until(() => Player.Show().Contains("\"Guest1\""));
+	}
+
+	static GameServer.User Me()
+	{
+		return server.Users.All().Find(u => u.Nickname == "Guest1");
 	}
 
 	// The safe's first amount row (10,000).
