@@ -97,7 +97,7 @@ namespace GameServer
 			if (table.HandNo == 1)
 			{
 				hand.DrawCards = table.Shuffle(52).Take(table.InHand.Count).ToList();
-				SelectTurnCardToC draw = new SelectTurnCardToC { MaxSelectTimerCount = 10, TimerCount = 10 };
+				SelectTurnCardToC draw = new SelectTurnCardToC { MaxSelectTimerCount = 10, TimerCount = 0 };
 				draw.SeatIndexes.Add(table.InHand);
 				for (int i = 0; i < hand.DrawCards.Count; i++)
 				{
@@ -163,7 +163,8 @@ namespace GameServer
 		{
 			table.Turn = seat;
 			table.StartTimer(TurnSeconds);
-			table.Push(new NoticeTurnToC { TurnSeatIndex = seat, TimerCount = TurnSeconds });
+			// TimerCount: the seconds of the turn already gone (the client counts down the rest)
+			table.Push(new NoticeTurnToC { TurnSeatIndex = seat, TimerCount = 0 });
 		}
 
 		/// <summary>

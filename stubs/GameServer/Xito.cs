@@ -156,7 +156,7 @@ namespace GameServer
 			table.StartTimer(OpenSeconds);
 			foreach (int seat in table.InHand)
 			{
-				OpenCardToC open = new OpenCardToC { TimerCount = OpenSeconds };
+				OpenCardToC open = new OpenCardToC { TimerCount = 0 };
 				open.Cards.Add(hand.Cards[seat]);
 				table.PushTo(seat, open);
 			}
@@ -266,7 +266,7 @@ namespace GameServer
 		{
 			table.Turn = seat;
 			table.StartTimer(BetSeconds);
-			PrepareBettingToC prepare = new PrepareBettingToC { SeatIndex = seat, BossSeatIndex = table.Boss, CallMoney = hand.CurrentBet - hand.RoundBet.GetValueOrDefault(seat), TimerCount = BetSeconds, MatchNo = table.HandNo };
+			PrepareBettingToC prepare = new PrepareBettingToC { SeatIndex = seat, BossSeatIndex = table.Boss, CallMoney = hand.CurrentBet - hand.RoundBet.GetValueOrDefault(seat), TimerCount = 0, MatchNo = table.HandNo };
 			foreach (KeyValuePair<BettingType, long> button in Buttons(table, hand, seat))
 			{
 				prepare.BettingInfos.Add(new BettingInfo { BettingType = (int)button.Key, BettingMoney = button.Value });

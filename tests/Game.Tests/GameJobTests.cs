@@ -38,7 +38,8 @@ public class GameJobTests
 			Player.Wait(1);
 			Assert.Equal("", Player.Execute("call TienlenBossDecideManager.DefaultSelectCard"));
 			Until(() => bot.Got<TL.StartGameToC>() != null);
-			Assert.Equal("", Player.Execute("call TienlenUserAddUI.OnToggleAutoPlay True"));
+			// The user taps the auto-play toggle.
+			Assert.Equal("", Player.Execute("call ButtonAutoPlay.OnClick"));
 			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count > 0));
 		});
 	}
@@ -73,7 +74,9 @@ public class GameJobTests
 			});
 			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
 			Until(() => bot.Got<XT.PrepareBettingToC>()?.SeatIndex == 0);
-			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting 3 False"));
+			// The user checks when nothing is to be called, else calls.
+			bool check = bot.Got<XT.PrepareBettingToC>().BettingInfos.Any(b => b.BettingType == (int)BettingType.Check);
+			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting " + (int)(check ? BettingType.Check : BettingType.Call) + " False"));
 			Until(() => bot.All<XT.BettingResultToC>().Any(r => r.SeatIndex == 0));
 		});
 	}
