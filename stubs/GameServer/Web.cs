@@ -18,12 +18,12 @@ namespace GameServer
 		{
 			["/api/guest/Login"] = (server, form) =>
 			{
-				User user = server.Users.Guest(form.GetValueOrDefault("device_id"));
-				return new { userId = user.UserId, token = user.Token };
+				User user = Coded(form) ? server.Users.Guest(form.GetValueOrDefault("device_id")) : null;
+				return user == null ? null : new { userId = user.UserId, token = user.Token };
 			},
 			["/api/auth/GetMessage"] = (server, form) => server.Users.Challenge(string.IsNullOrEmpty(form.GetValueOrDefault("email")) ? form.GetValueOrDefault("verifyId") : form.GetValueOrDefault("email")),
-			["/api/custom/SignUp"] = (server, form) => form.GetValueOrDefault("password") == form.GetValueOrDefault("password_confirm") && server.Users.Register(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) != null ? new { } : null,
-			["/api/custom/SignIn"] = (server, form) => server.Users.SignIn(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) is User user ? new { userId = user.UserId, token = user.Token } : null,
+			["/api/custom/SignUp"] = (server, form) => Coded(form) && form.GetValueOrDefault("password") == form.GetValueOrDefault("password_confirm") && server.Users.Register(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) != null ? new { } : null,
+			["/api/custom/SignIn"] = (server, form) => Coded(form) && server.Users.SignIn(form.GetValueOrDefault("username"), form.GetValueOrDefault("password")) is User user ? new { userId = user.UserId, token = user.Token } : null,
 		};
 
 		readonly Server _server;
@@ -122,6 +122,15 @@ namespace GameServer
 					["monthlyeventWepURL"] = "",
 				},
 			});
+		}
+
+		/// <summary>
+		/// The app's code: md5 of "CALVEFEN" and the UTC minute (this one or the one before).
+		/// </summary>
+		static bool Coded(Dictionary<string, string> form)
+		{
+			DateTime now = DateTime.UtcNow;
+			return Array.Exists(new[] { now, now.AddMinutes(-1) }, time => Convert.ToHexString(System.Security.Cryptography.MD5.HashData(Encoding.UTF8.GetBytes("CALVEFEN" + time.Minute))).Equals(form.GetValueOrDefault("code"), StringComparison.OrdinalIgnoreCase));
 		}
 
 		static string ReadLine(Stream stream)
