@@ -96,7 +96,7 @@ namespace GameServer
 				["isMaintenance_desktop"] = _server.Maintenance,
 				["version_desktop"] = _server.Version,
 				["bundle_desktop"] = "365",
-				["link_desktop"] = "http://" + _server.Host + ":" + _server.HttpPort + "/download",
+				["link_desktop"] = "",
 				["fromDate_desktop"] = _server.MaintenanceFrom,
 				["toDate_desktop"] = _server.MaintenanceTo,
 				["session_server"] = new[] { new { name = "local", ip = _server.Host, dns = "", sessionCount = 0, state = "READY", portNo = _server.GamePort } },
