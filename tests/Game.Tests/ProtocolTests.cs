@@ -25,7 +25,8 @@ public class ProtocolTests
         TypeRegistry.FromFiles(files.ToArray());
 
         // Every message class reads back its own descriptor (the index literals point at the right
-        // entry), reaches every field through its accessor and formats as JSON with its enum fields set.
+        // entry), reaches every field through its accessor, formats as JSON with its enum fields set and
+        // round-trips through its parser.
         var messages = Types.Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract).ToList();
         Assert.True(messages.Count > 400);
         foreach (var t in messages)
@@ -41,6 +42,9 @@ public class ProtocolTests
                     f.Accessor.SetValue(m, Enum.ToObject(t.GetProperty(f.PropertyName).PropertyType, 1));
             }
             Assert.NotNull(m.ToString());
+            // and comes back equal through its own parser
+            var parser = (MessageParser)t.GetProperty("Parser", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            Assert.True(m.Equals(parser.ParseFrom(m.ToByteArray())), t.FullName);
         }
     }
 

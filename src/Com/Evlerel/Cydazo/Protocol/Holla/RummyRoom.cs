@@ -299,7 +299,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
       // Fields at their default are left out of the hash, matching what WriteTo leaves out. Values
       // are combined by XOR, so equal values in two fields cancel. For example, DrawCardDuration 5
       // and DiscardCardDuration 5 give hash 1, the same as an empty message.
-      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Waiting) hash ^= GameState.GetHashCode();
+      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Playing) hash ^= GameState.GetHashCode();
       hash ^= rummyPlayerInfo_.GetHashCode();
       if (MissionMulti != 0) hash ^= MissionMulti.GetHashCode();
       if (MissionSeat != 0) hash ^= MissionSeat.GetHashCode();
@@ -338,7 +338,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
         output.WriteRawTag(24);
         output.WriteInt64(Stake);
       }
-      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Waiting) {
+      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Playing) {
         output.WriteRawTag(32);
         output.WriteEnum((int) GameState);
       }
@@ -417,7 +417,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
       if (Stake != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Stake);
       }
-      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Waiting) {
+      if (GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Playing) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameState);
       }
       size += rummyPlayerInfo_.CalculateSize(_repeated_rummyPlayerInfo_codec);
@@ -486,7 +486,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
       if (other.Stake != 0L) {
         Stake = other.Stake;
       }
-      if (other.GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Waiting) {
+      if (other.GameState != global::Com.Evlerel.Cydazo.Protocol.Holla.RummyGameState.Playing) {
         GameState = other.GameState;
       }
       // Players are appended, not replaced: merging a state with 3 players into one with 2 leaves
