@@ -171,6 +171,34 @@ public class SocialTests
 		Player.Execute("call PopupFriend.OnBtnBack");
 	}
 
+	// L36: a friend blocked from the friend list shows in the block list; unblocking him
+	// empties it.
+	[Fact]
+	public void ABlockedFriendIsListedUntilUnblocked()
+	{
+		LogIn();
+		GameServer.User other = server.Users.Guest("blocked-device");
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(other.CydazoId);
+		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
+		Until(() => Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Player.Execute("call PopupFriend_FriendListItem.OnBtnBlock");
+		Until(() => Shown("PopupBlockFriend"));
+		Player.Execute("call PopupBlockFriend.OnBtnOK");
+		Until(() => mine.Blocked.Count == 1 && Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupFriend.OnTabBlockList");
+		Until(() => Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Assert.Contains("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
+		Player.Execute("call PopupFriend_BlockListItem.OnBtnUnblock");
+		Until(() => mine.Blocked.Count == 0 && Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Until(() => !Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Assert.DoesNotContain("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
+		Player.Execute("call PopupFriend.OnBtnBack");
+	}
+
 	static GameServer.Server server;
 
 	// One guest in the lobby for the class. The gift code asks for level 20.
