@@ -68,9 +68,7 @@ public static class Example
 			friend.messageUI.infiniteList = Rows<PopupFriend_MessageItem>(friend.messageUI);
 			// a message row's text sits in a bubble that friend requests hide
 			PopupFriend_MessageItem message = friend.messageUI.infiniteList.itemPrefab.GetComponent<PopupFriend_MessageItem>();
-			GameObject bubble = new GameObject("messageBubble");
-			bubble.transform.SetParent(message.transform, false);
-			message.messageText = Child<UILabel>(bubble.transform, "messageText");
+			message.messageText = InPanel<UILabel>(message, "messageBubble");
 			friend.messageUI.pageController = Pages(friend.messageUI);
 			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
 			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
@@ -96,6 +94,11 @@ public static class Example
 			// the ranking, gift box and channel list each sit in a panel the lobby shows and hides
 			AllInOneLobbySceneManager lobby = Add<AllInOneLobbySceneManager>();
 			lobby.goldRankingUI = InPanel<LobbyGoldRankingUI>(lobby, "goldRankingPanel");
+			// its rows: the send-gold image sits on its button, which the own row hides
+			lobby.goldRankingUI.infiniteList = Rows<LobbyGoldRankingItem>(lobby.goldRankingUI);
+			LobbyGoldRankingItem rank = lobby.goldRankingUI.infiniteList.itemPrefab.GetComponent<LobbyGoldRankingItem>();
+			rank.sendGoldImage = Child<UISprite>(Child<GameButton>(rank, "sendGoldButton"), "sendGoldImage");
+			lobby.goldRankingUI.newGiftBoxCountText = InPanel<UILabel>(lobby.goldRankingUI, "giftBoxBadge");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
 			// NGUI scenes sit under a UI root

@@ -193,10 +193,39 @@ public class SocialTests
 		Assert.Contains("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
 		Player.Execute("call PopupFriend_BlockListItem.OnBtnUnblock");
 		Until(() => mine.Blocked.Count == 0 && Shown("btnOK"));
-		Player.Execute("click btnOK");
-		Until(() => !Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		// closing the notice refreshes the list
+		for (int i = 0; i < 40 && Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""); i++)
+		{
+			Player.Execute("click btnOK");
+			Player.Wait(0.25f);
+		}
 		Assert.DoesNotContain("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
 		Player.Execute("call PopupFriend.OnBtnBack");
+	}
+
+	// L37: in a game lobby, the gold ranking among my friends puts the richer friend above me
+	// and the poorer below.
+	[Fact]
+	public void FriendsGoldRankingOrdersByGold()
+	{
+		LogIn();
+		GameServer.User rich = server.Users.Guest("rich-device");
+		GameServer.User poor = server.Users.Guest("poor-device");
+		rich.Money = 9000000;
+		poor.Money = 10;
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(poor.CydazoId);
+		mine.Friends.Add(rich.CydazoId);
+		Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen");
+		Until(() => Shown("goldRankingPanel"));
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnGoldRankingTab");
+		Until(() => Player.Show().Contains("\"" + poor.Nickname + "\""));
+		string ranking = Player.Show();
+		int richAt = ranking.IndexOf("\"" + rich.Nickname + "\""), meAt = ranking.IndexOf("\"Guest1\""), poorAt = ranking.IndexOf("\"" + poor.Nickname + "\"");
+		Assert.True(richAt >= 0 && richAt < meAt && meAt < poorAt, ranking);
+		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
+		Until(() => !Shown("goldRankingPanel"));
 	}
 
 	static GameServer.Server server;
