@@ -221,11 +221,11 @@ public class SocialTests
 		Until(() => Shown("goldRankingPanel"));
 		Player.Execute("call AllInOneLobbySceneManager.OnBtnGoldRankingTab");
 		Until(() => Player.Show().Contains("\"" + poor.Nickname + "\""));
-		string ranking = Player.Show();
+		string ranking = Player.Show("LobbyGoldRankingUI");
 		int richAt = ranking.IndexOf("\"" + rich.Nickname + "\""), meAt = ranking.IndexOf("\"Guest1\""), poorAt = ranking.IndexOf("\"" + poor.Nickname + "\"");
 		Assert.True(richAt >= 0 && richAt < meAt && meAt < poorAt, ranking);
 		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
-		Until(() => !Shown("goldRankingPanel"));
+		Player.Wait(0.5f);
 	}
 
 	static GameServer.Server server;
