@@ -171,6 +171,63 @@ public class SocialTests
 		Player.Execute("call PopupFriend.OnBtnBack");
 	}
 
+	// L36: a friend blocked from the friend list shows in the block list; unblocking him
+	// empties it.
+	[Fact]
+	public void ABlockedFriendIsListedUntilUnblocked()
+	{
+		LogIn();
+		GameServer.User other = server.Users.Guest("blocked-device");
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(other.CydazoId);
+		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
+		Until(() => Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Player.Execute("call PopupFriend_FriendListItem.OnBtnBlock");
+		Until(() => Shown("PopupBlockFriend"));
+		Player.Execute("call PopupBlockFriend.OnBtnOK");
+		Until(() => mine.Blocked.Count == 1 && Shown("btnOK"));
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupFriend.OnTabBlockList");
+		Until(() => Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""));
+		Assert.Contains("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
+		Player.Execute("call PopupFriend_BlockListItem.OnBtnUnblock");
+		Until(() => mine.Blocked.Count == 0 && Shown("btnOK"));
+		// closing the notice refreshes the list
+		for (int i = 0; i < 40 && Player.Show("PopupFriend").Contains("\"" + other.Nickname + "\""); i++)
+		{
+			Player.Execute("click btnOK");
+			Player.Wait(0.25f);
+		}
+		Assert.DoesNotContain("\"" + other.Nickname + "\"", Player.Show("PopupFriend"));
+		Player.Execute("call PopupFriend.OnBtnBack");
+	}
+
+	// L37: in a game lobby, the gold ranking among my friends puts the richer friend above me
+	// and the poorer below.
+	[Fact]
+	public void FriendsGoldRankingOrdersByGold()
+	{
+		LogIn();
+		GameServer.User rich = server.Users.Guest("rich-device");
+		GameServer.User poor = server.Users.Guest("poor-device");
+		rich.Money = 9000000;
+		poor.Money = 10;
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(poor.CydazoId);
+		mine.Friends.Add(rich.CydazoId);
+		Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen");
+		Until(() => Shown("goldRankingPanel"));
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnGoldRankingTab");
+		Until(() => Player.Show().Contains("\"" + poor.Nickname + "\""));
+		string ranking = Player.Show("LobbyGoldRankingUI");
+		int richAt = ranking.IndexOf("\"" + rich.Nickname + "\""), meAt = ranking.IndexOf("\"Guest1\""), poorAt = ranking.IndexOf("\"" + poor.Nickname + "\"");
+		Assert.True(richAt >= 0 && richAt < meAt && meAt < poorAt, ranking);
+		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
+		Player.Wait(0.5f);
+	}
+
 	static GameServer.Server server;
 
 	// One guest in the lobby for the class. The gift code asks for level 20.
