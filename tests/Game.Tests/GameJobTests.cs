@@ -150,7 +150,8 @@ public class GameJobTests
 		});
 	}
 
-	static void InLobby(Action<GameServer.Server> job)
+	// A guest logs in and sees the lobby, against a server of its own.
+	internal static void InLobby(Action<GameServer.Server> job)
 	{
 		GameServer.Server server = GameServer.Server.Start();
 		GameServer.Tables.ById.Clear();

@@ -146,29 +146,15 @@ public class LobbyTests
 	/// </summary>
 	static void InChannel(Action<GameServer.Server, Client> job)
 	{
-		Player.Reset();
-		GameServer.Server server = GameServer.Server.Start();
-		GameServer.Tables.ById.Clear();
-		try
+		GameJobTests.InLobby(server =>
 		{
-			Player.RealTime = true;
-			Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "lobby-" + Guid.NewGuid().ToString("N"));
-			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
-			Until(() => Player.Show().Contains("loginButtons"));
-			Player.Execute("call AllInOneLoginManager.loginGuest");
-			Player.Execute("click btnOK");
-			Until(() => Player.Show().Contains("\"Guest1\""));
 			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen"));
 			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
 			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
 			using Client other = new Client(server);
 			job(server, other);
-		}
-		finally
-		{
-			server.Stop();
-		}
+		});
 	}
 
 	// Frames (the network keeps working) until it holds, at most 15 s.
