@@ -127,7 +127,7 @@ public class GameJobTests
 	/// request (or, with a room info for the bot, has the bot make it first), seats the bot, and runs
 	/// the job.
 	/// </summary>
-	static void Run(string game, string channel, string enter, Action<Bot> job, Common.JoinRoomInfo botRoom = null)
+	internal static void Run(string game, string channel, string enter, Action<Bot> job, Common.JoinRoomInfo botRoom = null)
 	{
 		InLobby(server =>
 		{
@@ -174,7 +174,7 @@ public class GameJobTests
 	}
 
 	// Frames (the network keeps working) until it holds, at most 20 s.
-	static void Until(Func<bool> holds)
+	internal static void Until(Func<bool> holds)
 	{
 		for (int i = 0; i < 80 && !holds(); i++)
 		{
@@ -187,7 +187,7 @@ public class GameJobTests
 	/// A second player on its own session: authenticates, logs in, joins, readies, and answers what
 	/// the job has it answer.
 	/// </summary>
-	class Bot : IDisposable
+	internal class Bot : IDisposable
 	{
 		public readonly GameServer.User User;
 		readonly TcpClient _client;
