@@ -57,7 +57,13 @@ public static class Example
 					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
 			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
 			// what the player-info and friend popups carry besides their script
-			Resources.Load<PopupPlayerInfo>("PopupPlayerInfo").gameObject.AddComponent<PlayerInfoNetworkReceiver>();
+			PopupPlayerInfo playerInfo = Resources.Load<PopupPlayerInfo>("PopupPlayerInfo");
+			playerInfo.gameObject.AddComponent<PlayerInfoNetworkReceiver>();
+			// the report panel's buttons, named as the reasons SendReportMessage reads
+			playerInfo._reportPopup = new GameObject("_reportPopup");
+			playerInfo._reportPopup.transform.SetParent(playerInfo.transform, false);
+			foreach (string reason in new[] { "PlayingCheat", "FarmGold", "TrashTalk", "Other" })
+				new GameObject(reason).transform.SetParent(playerInfo._reportPopup.transform, false);
 			PopupFriend friend = Resources.Load<PopupFriend>("PopupFriend");
 			friend.gameObject.AddComponent<FriendNetworkReceiver>().gameObject.AddComponent<EscapeSignalReceiver>();
 			// its three lists: rows of their item prefabs, page buttons

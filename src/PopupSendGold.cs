@@ -2,7 +2,7 @@ using SELRATRA;
 
 /// <summary>
 /// Gold gift to a player: the typed amount goes through the player-info receiver when one is up,
-/// else through the friend receiver, like PopupSendChip.
+/// else through the friend receiver, like PopupSendChip; an amount over my gold is refused here.
 /// </summary>
 public class PopupSendGold : PopupBase, IEscapeSignalReceiver
 {
@@ -25,6 +25,11 @@ public class PopupSendGold : PopupBase, IEscapeSignalReceiver
         long gold;
         if (!long.TryParse(goldInput.value, out gold) || gold <= 0)
         {
+            return;
+        }
+        if (gold > MyInfo.Instance.GameMoney)
+        {
+            PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"), CompactExtend.Translate("@PopupSendGold_NoGold"), "");
             return;
         }
         if (null != PlayerInfoNetworkReceiver.Instance)

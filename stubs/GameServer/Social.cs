@@ -10,7 +10,7 @@ namespace GameServer
 	{
 		public string Comment = "";
 		public readonly HashSet<string> LikedBy = new HashSet<string>();
-		public readonly HashSet<string> Reported = new HashSet<string>();
+		public readonly Dictionary<string, ReportUserRequest.Types.report_type> Reported = new Dictionary<string, ReportUserRequest.Types.report_type>();
 		public readonly HashSet<string> Friends = new HashSet<string>();
 		public readonly HashSet<string> Blocked = new HashSet<string>();
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
@@ -59,7 +59,7 @@ namespace GameServer
 			Session.On<ReportUserRequest>((session, request) =>
 			{
 				// once per reporter and target
-				Of(session.User).Reported.Add(request.TargetId);
+				Of(session.User).Reported[request.TargetId] = request.Content;
 				return new ReportUserReply();
 			});
 			Session.On<SendMailRequest>((session, request) =>

@@ -234,7 +234,7 @@ namespace UnityEngine
 			if (t.IsEnum)
 				return Enum.Parse(t, s, true);
 			// an object argument names the active object (what the scene would have wired)
-			if (t == typeof(GameObject))
+			if (t == typeof(GameObject) || t == typeof(object))
 				return Find(s);
 			if (typeof(Component).IsAssignableFrom(t))
 				return Find(s).GetComponent(t) ?? throw new ArgumentException("no " + t.Name + " on " + s);

@@ -1,0 +1,79 @@
+// My profile and a found player's profile (report, message, gold over my gold) under the player, against the server stand-in.
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Common = Com.Evlerel.Cydazo.Protocol.Common;
+
+[Collection("Player")]
+public class SocialJobTests
+{
+	// L25: my panel shows my data; a new status message is saved and a fresh start with the saved
+	// login shows it in my panel and my profile.
+	[Fact]
+	public void MyStatusMessagePersistsAfterARelogin()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			Assert.Contains("goldText \"100,000\"", Player.Show("userInfoUI"));
+			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnProfilePhoto"));
+			Assert.Equal("", Player.Execute("type messageInput hello there"));
+			Assert.Equal("", Player.Execute("call PopupMyInfo.OnBtnSave"));
+			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
+			GameJobTests.Until(() => GameServer.Social.Of(me).Comment == "hello there");
+
+			// the app ends (its socket with it) and starts again on the same saved data
+			string data = Application.persistentDataPath;
+			Player.Quit();
+			Tardis.Connector.CloseSocket();
+			Player.Reset();
+			Player.RealTime = true;
+			Application.persistentDataPath = data;
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			GameJobTests.Until(() => Player.Show().Contains("nicknameText \"Guest1\""));
+			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnProfilePhoto"));
+			Assert.Contains("messageText \"hello there\"", Player.Show("PopupMyInfo"));
+			Assert.Equal("", Player.Execute("call PopupMyInfo.OnReceiveEscape"));
+			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnPlayerInfo"));
+			GameJobTests.Until(() => Player.Show().Contains("_lbMessage \"hello there\""));
+			Assert.Contains("_lbNickName \"Guest1\"", Player.Show("PopupPlayerInfo"));
+		});
+	}
+
+	// L27, L29, L31, L32: a found player's profile opens and is reported; a message reaches him on
+	// his client; gold over what I hold is refused by the client and nothing is sent.
+	[Fact]
+	public void AFoundPlayerIsReportedAndMessagedAndGoldOverMineIsRefused()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User friend = server.Users.Guest("friend-device");
+			using LobbyTests.Client client = new LobbyTests.Client(server, friend);
+			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnFriends"));
+			Assert.Equal("", Player.Execute("call PopupFriend.OnBtnFind"));
+			Assert.Equal("", Player.Execute("type input " + friend.Nickname));
+			Assert.Equal("", Player.Execute("call PopupFindFriend.OnBtnFind"));
+			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"" + friend.Nickname + "\""));
+
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnReportPlayer"));
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.SendReportMessage FarmGold"));
+			GameJobTests.Until(() => GameServer.Social.Of(me).Reported.GetValueOrDefault(friend.CydazoId) == Common.ReportUserRequest.Types.report_type.FarmGold);
+
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnMessage"));
+			Assert.Equal("", Player.Execute("type messageInput chao ban"));
+			Assert.Equal("", Player.Execute("call PopupSendMessage.OnBtnSend"));
+			GameJobTests.Until(() => client.Got<Common.NewMailAlarmToC>().Any(alarm => alarm.SenderNickname == "Guest1"));
+			client.Send(new Common.MailBoxRequest { MailBoxType = 2 });
+			GameJobTests.Until(() => client.Got<Common.MailBoxReply>().Any(box => box.MailInfos.Any(mail => mail.MailTitle == "chao ban" && mail.Sender.Nickname == "Guest1")));
+
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnGift"));
+			Assert.Equal("", Player.Execute("type goldInput 100001"));
+			Assert.Equal("", Player.Execute("call PopupSendGold.OnBtnSend"));
+			Assert.Contains("Không đủ vàng", Player.Show());
+			Player.Wait(0.5f);
+			Assert.Equal(100000, me.Money);
+			Assert.DoesNotContain(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity > 0);
+		});
+	}
+}
