@@ -26,6 +26,10 @@ namespace GameServer
 			Session.On<ChannelChatMessageToS>((session, request) =>
 			{
 				User from = session.User;
+				if (Moderation.ChatLocked.Contains(from))
+				{
+					return null;
+				}
 				ChannelChatMessageToC line = new ChannelChatMessageToC { Nickname = from.Nickname, Message = request.Message, IsImage = request.IsImage, ImageName = request.ImageName, Date = DateTime.Now.ToString("HH:mm") };
 				lock (Channels)
 				{
@@ -53,6 +57,17 @@ namespace GameServer
 				session.Server.Users.Online(user => true).ForEach(user => user.Session.Push(line));
 				return null;
 			});
+		}
+
+		/// <summary>
+		/// An admin's clear: every channel's recent lines.
+		/// </summary>
+		public static void Clear()
+		{
+			lock (Channels)
+			{
+				Channels.Clear();
+			}
 		}
 
 		static List<T> Lines<K, T>(Dictionary<K, List<T>> lines, K key)

@@ -62,6 +62,11 @@ namespace GameServer
 				user.Session.Write(new Frame(UserCommands.ForceLogout.ToString()).With(new Payload().add(new Packet(new LoginResult { RetCode = LoginResult.Types.eRetCode.RetDuplicated }))));
 				user.Session.Close();
 			}
+			if (Moderation.Banned.Contains(user))
+			{
+				result.RetCode = LoginResult.Types.eRetCode.RetBanned;
+				return Reply(frame, UserCommands.Login, result);
+			}
 			user.Session = session;
 			UserCommands command = user.LoggedInBefore ? UserCommands.Relogin : UserCommands.Login;
 			if (user.Nickname == "")
@@ -129,6 +134,7 @@ namespace GameServer
 				CurrencyInfo = Social.Currency(user),
 				Comment = Social.Of(user).Comment,
 				LikeCount = Social.Of(user).LikedBy.Count,
+				IsAdmin = Moderation.IsAdmin(user),
 			};
 		}
 	}

@@ -54,6 +54,7 @@ namespace GameServer
 			RoomList.Register();
 			Chat.Register();
 			Notices.Register();
+			Moderation.Register();
 		}
 
 		public Session(Server server, TcpClient client)

@@ -20,6 +20,8 @@ namespace GameServer
 	public class Users
 	{
 		public long StartMoney = 100000;
+		// Setting: the user ids of the admins (L41 moderation)
+		public readonly HashSet<string> Admins = new HashSet<string>();
 		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
 		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();
 		readonly Dictionary<string, string> _passwords = new Dictionary<string, string>();

@@ -1,4 +1,4 @@
-// My profile and a found player's profile (report, message, gold over my gold) under the player, against the server stand-in.
+// My profile, a found player's profile (report, message, gold over my gold) and an admin's ban under the player, against the server stand-in.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -22,15 +22,7 @@ public class SocialJobTests
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
 			GameJobTests.Until(() => GameServer.Social.Of(me).Comment == "hello there");
 
-			// the app ends (its socket with it) and starts again on the same saved data
-			string data = Application.persistentDataPath;
-			Player.Quit();
-			Tardis.Connector.CloseSocket();
-			Player.Reset();
-			Player.RealTime = true;
-			Application.persistentDataPath = data;
-			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
-			GameJobTests.Until(() => Player.Show().Contains("nicknameText \"Guest1\""));
+			Restart(server);
 			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnProfilePhoto"));
 			Assert.Contains("messageText \"hello there\"", Player.Show("PopupMyInfo"));
 			Assert.Equal("", Player.Execute("call PopupMyInfo.OnReceiveEscape"));
@@ -50,11 +42,7 @@ public class SocialJobTests
 			GameServer.User friend = server.Users.Guest("friend-device");
 			using LobbyTests.Client client = new LobbyTests.Client(server, friend);
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
-			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnFriends"));
-			Assert.Equal("", Player.Execute("call PopupFriend.OnBtnFind"));
-			Assert.Equal("", Player.Execute("type input " + friend.Nickname));
-			Assert.Equal("", Player.Execute("call PopupFindFriend.OnBtnFind"));
-			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"" + friend.Nickname + "\""));
+			Find(friend);
 
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnReportPlayer"));
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.SendReportMessage FarmGold"));
@@ -75,5 +63,53 @@ public class SocialJobTests
 			Assert.Equal(100000, me.Money);
 			Assert.DoesNotContain(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity > 0);
 		});
+	}
+
+	// L41: an account the server's settings mark as admin gets the moderation buttons, and its ban
+	// drops the player and refuses his next login; the same request from a non-admin does nothing.
+	[Fact]
+	public void OnlyAnAdminBans()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
+			GameServer.User player = server.Users.Guest("player-device");
+			using LobbyTests.Client client = new LobbyTests.Client(server, player);
+			client.Send(new Common.BanUserRequest { UserId = me.CydazoId });
+			Find(player);
+			Assert.DoesNotContain("_banRequestButton", Player.Show("PopupPlayerInfo"));
+			Assert.DoesNotContain(me, GameServer.Moderation.Banned);
+
+			server.Users.Admins.Add(me.UserId);
+			Restart(server);
+			Find(player);
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnBanPlayer"));
+			GameJobTests.Until(() => player.Session == null && GameServer.Moderation.Banned.Contains(player));
+			using LobbyTests.Client again = new LobbyTests.Client(server, player);
+			GameJobTests.Until(() => again.Got<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
+		});
+	}
+
+	// The app ends (its socket with it) and starts again on the same saved data.
+	static void Restart(GameServer.Server server)
+	{
+		string data = Application.persistentDataPath;
+		Player.Quit();
+		Tardis.Connector.CloseSocket();
+		Player.Reset();
+		Player.RealTime = true;
+		Application.persistentDataPath = data;
+		Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+		GameJobTests.Until(() => Player.Show().Contains("nicknameText \"Guest1\""));
+	}
+
+	// The player's profile, found by nickname from the friend popup.
+	static void Find(GameServer.User player)
+	{
+		Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnFriends"));
+		Assert.Equal("", Player.Execute("call PopupFriend.OnBtnFind"));
+		Assert.Equal("", Player.Execute("type input " + player.Nickname));
+		Assert.Equal("", Player.Execute("call PopupFindFriend.OnBtnFind"));
+		GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"" + player.Nickname + "\""));
 	}
 }
