@@ -72,16 +72,17 @@ namespace GameServer
 	static class Program
 	{
 		/// <summary>
-		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port)
+		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port), --admins USERID,... (L41 moderation)
 		/// </summary>
 		static void Main(string[] args)
 		{
-			Dictionary<string, string> settings = new Dictionary<string, string> { ["--host"] = "127.0.0.1", ["--http-port"] = "18080", ["--game-port"] = "18081" };
+			Dictionary<string, string> settings = new Dictionary<string, string> { ["--host"] = "127.0.0.1", ["--http-port"] = "18080", ["--game-port"] = "18081", ["--admins"] = "" };
 			for (int i = 0; i + 1 < args.Length; i += 2)
 			{
 				settings[args[i]] = args[i + 1];
 			}
 			Server server = Server.Start(settings["--host"], int.Parse(settings["--http-port"]), int.Parse(settings["--game-port"]));
+			server.Users.Admins.UnionWith(settings["--admins"].Split(',', StringSplitOptions.RemoveEmptyEntries));
 			Console.WriteLine("config " + server.ConfigUrl);
 			Console.WriteLine("web api http://" + server.Host + ":" + server.HttpPort);
 			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
