@@ -8,10 +8,12 @@ using Common = Com.Evlerel.Cydazo.Protocol.Common;
 [Collection("Player")]
 public class SocialJobTests
 {
-	// L25: my panel shows my data; a new status message is saved and a fresh start with the saved
-	// login shows it in my panel and my profile.
+	// L25, L41: my panel shows my data; a new status message is saved and a fresh start with the
+	// saved login shows it in my panel and my profile. A non-admin's ban does nothing; once the
+	// server's settings mark me admin, the fresh start gives me the moderation buttons, and my ban
+	// drops the player and refuses his next login.
 	[Fact]
-	public void MyStatusMessagePersistsAfterARelogin()
+	public void MyStatusMessageAndAdminRightsHoldAfterARelogin()
 	{
 		GameJobTests.InLobby(server =>
 		{
@@ -21,7 +23,13 @@ public class SocialJobTests
 			Assert.Equal("", Player.Execute("call PopupMyInfo.OnBtnSave"));
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
 			GameJobTests.Until(() => GameServer.Social.Of(me).Comment == "hello there");
+			GameServer.User player = server.Users.Guest("player-device");
+			using LobbyTests.Client client = new LobbyTests.Client(server, player);
+			client.Send(new Common.BanUserRequest { UserId = me.CydazoId });
+			Find(player);
+			Assert.DoesNotContain("_banRequestButton", Player.Show("PopupPlayerInfo"));
 
+			server.Users.Admins.Add(me.UserId);
 			Restart(server);
 			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnProfilePhoto"));
 			Assert.Contains("messageText \"hello there\"", Player.Show("PopupMyInfo"));
@@ -29,6 +37,14 @@ public class SocialJobTests
 			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnPlayerInfo"));
 			GameJobTests.Until(() => Player.Show().Contains("_lbMessage \"hello there\""));
 			Assert.Contains("_lbNickName \"Guest1\"", Player.Show("PopupPlayerInfo"));
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnReceiveEscape"));
+
+			Assert.DoesNotContain(me, GameServer.Moderation.Banned);
+			Find(player);
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnBanPlayer"));
+			GameJobTests.Until(() => player.Session == null && GameServer.Moderation.Banned.Contains(player));
+			using LobbyTests.Client again = new LobbyTests.Client(server, player);
+			GameJobTests.Until(() => again.Got<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
 		});
 	}
 
@@ -62,31 +78,6 @@ public class SocialJobTests
 			Player.Wait(0.5f);
 			Assert.Equal(100000, me.Money);
 			Assert.DoesNotContain(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity > 0);
-		});
-	}
-
-	// L41: an account the server's settings mark as admin gets the moderation buttons, and its ban
-	// drops the player and refuses his next login; the same request from a non-admin does nothing.
-	[Fact]
-	public void OnlyAnAdminBans()
-	{
-		GameJobTests.InLobby(server =>
-		{
-			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
-			GameServer.User player = server.Users.Guest("player-device");
-			using LobbyTests.Client client = new LobbyTests.Client(server, player);
-			client.Send(new Common.BanUserRequest { UserId = me.CydazoId });
-			Find(player);
-			Assert.DoesNotContain("_banRequestButton", Player.Show("PopupPlayerInfo"));
-			Assert.DoesNotContain(me, GameServer.Moderation.Banned);
-
-			server.Users.Admins.Add(me.UserId);
-			Restart(server);
-			Find(player);
-			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnBanPlayer"));
-			GameJobTests.Until(() => player.Session == null && GameServer.Moderation.Banned.Contains(player));
-			using LobbyTests.Client again = new LobbyTests.Client(server, player);
-			GameJobTests.Until(() => again.Got<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
 		});
 	}
 
