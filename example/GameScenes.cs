@@ -93,6 +93,10 @@ public static class GameScenes
 		foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
 		{
 			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
+			// The result's money is drawn from a pool of characters.
+			TienlenPlayerUIResultInfo result = ((TienlenPlayerUI)seat)._result = Child<TienlenPlayerUIResultInfo>(seat);
+			result._moneyAnimation = Child<RoomMoneyAnimation>(result);
+			result._moneyAnimation._textPool = Pool<RoomMoneyText>();
 		}
 		// The pools hold the prefabs of the types they hand out.
 		procedure.MissionManager = Add<Mi>();
@@ -101,13 +105,18 @@ public static class GameScenes
 		boss._selectEffectPool = Pool<TienlenSelectCardInfo>();
 		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = boss;
 		TienlenEffectManager effects = (TienlenEffectManager)procedure.EffectManagerInst;
+		// The per-seat effect anchors are the seat positions.
+		Transform[] seatAnchors = Array.ConvertAll(procedure.PlayerManagerInst._playerPosition, position => position.transform);
+		effects._playerPosProfile = effects._bombPosition = effects._bombMoneyParent = effects._jocboPosition = procedure.MissionManager._missionPosition = seatAnchors;
 		effects._bombMoneyPool = Pool<RoomMoneyAnimation>();
+		((RoomMoneyAnimation)effects._bombMoneyPool.pref)._textPool = Pool<RoomMoneyText>();
 		effects._winEffectPool = Pool<TienlenRankEffect>();
 		effects._loseEffectPool = Pool<TienlenRankEffect>();
 		effects._rankEffectPool = Pool<TienlenRankEffect>();
 		C cards = Add<C>();
 		cards._cardUIPool = Pool<CardUI>();
 		cards._smallCardPool = Pool<SmallCard>();
+		Add<SmallCardManager>()._objectPool = Pool<SmallCard>();
 		effects._cardEffectManager = cards;
 		TienlenNetworkManager network = Add<TienlenNetworkManager>();
 		network._procedure = network._tienlenProcedure = procedure;

@@ -235,8 +235,10 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The first out wins the seed from each other player; the rest rank by cards left, each with
-		/// one penalty of the cards left at x1.
+		/// The first out wins from each other player; the rest rank by cards left. A loser who threw
+		/// nothing is penalised for the 13 cards, else for each 2 left (x2 each). At a 4-seat table
+		/// each loser pays the seed; 1-vs-1 the loser pays the seed times the multipliers: the cards
+		/// left (13 for the 13), times each penalty's.
 		/// </summary>
 		static void End(Table table, int winner)
 		{
@@ -244,18 +246,32 @@ namespace GameServer
 			GameResultToC result = new GameResultToC { BossSeatIndex = winner };
 			List<int> order = table.InHand.OrderBy(s => hand.Cards[s].Count).ToList();
 			long seed = table.Info.SeedMoney;
+			Dictionary<int, List<PenaltyInfo>> penalties = new Dictionary<int, List<PenaltyInfo>>();
+			Dictionary<int, long> changes = new Dictionary<int, long> { [winner] = 0 };
+			foreach (int seat in table.InHand.Where(s => s != winner))
+			{
+				List<int> left = hand.Cards[seat];
+				List<PenaltyInfo> list = penalties[seat] = new List<PenaltyInfo>();
+				if (left.Count == 13)
+				{
+					list.Add(new PenaltyInfo { PenaltyScore = 1, Cards = { left } });
+				}
+				else
+				{
+					list.AddRange(left.Where(c => new CardData(c)._number == CardNumber.CARD_2).Select(c => new PenaltyInfo { PenaltyScore = 2, Cards = { c } }));
+				}
+				changes[seat] = table.Game == GameType.Tienlen11 ? -seed * left.Count * list.Aggregate(1, (m, p) => m * p.PenaltyScore) : -seed;
+				changes[winner] -= changes[seat];
+			}
 			foreach (int seat in table.InHand)
 			{
-				long change = seat == winner ? seed * (table.InHand.Count - 1) : -seed;
+				long change = changes[seat];
 				table.Pay(seat, change);
 				GameResultInfo info = new GameResultInfo { SeatIndex = seat, ChangeMoney = change, ResultMoney = table.Seats[seat].Money, RoomChangeMoney = change, Level = 1, Rank = order.IndexOf(seat) + 1 };
 				info.HandCards.Add(hand.Cards[seat]);
-				if (seat != winner)
+				if (penalties.TryGetValue(seat, out List<PenaltyInfo> list))
 				{
-					// The cards left, at one seed (x1).
-					PenaltyInfo penalty = new PenaltyInfo { PenaltyScore = 1 };
-					penalty.Cards.Add(hand.Cards[seat]);
-					info.PenaltyList.Add(penalty);
+					info.PenaltyList.Add(list);
 				}
 				result.GameResultInfos.Add(info);
 			}

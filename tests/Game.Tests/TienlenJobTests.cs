@@ -1,0 +1,174 @@
+// Tienlen and Tienlen 1-vs-1 jobs from the lobby under the player, against the server stand-in, with GameJobTests.Bot at the other seat.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
+using static GameJobTests;
+
+[Collection("Player")]
+public class TienlenJobTests
+{
+	// T1-T7, T10, T13: the owner starts, both draw for the first turn, each gets 13 cards, Sort
+	// orders them by suit; the user leads a card the bot sees, a lower card on the bot's answer is
+	// refused by the client's own check, the user passes to the end, the money shown is what the
+	// server computed, the user is ready again, and leaves to the lobby.
+	[Fact]
+	public void TienlenHandPlaysToItsResult()
+	{
+		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			GameServer.Table table = GameServer.Tables.ById.Values.First();
+			// This seed's first card drawn is the higher, and the bot holds no 2.
+			table.Random = new System.Random(2);
+			PlayAsBot(bot, 1);
+			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
+			// The user taps the first card of the draw.
+			Until(() => Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>()).Count == 2);
+			Player.Wait(0.5f);
+			Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>())[0].OnBtn();
+			Until(() => bot.Got<TL.StartGameToC>() != null && User()._cardList.Count == 13 && Shown(TienlenUserAddUI.ButtonType.Sort));
+			Assert.Equal(13, bot.Got<TL.StartGameToC>().StartInfos.Single(s => s.SeatIndex == 1).Cards.Count);
+
+			Button(TienlenUserAddUI.ButtonType.Sort).OnTouch();
+			Assert.Equal(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)), User()._cardList);
+
+			// The user leads the lowest card.
+			Until(() => User().ForUserUI._bTurn);
+			CardUI lowest = Lowest();
+			lowest.OnBtn();
+			Player.Wait(0.2f);
+			Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
+			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Single() == lowest._data.GetServerData()));
+
+			// On the bot's higher card the next lowest cannot be thrown: Throw stays off and a tap sends nothing.
+			Until(() => User().ForUserUI._bTurn);
+			Lowest().OnBtn();
+			Player.Wait(0.2f);
+			TienlenUserButton pass = Button(TienlenUserAddUI.ButtonType.Pass);
+			Assert.False(Button(TienlenUserAddUI.ButtonType.Throw).gameObject.activeSelf);
+			Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
+			Assert.True(Shown(TienlenUserAddUI.ButtonType.Pass));
+			Button(TienlenUserAddUI.ButtonType.CancleSelect).OnTouch();
+			pass.OnTouch();
+			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count == 0));
+			Assert.Equal(12, User()._cardList.Count);
+
+			// The user passes on each card the bot leads, until the bot is out.
+			while (bot.Got<TL.GameResultToC>() == null)
+			{
+				Until(() => bot.Got<TL.GameResultToC>() != null || User().ForUserUI._bTurn && Shown(TienlenUserAddUI.ButtonType.Pass));
+				if (bot.Got<TL.GameResultToC>() == null)
+				{
+					Button(TienlenUserAddUI.ButtonType.Pass).OnTouch();
+					Player.Wait(0.2f);
+				}
+			}
+			long money = table.Seats[0].Money;
+			Assert.Equal(100000 + bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney, money);
+			Assert.True(money < 100000);
+			Until(() => User()._lbMoney.text == money.ToMoneyString());
+			Until(() => table.Ready.Contains(0));
+
+			Assert.Equal("", Player.Execute("call TienlenTableUIManager.OnBtnLeaveRoom"));
+			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");
+		});
+	}
+
+	/// <summary>
+	/// The bot draws the last card; leads its lowest card, answers a single with its highest if
+	/// that beats it, else passes.
+	/// </summary>
+	static void PlayAsBot(Bot bot, int seat)
+	{
+		List<CardData> hand = new List<CardData>();
+		List<CardData> stage = new List<CardData>();
+		bot.On<TL.SelectTurnCardToC>(draw => bot.Send(new TL.SelectCardToS { CardIndex = draw.SunCardInfos.Count - 1 }));
+		bot.On<TL.StartGameToC>(start =>
+		{
+			lock (hand)
+			{
+				hand.Clear();
+				hand.AddRange(CardData.ConvertCardList(start.StartInfos.Single(s => s.SeatIndex == seat).Cards));
+				hand.Sort(PKUtil.SortTienlenCard);
+			}
+		});
+		bot.On<TL.TurnResultToC>(result =>
+		{
+			lock (hand)
+			{
+				if (result.ThrowCards.Count > 0)
+				{
+					stage.Clear();
+					stage.AddRange(CardData.ConvertCardList(result.ThrowCards));
+					hand.RemoveAll(c => stage.Any(s => s.Equal(c)));
+				}
+				if (result.IsRoundEnd)
+				{
+					stage.Clear();
+				}
+			}
+		});
+		bot.On<TL.NoticeTurnToC>(turn =>
+		{
+			if (turn.TurnSeatIndex != seat)
+			{
+				return;
+			}
+			TL.ThrowCardToS request = new TL.ThrowCardToS();
+			lock (hand)
+			{
+				List<CardData> set = stage.Count == 0 ? Lead(hand) : new List<CardData> { hand.Last() };
+				if (stage.Count <= 1 && PKUtil.CheckCardTienLen(stage, set))
+				{
+					request.ThrowCards.Add(set.Select(c => c.GetServerData()));
+				}
+			}
+			bot.Send(request);
+		});
+	}
+
+	// A run from the lowest card if three or more follow on, else all cards of the lowest number.
+	static List<CardData> Lead(List<CardData> sorted)
+	{
+		List<CardData> run = new List<CardData> { sorted[0] };
+		foreach (CardData card in sorted)
+		{
+			if (card._number != CardNumber.CARD_2 && PKUtil.TienlenCardNumPower(card._number) == PKUtil.TienlenCardNumPower(run.Last()._number) + 1)
+			{
+				run.Add(card);
+			}
+		}
+		return run.Count >= 3 ? run : sorted.FindAll(c => c._number == sorted[0]._number);
+	}
+
+	static TienlenPlayerUI User()
+	{
+		return (TienlenPlayerUI)UnityEngine.Object.FindObjectOfType<TienlenPlayerManager>()._userUI;
+	}
+
+	static CardUI Lowest()
+	{
+		return User()._cardList.Where(c => !User().ForUserUI.IsSelectedCard(c)).OrderBy(c => c._data, Comparer<CardData>.Create(PKUtil.SortTienlenCard)).First();
+	}
+
+	// The user's button of that kind (what a tap on it reaches).
+	static TienlenUserButton Button(TienlenUserAddUI.ButtonType type)
+	{
+		return ((Dictionary<TienlenUserAddUI.ButtonType, TienlenUserButton>)typeof(TienlenUserAddUI).GetField("_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(User().ForUserUI))[type];
+	}
+
+	// Active and not greyed out.
+	static bool Shown(TienlenUserAddUI.ButtonType type)
+	{
+		return Button(type).gameObject.activeSelf && !Button(type)._backGround.spriteName.EndsWith("_disable");
+	}
+
+	// The draw's face-down cards, in the server's order.
+	static List<CardUI> Cards(TienlenBossDecideManager draw)
+	{
+		return (List<CardUI>)typeof(TienlenBossDecideManager).GetField("_cardList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(draw);
+	}
+}
