@@ -16,9 +16,29 @@ public static class GameScenes
 		Player.AddScene("TienlenVSScene", () =>
 		{
 			TienlenVSProcedureManager procedure = Tienlen<TienlenVSProcedureManager, TienlenVSTableUIManager, TienlenVSPlayerManager, TienlenVSPlayerUI, TienlenVSInputManager, TienlenVSEffectManager, TienlenVSMissionManager, TienlenVSBossDecideManager, TienlenVSCardEffectManager>(2);
-			procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
-			procedure.PenaltyManager._addMultiplePool = Pool<TienlenVSResultMultiple>();
-			Add<MascotManager>();
+			Transform[] seatAnchors = Anchors(procedure);
+			TienlenVSPenaltyManager penalty = procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
+			penalty._addMultiplePool = Pool<TienlenVSResultMultiple>();
+			penalty._loseParent = penalty._winParent = penalty._13penaltyPos = penalty._3spadePos = ((TienlenVSCardEffectManager)((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager)._catchedCardPos = seatAnchors;
+			penalty._winnerMoney = Child<RoomMoneyAnimation>(penalty);
+			penalty._winnerMoney._textPool = Pool<RoomMoneyText>();
+			// A mascot of each kind, its animation a short clip that plays once.
+			MascotManager mascots = Add<MascotManager>();
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			foreach (MascotManager.Type type in Enum.GetValues<MascotManager.Type>())
+			{
+				MascotAnimation mascot = Child<MascotAnimation>(mascots);
+				mascot._type = type;
+				Animation animation = Child<Animation>(prefabs.transform);
+				animation.clip = new AnimationClip { length = 0.5f, wrapMode = WrapMode.Once };
+				mascot._prefab = animation.gameObject;
+				typeof(MascotAnimation).GetField("_playerPos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mascot, seatAnchors);
+				mascots._mascotList.Add(mascot);
+			}
+			// The deal's and the mission's own mascots.
+			((TienlenVSPlayerManager)procedure.PlayerManagerInst)._mascot = mascots.GetMascot(MascotManager.Type.Sendcard);
+			((TienlenVSMissionManager)procedure.MissionManager)._mascot = mascots.GetMascot(MascotManager.Type.MissionStart);
 		});
 		Player.AddScene("XitoScene", () =>
 		{
@@ -106,7 +126,7 @@ public static class GameScenes
 		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = boss;
 		TienlenEffectManager effects = (TienlenEffectManager)procedure.EffectManagerInst;
 		// The per-seat effect anchors are the seat positions.
-		Transform[] seatAnchors = Array.ConvertAll(procedure.PlayerManagerInst._playerPosition, position => position.transform);
+		Transform[] seatAnchors = Anchors(procedure);
 		effects._playerPosProfile = effects._bombPosition = effects._bombMoneyParent = effects._jocboPosition = procedure.MissionManager._missionPosition = seatAnchors;
 		effects._bombMoneyPool = Pool<RoomMoneyAnimation>();
 		((RoomMoneyAnimation)effects._bombMoneyPool.pref)._textPool = Pool<RoomMoneyText>();
@@ -114,13 +134,19 @@ public static class GameScenes
 		effects._loseEffectPool = Pool<TienlenRankEffect>();
 		effects._rankEffectPool = Pool<TienlenRankEffect>();
 		C cards = Add<C>();
-		cards._cardUIPool = Pool<CardUI>();
+		cards._cardUIPool = CardPool();
 		cards._smallCardPool = Pool<SmallCard>();
 		Add<SmallCardManager>()._objectPool = Pool<SmallCard>();
+		Add<CameraShake>();
 		effects._cardEffectManager = cards;
 		TienlenNetworkManager network = Add<TienlenNetworkManager>();
 		network._procedure = network._tienlenProcedure = procedure;
 		return procedure;
+	}
+
+	static Transform[] Anchors(ProcedureManager procedure)
+	{
+		return Array.ConvertAll(procedure.PlayerManagerInst._playerPosition, position => position.transform);
 	}
 
 	static P Table<P, T, M, U, A, I, E>(int seats) where P : ProcedureManager where T : TableUIManager where M : PlayerManager where U : PlayerUI where A : UserAddUI where I : InputManager where E : EffectManager
@@ -143,7 +169,7 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
-		Add<CardManager>()._cardObjectPool = Pool<CardUI>();
+		Add<CardManager>()._cardObjectPool = CardPool();
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
@@ -176,6 +202,15 @@ public static class GameScenes
 		GameObject holder = new GameObject("Prefabs");
 		holder.SetActive(false);
 		return new RecycleMono.Manager { pref = Child<T>(holder.transform) };
+	}
+
+	// Cards with their flip clip.
+	static RecycleMono.Manager CardPool()
+	{
+		RecycleMono.Manager pool = Pool<CardUI>();
+		((CardUI)pool.pref)._animationFlip = Child<Animation>(pool.pref);
+		((CardUI)pool.pref)._animationFlip.clip = new AnimationClip { length = 0.3f };
+		return pool;
 	}
 
 	static T Child<T>(Component parent) where T : Component

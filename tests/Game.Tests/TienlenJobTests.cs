@@ -20,61 +20,91 @@ public class TienlenJobTests
 	{
 		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
 		{
-			GameServer.Table table = GameServer.Tables.ById.Values.First();
-			// This seed's first card drawn is the higher, and the bot holds no 2.
-			table.Random = new System.Random(2);
-			PlayAsBot(bot, 1);
-			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
-			// The user taps the first card of the draw.
-			Until(() => Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>()).Count == 2);
-			Player.Wait(0.5f);
-			Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>())[0].OnBtn();
-			Until(() => bot.Got<TL.StartGameToC>() != null && User()._cardList.Count == 13 && Shown(TienlenUserAddUI.ButtonType.Sort));
+			Deal(bot, "TienlenInputManager");
 			Assert.Equal(13, bot.Got<TL.StartGameToC>().StartInfos.Single(s => s.SeatIndex == 1).Cards.Count);
-
 			Button(TienlenUserAddUI.ButtonType.Sort).OnTouch();
 			Assert.Equal(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)), User()._cardList);
-
-			// The user leads the lowest card.
-			Until(() => User().ForUserUI._bTurn);
-			CardUI lowest = Lowest();
-			lowest.OnBtn();
-			Player.Wait(0.2f);
-			Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
-			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Single() == lowest._data.GetServerData()));
+			LeadLowest(bot);
 
 			// On the bot's higher card the next lowest cannot be thrown: Throw stays off and a tap sends nothing.
 			Until(() => User().ForUserUI._bTurn);
 			Lowest().OnBtn();
 			Player.Wait(0.2f);
-			TienlenUserButton pass = Button(TienlenUserAddUI.ButtonType.Pass);
 			Assert.False(Button(TienlenUserAddUI.ButtonType.Throw).gameObject.activeSelf);
 			Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
 			Assert.True(Shown(TienlenUserAddUI.ButtonType.Pass));
 			Button(TienlenUserAddUI.ButtonType.CancleSelect).OnTouch();
-			pass.OnTouch();
-			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count == 0));
+			PassToTheEnd(bot);
 			Assert.Equal(12, User()._cardList.Count);
-
-			// The user passes on each card the bot leads, until the bot is out.
-			while (bot.Got<TL.GameResultToC>() == null)
-			{
-				Until(() => bot.Got<TL.GameResultToC>() != null || User().ForUserUI._bTurn && Shown(TienlenUserAddUI.ButtonType.Pass));
-				if (bot.Got<TL.GameResultToC>() == null)
-				{
-					Button(TienlenUserAddUI.ButtonType.Pass).OnTouch();
-					Player.Wait(0.2f);
-				}
-			}
-			long money = table.Seats[0].Money;
+			long money = GameServer.Tables.ById.Values.First().Seats[0].Money;
 			Assert.Equal(100000 + bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney, money);
 			Assert.True(money < 100000);
 			Until(() => User()._lbMoney.text == money.ToMoneyString());
-			Until(() => table.Ready.Contains(0));
+			Until(() => GameServer.Tables.ById.Values.First().Ready.Contains(0));
 
 			Assert.Equal("", Player.Execute("call TienlenTableUIManager.OnBtnLeaveRoom"));
 			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");
 		});
+	}
+
+	// V1-V6, V8: a 1-vs-1 table from its own lobby plays the same hand; the loser's money is the
+	// seed times the multipliers the client compounds (12 cards left, two 2s at x2 each).
+	[Fact]
+	public void TienlenVSResultShowsThePenaltyMultiplier()
+	{
+		Run("TienlenVS", "TIENLEN_1_1:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 3 0 2 \"\" 0 False True", bot =>
+		{
+			Deal(bot, "TienlenVSInputManager");
+			LeadLowest(bot);
+			PassToTheEnd(bot);
+			long change = bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney;
+			Assert.Equal(-48000, change);
+			TienlenVSPenaltyManager penalty = UnityEngine.Object.FindObjectOfType<TienlenVSPenaltyManager>();
+			Until(() => penalty._lbMultiple.text == "48");
+			Assert.Equal(PKUtil.ToCommaString(change), penalty._lbLoserMoney.text);
+			Until(() => User()._lbMoney.text == (100000 + change).ToMoneyString());
+		});
+	}
+
+	/// <summary>
+	/// Seeds the deal, has the bot play, the owner starts, the user taps the first card of the
+	/// draw, and each gets 13 cards. With this seed the user's draw is the higher, and the bot
+	/// holds no 2.
+	/// </summary>
+	static void Deal(Bot bot, string input)
+	{
+		GameServer.Tables.ById.Values.First().Random = new System.Random(2);
+		PlayAsBot(bot, 1);
+		Until(() => Player.Execute("call " + input + ".OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
+		Until(() => Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>()).Count == 2);
+		Player.Wait(0.5f);
+		Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>())[0].OnBtn();
+		Until(() => bot.Got<TL.StartGameToC>() != null && User()._cardList.Count == 13 && Shown(TienlenUserAddUI.ButtonType.Sort));
+	}
+
+	// The user leads with the lowest card, and the bot sees it.
+	static void LeadLowest(Bot bot)
+	{
+		Until(() => User().ForUserUI._bTurn);
+		CardUI lowest = Lowest();
+		lowest.OnBtn();
+		Player.Wait(0.2f);
+		Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
+		Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Single() == lowest._data.GetServerData()));
+	}
+
+	// The user passes on each set the bot plays, until the bot is out.
+	static void PassToTheEnd(Bot bot)
+	{
+		while (bot.Got<TL.GameResultToC>() == null)
+		{
+			Until(() => bot.Got<TL.GameResultToC>() != null || User().ForUserUI._bTurn && Shown(TienlenUserAddUI.ButtonType.Pass));
+			if (bot.Got<TL.GameResultToC>() == null)
+			{
+				Button(TienlenUserAddUI.ButtonType.Pass).OnTouch();
+				Player.Wait(0.2f);
+			}
+		}
 	}
 
 	/// <summary>
