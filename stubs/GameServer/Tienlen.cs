@@ -96,7 +96,8 @@ namespace GameServer
 			table.Hand = hand;
 			if (table.HandNo == 1)
 			{
-				hand.DrawCards = table.Shuffle(52).Take(table.InHand.Count).ToList();
+				// Ten face down, as the client lays out ten slots.
+				hand.DrawCards = table.Shuffle(52).Take(10).ToList();
 				SelectTurnCardToC draw = new SelectTurnCardToC { MaxSelectTimerCount = 10, TimerCount = 0 };
 				draw.SeatIndexes.Add(table.InHand);
 				for (int i = 0; i < hand.DrawCards.Count; i++)

@@ -35,8 +35,8 @@ public class GameJobTests
 			});
 			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
 			Until(() => bot.Got<TL.SelectTurnCardToC>() != null);
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call TienlenBossDecideManager.DefaultSelectCard"));
+			// Once the ten cards are laid out.
+			Until(() => Player.Execute("call TienlenBossDecideManager.DefaultSelectCard") == "");
 			Until(() => bot.Got<TL.StartGameToC>() != null);
 			// The user taps the auto-play toggle.
 			Assert.Equal("", Player.Execute("call ButtonAutoPlay.OnClick"));
@@ -194,9 +194,9 @@ public class GameJobTests
 		readonly List<Packet> _got = new List<Packet>();
 		readonly Dictionary<string, Action<Packet>> _answers = new Dictionary<string, Action<Packet>>();
 
-		public Bot(GameServer.Server server, string channel)
+		public Bot(GameServer.Server server, string channel, string device = "bot")
 		{
-			User = server.Users.Guest("bot");
+			User = server.Users.Guest(device);
 			_client = new TcpClient(server.Host, server.GamePort);
 			new Thread(Read) { IsBackground = true }.Start();
 			Write(new Frame(SessionCommands.Authenticate.ToString(), "bot", User.UserId, User.Token).With(new Payload()));

@@ -20,7 +20,8 @@ public class TienlenJobTests
 	{
 		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
 		{
-			Deal(bot, "TienlenInputManager");
+			PlayAsBot(bot, 1);
+			Deal(bot, "TienlenInputManager", 7);
 			Assert.Equal(13, bot.Got<TL.StartGameToC>().StartInfos.Single(s => s.SeatIndex == 1).Cards.Count);
 			Button(TienlenUserAddUI.ButtonType.Sort).OnTouch();
 			Assert.Equal(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)), User()._cardList);
@@ -54,7 +55,8 @@ public class TienlenJobTests
 	{
 		Run("TienlenVS", "TIENLEN_1_1:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 3 0 2 \"\" 0 False True", bot =>
 		{
-			Deal(bot, "TienlenVSInputManager");
+			PlayAsBot(bot, 1);
+			Deal(bot, "TienlenVSInputManager", 7);
 			LeadLowest(bot);
 			PassToTheEnd(bot);
 			long change = bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney;
@@ -66,17 +68,44 @@ public class TienlenJobTests
 		});
 	}
 
-	/// <summary>
-	/// Seeds the deal, has the bot play, the owner starts, the user taps the first card of the
-	/// draw, and each gets 13 cards. With this seed the user's draw is the higher, and the bot
-	/// holds no 2.
-	/// </summary>
-	static void Deal(Bot bot, string input)
+	// T8: at a table of three the user passes holding four pairs in a row; Reserve comes on, and
+	// its tap brings the user back into the round with the turn.
+	[Fact]
+	public void TienlenPassedUserResumesWithFourPairs()
 	{
-		GameServer.Tables.ById.Values.First().Random = new System.Random(2);
-		PlayAsBot(bot, 1);
+		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			using Bot third = new Bot(bot.User.Session.Server, "TIENLEN:FreeAll", "third");
+			third.Join(GameServer.Tables.ById.Keys.First());
+			Until(() => UnityEngine.Object.FindObjectsOfType<TienlenPlayerUI>().Count(seat => !string.IsNullOrEmpty(seat._nickName)) == 3);
+			// The second seat draws but holds its turns; the third leads.
+			PlayAsBot(bot, 1);
+			bot.On<TL.NoticeTurnToC>(turn => { });
+			PlayAsBot(third, 2);
+			// This seed deals the user 4, 5, 6 and 7 in pairs, and the third seat draws the highest.
+			Deal(bot, "TienlenInputManager", 47);
+			Until(() => User().ForUserUI._bTurn && Shown(TienlenUserAddUI.ButtonType.Pass));
+			Assert.False(Shown(TienlenUserAddUI.ButtonType.Reserve));
+			Button(TienlenUserAddUI.ButtonType.Pass).OnTouch();
+			Until(() => Shown(TienlenUserAddUI.ButtonType.Reserve));
+			Button(TienlenUserAddUI.ButtonType.Reserve).OnTouch();
+			Until(() => bot.Got<TL.ResumedGameToC>() != null);
+			Assert.Equal(TL.ResumedGameToC.Types.eRetCode.RetOk, bot.Got<TL.ResumedGameToC>().RetCode);
+			Until(() => User().ForUserUI._bTurn);
+			Assert.False(Shown(TienlenUserAddUI.ButtonType.Reserve));
+		});
+	}
+
+	/// <summary>
+	/// Seeds the deal, the owner starts, the user taps the first card of the draw, and each gets
+	/// 13 cards. With seed 7 at a table of two the user's draw is the higher, and the bot holds
+	/// no 2.
+	/// </summary>
+	static void Deal(Bot bot, string input, int seed)
+	{
+		GameServer.Tables.ById.Values.First().Random = new System.Random(seed);
 		Until(() => Player.Execute("call " + input + ".OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
-		Until(() => Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>()).Count == 2);
+		Until(() => Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>()).Count == bot.Got<TL.SelectTurnCardToC>().SunCardInfos.Count);
 		Player.Wait(0.5f);
 		Cards(UnityEngine.Object.FindObjectOfType<TienlenBossDecideManager>())[0].OnBtn();
 		Until(() => bot.Got<TL.StartGameToC>() != null && User()._cardList.Count == 13 && Shown(TienlenUserAddUI.ButtonType.Sort));
@@ -108,14 +137,14 @@ public class TienlenJobTests
 	}
 
 	/// <summary>
-	/// The bot draws the last card; leads its lowest card, answers a single with its highest if
+	/// The bot draws the card as far from the last as its seat; leads its lowest card, answers a single with its highest if
 	/// that beats it, else passes.
 	/// </summary>
 	static void PlayAsBot(Bot bot, int seat)
 	{
 		List<CardData> hand = new List<CardData>();
 		List<CardData> stage = new List<CardData>();
-		bot.On<TL.SelectTurnCardToC>(draw => bot.Send(new TL.SelectCardToS { CardIndex = draw.SunCardInfos.Count - 1 }));
+		bot.On<TL.SelectTurnCardToC>(draw => bot.Send(new TL.SelectCardToS { CardIndex = draw.SunCardInfos.Count - seat }));
 		bot.On<TL.StartGameToC>(start =>
 		{
 			lock (hand)
