@@ -33,7 +33,6 @@ public static class GameScenes
 				Animation animation = Child<Animation>(prefabs.transform);
 				animation.clip = new AnimationClip { length = 0.5f, wrapMode = WrapMode.Once };
 				mascot._prefab = animation.gameObject;
-				typeof(MascotAnimation).GetField("_playerPos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mascot, seatAnchors);
 				mascots._mascotList.Add(mascot);
 			}
 			// The deal's and the mission's own mascots.
