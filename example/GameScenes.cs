@@ -23,11 +23,24 @@ public static class GameScenes
 		Player.AddScene("XitoScene", () =>
 		{
 			XitoProcedureManager procedure = Table<XitoProcedureManager, XitoTableUIManager, XitoPlayerManager, XitoPlayerUI, XitoUserAddUI, XitoInputManager, XitoEffectManager>(5);
-			foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+			// The others' seats have no user part: the prefab's reference is missing, which reads as null (XitoPlayerManager.StartOpenCard).
+			UnityEngine.Object.DestroyImmediate(procedure.PlayerManagerInst._playerPref._forUserUI);
+			foreach (XitoPlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
 			{
-				((XitoPlayerUI)seat)._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+				seat._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+				// the result's money change is drawn from a pool of characters
+				seat._result = Child<XitoPlayerUIResultInfo>(seat);
+				seat._result._moneyAnimation = Child<RoomMoneyAnimation>(seat._result);
+				seat._result._moneyAnimation._textPool = Pool<RoomMoneyText>();
 			}
-			Add<ChipManager>()._objectPool = Pool<ChipUI>();
+			ChipManager chips = Add<ChipManager>();
+			chips._objectPool = Pool<ChipUI>();
+			// where each seat's chips fly from, by client seat
+			for (int i = 0; i < 5; i++)
+			{
+				chips._chipPlayerPos.Add(Place(chips, "_chipPlayerPos" + i));
+			}
+			XitoPopups();
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
 		});
@@ -85,6 +98,29 @@ public static class GameScenes
 	}
 
 	/// <summary>
+	/// The Xito popups' prefabs: the open-card choice lays out two cards (three with a discard) or
+	/// up to four, and each row of the hand-rank help starts with one card it copies.
+	/// </summary>
+	static void XitoPopups()
+	{
+		PopupSelectCard select = Resources.Load<PopupSelectCard>("PopupSelectCard");
+		for (int i = select._cardPos2.Count; i < 3; i++)
+		{
+			select._cardPos2.Add(Place(select, "_cardPos2_" + i));
+		}
+		for (int i = select._cardPos3.Count; i < 4; i++)
+		{
+			select._cardPos3.Add(Place(select, "_cardPos3_" + i));
+		}
+		PopupXitoHelp help = Resources.Load<PopupXitoHelp>("PopupXitoHelp");
+		if (null == help._itemPrefab)
+		{
+			help._itemPrefab = Child<PopupXitoHelp_Item>(help);
+			help._itemPrefab._cardList = new List<CardUI> { Child<CardUI>(help._itemPrefab) };
+		}
+	}
+
+	/// <summary>
 	/// Tienlen or 1-vs-1 (the VS classes subclass the Tienlen ones).
 	/// </summary>
 	static P Tienlen<P, T, M, U, I, E, Mi, B, C>(int seats) where P : TienlenProcedureManager where T : TableUIManager where M : TienlenPlayerManager where U : TienlenPlayerUI where I : InputManager where E : TienlenEffectManager where Mi : TienlenMissionManager where B : TienlenBossDecideManager where C : TienlenCardEffectManager
@@ -134,12 +170,21 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
-		Add<CardManager>()._cardObjectPool = Pool<CardUI>();
+		CardManager cards = Add<CardManager>();
+		cards._cardObjectPool = Pool<CardUI>();
+		// A card turns over with its flip clip, whose events show the face at half and end it.
+		CardUI card = (CardUI)cards._cardObjectPool.pref;
+		card._animationFlip = card.gameObject.AddComponent<Animation>();
+		card._animationFlip.clip = new AnimationClip { length = 0.3f };
+		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieHalf", time = 0.15f });
+		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieEnd", time = 0.3f });
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
 		procedure.InputManagerInst = Add<I>();
 		procedure.EffectManagerInst = Add<E>();
+		// the effects over each seat's profile
+		procedure.EffectManagerInst._playerPosProfile = Array.ConvertAll(players._playerPosition, position => position.transform);
 		procedure.BubbleManagerInst = Add<BubbleManager>();
 		return procedure;
 	}
@@ -174,6 +219,14 @@ public static class GameScenes
 		T child = Add<T>();
 		child.transform.SetParent(parent.transform, false);
 		return child;
+	}
+
+	// An empty place under the object.
+	static Transform Place(Component parent, string name)
+	{
+		Transform place = new GameObject(name).transform;
+		place.SetParent(parent.transform, false);
+		return place;
 	}
 
 	/// <summary>

@@ -7,15 +7,18 @@ public static partial class PKUtil
 {
     #region Clone
     /// <summary>
-    /// A copy of the prefab under parent, at the parent's origin with unit scale.
+    /// A copy of the prefab under parent, at the parent's origin with unit scale; without a parent,
+    /// beside the prefab where it stands (a template in place).
     /// </summary>
     public static T Clone<T>(this T prefab, Transform parent = null) where T : Component
     {
-        return Clone<T>(prefab.gameObject, parent);
+        return Clone<T>((Component)prefab, parent);
     }
 
     public static T Clone<T>(this Component prefab, Transform parent = null) where T : Component
     {
+        if (null == parent)
+            return Object.Instantiate(prefab.gameObject, prefab.transform.parent).GetComponent<T>();
         return Clone<T>(prefab.gameObject, parent);
     }
 

@@ -199,16 +199,27 @@ namespace GameServer
 				foreach (int receiver in table.InHand)
 				{
 					OpenCardResultToC result = new OpenCardResultToC { BossSeatIndex = table.Boss, HandstrengthInfo = Strength(hand.Cards[receiver]), DiscardedCard = hand.Discard.GetValueOrDefault(receiver, -1) };
-					table.InHand.ForEach(s => result.OpenCardInfos.Add(new PairOfIndexAndCard { SeatIndex = s, CardNum = hand.Opened[s] }));
+					table.InHand.ForEach(s => result.OpenCardInfos.Add(Shown(hand, s, receiver)));
 					result.Cards.Add(hand.Cards[receiver]);
 					table.PushTo(receiver, result);
 				}
 				OpenCardResultToC watch = new OpenCardResultToC { BossSeatIndex = table.Boss, DiscardedCard = -1 };
-				table.InHand.ForEach(s => watch.OpenCardInfos.Add(new PairOfIndexAndCard { SeatIndex = s, CardNum = hand.Opened[s] }));
+				table.InHand.ForEach(s => watch.OpenCardInfos.Add(Shown(hand, s, -1)));
 				table.Viewers.ForEach(v => v.Session?.Push(watch));
 				StartRound(table, hand);
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// A seat's cards as the receiver sees them: all of its own; of the others the opened one
+		/// (first) and the rest face down (-1).
+		/// </summary>
+		static PairOfIndexAndCard Shown(Hand hand, int seat, int receiver)
+		{
+			PairOfIndexAndCard shown = new PairOfIndexAndCard { SeatIndex = seat, CardNum = hand.Opened[seat] };
+			shown.Cards.Add(hand.Cards[seat].Select((card, i) => seat == receiver || i == 0 ? card : -1));
+			return shown;
 		}
 
 		static int BestShown(Table table, Hand hand)

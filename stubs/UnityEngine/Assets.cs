@@ -80,8 +80,17 @@ namespace UnityEngine
 
 	public class AnimationClip : Object
 	{
+		internal readonly List<AnimationEvent> eventList = new List<AnimationEvent>();
 		public float length { get; set; }
 		public WrapMode wrapMode { get; set; }
+		public void AddEvent(AnimationEvent evt) { eventList.Add(evt); }
+	}
+
+	// a message the clip sends to the scripts of its object at a time of the clip
+	public class AnimationEvent
+	{
+		public string functionName { get; set; }
+		public float time { get; set; }
 	}
 
 	public class TextAsset : Object

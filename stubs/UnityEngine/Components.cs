@@ -85,7 +85,7 @@ namespace UnityEngine
 		public float time { get; set; }
 	}
 
-	// A clip "plays" for its length in simulated time
+	// A clip "plays" for its length in simulated time, sending its events on the way
 	public class Animation : Behaviour
 	{
 		readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
@@ -97,9 +97,13 @@ namespace UnityEngine
 		public bool Play(string animation)
 		{
 			endsAt = Time.time + (clip != null ? clip.length : 0f);
+			// the clip's events, due at their times
+			foreach (var e in clip != null ? clip.eventList : new List<AnimationEvent>())
+				foreach (var mb in GetComponents<MonoBehaviour>())
+					Runtime.invokes.Add(new Runtime.Invocation { owner = mb, method = e.functionName, due = Time.time + e.time, repeat = -1f, clip = this });
 			return true;
 		}
-		public void Stop() { endsAt = -1f; }
+		public void Stop() { endsAt = -1f; Runtime.invokes.RemoveAll(i => i.clip == this); }
 		public void Rewind() { foreach (var s in states.Values) s.time = 0f; }
 	}
 

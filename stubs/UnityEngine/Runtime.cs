@@ -12,7 +12,7 @@ namespace UnityEngine
 	internal static class Runtime
 	{
 		internal const string DontDestroyScene = "DontDestroyOnLoad";
-		internal class Invocation { public MonoBehaviour owner; public string method; public float due; public float repeat; }
+		internal class Invocation { public MonoBehaviour owner; public string method; public float due; public float repeat; public Animation clip; }
 
 		static readonly List<GameObject> objects = new List<GameObject>();
 		static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();

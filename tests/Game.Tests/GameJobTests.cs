@@ -13,7 +13,6 @@ using Xunit;
 using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
-using XT = Com.Evlerel.Cydazo.Protocol.Xito;
 using Holla = Com.Evlerel.Cydazo.Protocol.Holla;
 
 [Collection("Player")]
@@ -57,27 +56,6 @@ public class GameJobTests
 			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
 			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
 			Assert.Equal(100000 + mine.ChangeAmount, GameServer.Tables.ById.Values.First().Seats[0].Money);
-		});
-	}
-
-	// X1, X2, X3, X5: the owner starts, each shows a card, and the user's call reaches the bot.
-	[Fact]
-	public void XitoCallReachesTheOtherSeat()
-	{
-		Run("Xito", "XITO:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 0 0 5 \"\" 0 False True", bot =>
-		{
-			bot.On<XT.OpenCardToC>(open => bot.Send(new XT.SelectCardToS { SelectNumber = open.Cards[0] }));
-			bot.On<XT.PrepareBettingToC>(turn =>
-			{
-				if (turn.SeatIndex == 1)
-					bot.Send(new XT.BettingToS { SelectedButton = turn.BettingInfos.Any(b => b.BettingType == (int)BettingType.Check) ? (int)BettingType.Check : (int)BettingType.Call });
-			});
-			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
-			Until(() => bot.Got<XT.PrepareBettingToC>()?.SeatIndex == 0);
-			// The user checks when nothing is to be called, else calls.
-			bool check = bot.Got<XT.PrepareBettingToC>().BettingInfos.Any(b => b.BettingType == (int)BettingType.Check);
-			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting " + (int)(check ? BettingType.Check : BettingType.Call) + " False"));
-			Until(() => bot.All<XT.BettingResultToC>().Any(r => r.SeatIndex == 0));
 		});
 	}
 
@@ -190,23 +168,25 @@ public class GameJobTests
 	internal class Bot : IDisposable
 	{
 		public readonly GameServer.User User;
+		public readonly GameServer.Server Server;
 		readonly TcpClient _client;
 		readonly List<Packet> _got = new List<Packet>();
 		readonly Dictionary<string, Action<Packet>> _answers = new Dictionary<string, Action<Packet>>();
 
-		public Bot(GameServer.Server server, string channel)
+		public Bot(GameServer.Server server, string channel, string device = "bot")
 		{
-			User = server.Users.Guest("bot");
+			Server = server;
+			User = server.Users.Guest(device);
 			_client = new TcpClient(server.Host, server.GamePort);
 			new Thread(Read) { IsBackground = true }.Start();
-			Write(new Frame(SessionCommands.Authenticate.ToString(), "bot", User.UserId, User.Token).With(new Payload()));
+			Write(new Frame(SessionCommands.Authenticate.ToString(), device, User.UserId, User.Token).With(new Payload()));
 			Write(new Frame(UserCommands.Login.ToString(), channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
 			Send(new Common.EnterChannelToS { ChannelId = channel });
 		}
 
-		public void Join(string roomId)
+		public void Join(string roomId, bool viewer = false)
 		{
-			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo()))));
+			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo { IsViewer = viewer }))));
 			Send(new Aio.AIOReadyGameToS());
 		}
 

@@ -10,6 +10,8 @@ public class UiTests
 	// The scene's PopupUtil with the message template, as AddResourceManager hands it over
 	static void LoadPopupScene()
 	{
+		// no popup left over from an earlier test
+		Player.Reset();
 		Player.RealTime = false;
 		// the string table of the project's Resources folder
 		Resources.Load<LocalizingString>("StringData");
