@@ -40,7 +40,6 @@ public static class GameScenes
 			{
 				chips._chipPlayerPos.Add(Place(chips, "_chipPlayerPos" + i));
 			}
-			XitoPopups();
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
 		});
@@ -95,29 +94,6 @@ public static class GameScenes
 			Add<RummyAnimationsManager>();
 			Add<ChatManagerUGUI>();
 		});
-	}
-
-	/// <summary>
-	/// The Xito popups' prefabs: the open-card choice lays out two cards (three with a discard) or
-	/// up to four, and each row of the hand-rank help starts with one card it copies.
-	/// </summary>
-	static void XitoPopups()
-	{
-		PopupSelectCard select = Resources.Load<PopupSelectCard>("PopupSelectCard");
-		for (int i = select._cardPos2.Count; i < 3; i++)
-		{
-			select._cardPos2.Add(Place(select, "_cardPos2_" + i));
-		}
-		for (int i = select._cardPos3.Count; i < 4; i++)
-		{
-			select._cardPos3.Add(Place(select, "_cardPos3_" + i));
-		}
-		PopupXitoHelp help = Resources.Load<PopupXitoHelp>("PopupXitoHelp");
-		if (null == help._itemPrefab)
-		{
-			help._itemPrefab = Child<PopupXitoHelp_Item>(help);
-			help._itemPrefab._cardList = new List<CardUI> { Child<CardUI>(help._itemPrefab) };
-		}
 	}
 
 	/// <summary>

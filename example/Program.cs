@@ -56,6 +56,7 @@ public static class Example
 				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
 					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
 			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
+			GameParts.Popups(popupUtil);
 			// what the player-info and friend popups carry besides their script
 			Resources.Load<PopupPlayerInfo>("PopupPlayerInfo").gameObject.AddComponent<PlayerInfoNetworkReceiver>();
 			PopupFriend friend = Resources.Load<PopupFriend>("PopupFriend");
@@ -107,6 +108,7 @@ public static class Example
 			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
 			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");
 			lobby.roomListUI.infiniteList.itemPrefab = Resources.Load<LobbyRoomListItem>("LobbyRoomListItem").transform;
+			GameParts.Lobby(lobby);
 		});
 		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");

@@ -164,17 +164,16 @@ public class PopupTaiXiu : SELRATRA.PopupBase
     }
 
     /// <summary>
-    /// The latest rounds, newest last; the newest one is marked.
+    /// The latest rounds (the reply lists the newest first), shown with the newest last and marked.
     /// </summary>
     public void ShowTableGameHistory(GameHistoryRes reply)
     {
-        int count = reply.HistoryGame.Count;
+        int count = Mathf.Min(reply.HistoryGame.Count, _historyItems.Count);
         for (int i = 0; i < _historyItems.Count; i++)
         {
-            int index = count - _historyItems.Count + i;
-            _historyItems[i].gameObject.SetActive(0 <= index);
-            if (0 <= index)
-                _historyItems[i].SetData(reply.HistoryGame[index], index == count - 1, true);
+            _historyItems[i].gameObject.SetActive(i < count);
+            if (i < count)
+                _historyItems[i].SetData(reply.HistoryGame[count - 1 - i], i == count - 1, true);
         }
     }
 
@@ -214,9 +213,17 @@ public class PopupTaiXiu : SELRATRA.PopupBase
         _userBettingList.SetInfo(list);
     }
 
+    /// <summary>
+    /// The round's bet after a raise or a lowering (PlusToRes/MinusToRes), on the side taken.
+    /// </summary>
     public void ShowDelta(long delta)
     {
-        _lbDelta.text = delta.ToString();
+        _lbDelta.text = delta.ToMoneyString();
+        if (0 < _myBetOver)
+            _myBetOver = delta;
+        else if (0 < _myBetUnder)
+            _myBetUnder = delta;
+        ShowMyBet();
     }
 
     public void ShowTableRanking(TopRankToC reply)
@@ -257,6 +264,16 @@ public class PopupTaiXiu : SELRATRA.PopupBase
     public void OnBtnBetUnder()
     {
         TaiXiuNetworkReceiver.Instance.ReqMyBettingToS(Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under, Stake);
+    }
+
+    public void OnBtnPlus()
+    {
+        TaiXiuNetworkReceiver.Instance.ReqPlusToS();
+    }
+
+    public void OnBtnMinus()
+    {
+        TaiXiuNetworkReceiver.Instance.ReqMinusToS();
     }
 
     public void OnBtnMyHistory()

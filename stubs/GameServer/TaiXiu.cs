@@ -20,6 +20,8 @@ namespace GameServer
 		public const int Reveal = 300;
 		// What one stake raise or lowering moves.
 		public const long Step = 1000;
+		// Game numbers run above the win-streak lengths that the bet history puts in the same field.
+		public const long FirstGame = 1000;
 
 		class Bet
 		{
@@ -122,7 +124,7 @@ namespace GameServer
 			{
 				if (!_services.TryGetValue((server, id), out Service service))
 				{
-					_services[(server, id)] = service = new Service { Id = id, GameNo = 1, Random = new Random(Seed + (int)id), Ends = DateTime.UtcNow.AddSeconds(BetSeconds) };
+					_services[(server, id)] = service = new Service { Id = id, GameNo = FirstGame, Random = new Random(Seed + (int)id), Ends = DateTime.UtcNow.AddSeconds(BetSeconds) };
 					new Thread(() => Run(service)) { IsBackground = true }.Start();
 				}
 				return service;
@@ -207,7 +209,7 @@ namespace GameServer
 			{
 				if (bet == null)
 				{
-					service.Bets.Add(bet = new Bet { User = user, Choose = choose, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+					service.Bets.Add(bet = new Bet { User = user, Choose = choose, Time = DateTimeOffset.UtcNow.ToUnixTimeSeconds() });
 				}
 				bet.Money += money;
 				user.Money -= money;

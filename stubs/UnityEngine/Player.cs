@@ -93,6 +93,9 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			Runtime.Reset();
+			// the earlier test's objects and its unloaded copy of the scripts go now, not when memory runs short
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 			HasQuit = false;
 			foreach (var scripts in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a != typeof(Player).Assembly && a.GetTypes().Any(t => t.IsSubclassOf(typeof(MonoBehaviour)))).ToArray())
 				ResetStatics(scripts);

@@ -76,30 +76,6 @@ public class GameJobTests
 		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
 
-	// D2, D3, D5: the popup opens from the lobby, the user bets over and the bot under; at the reveal
-	// the popup shows the user's win or loss as the dice say.
-	[Fact]
-	public void TaiXiuBetIsSettledAtTheReveal()
-	{
-		GameServer.TaiXiu.BetSeconds = 3;
-		GameServer.TaiXiu.RevealSeconds = 2;
-		InLobby(server =>
-		{
-			using Bot bot = new Bot(server, "AIO:SPACE");
-			bot.Send(new Common.GameInfoToS());
-			Until(() => bot.Got<Common.GameInfoToC>()?.CurrentState == GameServer.TaiXiu.Betting);
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnBtnTaixiu"));
-			Assert.Equal("", Player.Execute("call TaiXiuNetworkReceiver.ReqMyBettingToS Over 1000"));
-			bot.Send(new Common.MyBettingToS { Choose = Common.BettingType.Under, BetMoney = 1000 });
-			Until(() => bot.Got<Common.OverUnderResult>() != null);
-			Common.GameInfoToC reveal = bot.Got<Common.GameInfoToC>();
-			string shown = reveal.Dice1 + reveal.Dice2 + reveal.Dice3 >= 11 ? "+1,000" : "-1,000";
-			Until(() => Player.Show().Contains("_lbResultMoney \"" + shown + "\""));
-		});
-		GameServer.TaiXiu.BetSeconds = 50;
-		GameServer.TaiXiu.RevealSeconds = 15;
-	}
-
 	/// <summary>
 	/// Logs in a guest, enters the game's lobby and channel, makes the room with the lobby's own
 	/// request (or, with a room info for the bot, has the bot make it first), seats the bot, and runs

@@ -51,6 +51,8 @@ public class XitoJobTests
 			Assert.Equal("", Player.Execute("click _btnHalf"));
 			Until(() => bot.All<XT.BettingResultToC>().Any(bet => bet.SeatIndex == 1 && bet.BettingType == (int)BettingType.Call));
 			Until(() => bot.Got<XT.DealCardToC>() != null && viewer.Got<XT.DealCardToC>() != null);
+			XitoPlayerUI userSeat = Object.FindObjectsOfType<XitoPlayerUI>().Single(seat => seat._serverIndex == 0);
+			Until(() => userSeat._cardList.Count == 3 && botSeat._cardList.Count == 3);
 			Assert.Null(viewer.Got<XT.DealCardToC>().HandstrengthInfo);
 			Until(() => bot.Got<XT.GameResultToC>() != null || buttons._btnCheck.state == GameButton.State.Normal);
 			if (bot.Got<XT.GameResultToC>() == null)

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+/// <summary>
+/// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
+/// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
+/// lists, win streak and mini chat line, the Tai Xiu mini chat popup, and the lobby's Tai Xiu
+/// widget.
+/// </summary>
+public static class GameParts
+{
+	public static void Popups(PopupUtil popups)
+	{
+		// the open-card choice lays out two cards (three with a discard) or up to four
+		PopupSelectCard select = Resources.Load<PopupSelectCard>("PopupSelectCard");
+		select._cardPos2 = Parts<Transform>(select, "_cardPos2_", 3);
+		select._cardPos3 = Parts<Transform>(select, "_cardPos3_", 4);
+		// each row of the hand-rank help starts with one card it copies
+		PopupXitoHelp help = Resources.Load<PopupXitoHelp>("PopupXitoHelp");
+		help._itemPrefab = Part<PopupXitoHelp_Item>(help, "_itemPrefab");
+		help._itemPrefab._cardList = Parts<CardUI>(help._itemPrefab, "card", 1);
+
+		PopupTaiXiu taiXiu = Resources.Load<PopupTaiXiu>("PopupTaiXiu");
+		taiXiu._dices = Dice(taiXiu);
+		taiXiu._historyItems = Parts<TaiXiuHistoryItem>(taiXiu, "history", 10);
+		taiXiu._rankingItems = Parts<TaiXiuRankingItem>(taiXiu, "ranking", 10);
+		taiXiu._myBetList = Part<TaiXiuMyBetListUI>(taiXiu, "_myBetList");
+		taiXiu._myBetList.infiniteList = Rows<TaiXiuMyBetListItem>(taiXiu._myBetList);
+		taiXiu._userBettingList = Part<TaiXiuUserBettingListUI>(taiXiu, "_userBettingList");
+		taiXiu._userBettingList.infiniteList = Rows<TaiXiuUserBettingItem>(taiXiu._userBettingList);
+		Part<TaiXiuWinStreakObject>(taiXiu, "winStreak").myBetListUI = taiXiu._myBetList;
+		Part<TaiXiuChatManager>(taiXiu, "chat");
+		// the mini chat: the chat popup in its Tai Xiu kind
+		PopupChatting chat = Resources.Load<PopupChatting>("PopupChattingTaiXiu");
+		typeof(PopupChatting).GetField("m_chattingType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(chat, ChattingType.TAIXIU);
+		popups.AddPopup(chat);
+	}
+
+	/// <summary>
+	/// The Tai Xiu widget with its three dice and the money change (amount, then sign).
+	/// </summary>
+	public static void Lobby(Component lobby)
+	{
+		TaiXiuObject widget = Live<TaiXiuObject>(lobby, "TaiXiuObject");
+		widget.dices = new List<Dices>();
+		for (int i = 0; i < 3; i++)
+		{
+			widget.dices.Add(Live<UISprite>(widget, "dice" + i).gameObject.AddComponent<Dices>());
+		}
+		widget.changeMoneyEffect = Live<Transform>(widget, "changeMoneyEffect").gameObject;
+		Live<UILabel>(widget.changeMoneyEffect.transform, "amount");
+		Live<UILabel>(widget.changeMoneyEffect.transform, "sign");
+	}
+
+	static T Live<T>(Component parent, string name) where T : Component
+	{
+		T part = new GameObject(name).AddComponent<T>();
+		part.transform.SetParent(parent.transform, false);
+		return part;
+	}
+
+	static List<Dices> Dice(Component prefab)
+	{
+		List<Dices> dice = Parts<Dices>(prefab, "dice", 3);
+		// a die shows its face on its own sprite
+		dice.ForEach(die => Part<UISprite>(prefab, die.name));
+		return dice;
+	}
+
+	static InfiniteListPopulator Rows<TItem>(Component list) where TItem : Component
+	{
+		InfiniteListPopulator rows = Part<InfiniteListPopulator>(list, "infiniteList");
+		rows.itemPrefab = Resources.Load<TItem>(typeof(TItem).Name).transform;
+		return rows;
+	}
+
+	static List<T> Parts<T>(Component prefab, string name, int count) where T : Component
+	{
+		List<T> parts = new List<T>();
+		for (int i = 0; i < count; i++)
+		{
+			parts.Add(Part<T>(prefab, name + i));
+		}
+		return parts;
+	}
+
+	/// <summary>
+	/// A part of a prefab, named after its field: a prefab object itself (the same one each time),
+	/// not a live one.
+	/// </summary>
+	static T Part<T>(Component prefab, string name) where T : Component
+	{
+		T part = Resources.Load<T>(prefab.name + "/" + name);
+		part.transform.SetParent(prefab.transform, false);
+		return part;
+	}
+}
