@@ -71,13 +71,41 @@ public static class GameScenes
 				RummySeatController seat = table.seatList[i] = new GameObject("RummySeatController" + i).AddComponent<RummySeatController>();
 				seat.transform.SetParent(table.transform, false);
 				seat.playerUI = Child<RummyPlayerUI>(seat);
+				// the avatar loads through the seat's web image
+				seat.playerUI.gameObject.AddComponent<WebImageComponent>();
+				// one mark a hand state (none, burned, laid down)
+				seat.playerUI.stateMarks = Array.ConvertAll(Enum.GetNames<RummyPlayerHandCardState>(), name => new GameObject(name));
+				Array.ForEach(seat.playerUI.stateMarks, mark => mark.transform.SetParent(seat.playerUI.transform, false));
 				seat.cardsUI = Child<RummySeatCardsUI>(seat);
+				// the cards are the hand's own children (its Reset clears them all)
+				seat.cardsUI.cardsTransform = seat.cardsUI.transform;
+				// a slot a discard of the hand (4 rounds)
+				seat.discardZoneUI = Child<RummyDiscardZoneCardsUI>(seat);
+				seat.discardZoneUI.cardTransforms = new Transform[4];
+				for (int j = 0; j < 4; j++)
+				{
+					seat.discardZoneUI.cardTransforms[j] = new GameObject("slot" + j).transform;
+					seat.discardZoneUI.cardTransforms[j].SetParent(seat.discardZoneUI.transform, false);
+				}
 			}
 			View<RummyUIView>(Add<RummyUIController>());
 			Add<RummyMenuPanel>();
-			View<RummyDeckView>(Add<RummyDeckController>());
+			// the card prefab the deck makes the cards from, off the screen
+			GameObject cards = new GameObject("Prefabs");
+			cards.SetActive(false);
+			View<RummyDeckView>(Add<RummyDeckController>()).cardUIPrefab = Child<RummyCardUI>(cards.transform).gameObject;
+			cards.transform.GetChild(0).gameObject.AddComponent<RectTransform>();
 			Add<RummyActionButtonsController>();
-			Add<RummyGameResultController>();
+			// the result board (hidden) with a line a seat
+			RummyGameResultController result = Add<RummyGameResultController>();
+			result.panel = new GameObject("panel");
+			result.panel.transform.SetParent(result.transform, false);
+			for (int i = 0; i < 4; i++)
+			{
+				result.resultLines.Add(new GameObject("resultLine" + i).AddComponent<TMPro.TextMeshProUGUI>());
+				result.resultLines[i].transform.SetParent(result.panel.transform, false);
+			}
+			result.panel.SetActive(false);
 			Add<RummyChipController>();
 			Add<RummyAnimationsManager>();
 			Add<ChatManagerUGUI>();

@@ -25,6 +25,8 @@ public class RummyDeckController : BaseControllerSingleTon<RummyDeckController>
             RummySeatController seat = table.GetSeatOnTable(seatPos);
             if (gameManager.IsUser(playerID))
             {
+                // only the user's own cards answer taps
+                seat.cardsUI.SetInteractable(true);
                 foreach (RummyCard card in data.MyCards)
                 {
                     RummyCardUI cardUI = CreateCardUI(card);

@@ -26,6 +26,7 @@ public class RummySeatController : MonoBehaviour
     public void SetCards(List<RummyCard> cards, List<RummyMeld> blockedMelds)
     {
         cardsUI.Reset();
+        cardsUI.SetInteractable(true);
         List<RummyCard> all = new List<RummyCard>(cards);
         blockedMelds.ForEach(m => all.AddRange(m.RummyCards));
         foreach (RummyCard card in all)

@@ -152,6 +152,8 @@ namespace GameServer
 				started.MyCards.Add(hand.Cards[seat]);
 				table.PushTo(seat, started);
 			}
+			// The deck keeps players x rounds - 1 cards, as the client counts it (RummyGameManager.StartGame).
+			hand.Deck.RemoveRange(table.InHand.Count * Rounds - 1, hand.Deck.Count - (table.InHand.Count * Rounds - 1));
 			// The starter holds 10 and begins by discarding.
 			hand.Took = true;
 			NextTurn(table, hand, hand.Starter);
@@ -185,6 +187,8 @@ namespace GameServer
 			{
 				user.Session?.Push(new RummyPlayerDrawCardNoti { PlayerID = Id(table, seat), NewCardDraw = user == table.Seats[seat] ? card : new RummyCard { Card = new Com.Evlerel.Cydazo.Protocol.Common.Card { IsFaceDown = true } } });
 			}
+			// The same player's turn goes on in the discard state.
+			NextTurn(table, hand, seat);
 			return true;
 		}
 

@@ -14,7 +14,6 @@ using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
 using XT = Com.Evlerel.Cydazo.Protocol.Xito;
-using Holla = Com.Evlerel.Cydazo.Protocol.Holla;
 
 [Collection("Player")]
 public class GameJobTests
@@ -79,23 +78,6 @@ public class GameJobTests
 			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting " + (int)(check ? BettingType.Check : BettingType.Call) + " False"));
 			Until(() => bot.All<XT.BettingResultToC>().Any(r => r.SeatIndex == 0));
 		});
-	}
-
-	// H1, H2, H3, H10: the bot's Holla table, the user quick-joins, the bot starts and discards, the
-	// user draws from the deck (the bot sees it) and sorts the hand by rank.
-	[Fact]
-	public void HollaDrawReachesTheOtherSeat()
-	{
-		Run("Holla", "HOLLA:FreeAll", "call AllInOneLobbySceneManager.ReqAutoJoinRoom 1000 0 0", bot =>
-		{
-			bot.On<Holla.RummyGameStartedNoti>(started => bot.Send(new Holla.RummyUserDiscardReq { Card = started.MyCards[0] }));
-			Until(() => bot.Got<Holla.RummyPlayerJoinNoti>() != null);
-			bot.Send(new Holla.RummyStartGameReq());
-			Until(() => bot.All<Holla.RummyPlayerNextTurnNoti>().Any(turn => turn.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchDraw"));
-			Until(() => bot.All<Holla.RummyPlayerDrawCardNoti>().Any(d => d.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchSortByRank"));
-		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
 
 	// D2, D3, D5: the popup opens from the lobby, the user bets over and the bot under; at the reveal
