@@ -48,6 +48,8 @@ namespace GameServer
 				// The hand keeps its cards; the edited meld must still be one.
 				RummyEditMeldRes reply = new RummyEditMeldRes { Result = RummyCalculator.IsARummy(request.Cards.ToList()) ? RummyEditMeldRes.Types.Result.Success : RummyEditMeldRes.Types.Result.Error };
 				reply.Cards.Add(request.Cards);
+				// the stolen card the client rebuilds the meld around
+				reply.CardChange = request.Cards.FirstOrDefault(c => c.IsStolenCard);
 				return reply;
 			});
 		}
