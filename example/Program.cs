@@ -107,6 +107,40 @@ public static class Example
 			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
 			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");
 			lobby.roomListUI.infiniteList.itemPrefab = Resources.Load<LobbyRoomListItem>("LobbyRoomListItem").transform;
+			lobby.roomListUI.infiniteList.gameObject.AddComponent<UIPanel>();
+			// per game, in GameType order: its row prefab, its top bar holding its room filter, its bottom bar
+			for (GameType game = GameType.Xito; game <= GameType.Holla; game++)
+			{
+				lobby.roomListUI.roomListItemPrefabs.Add(lobby.roomListUI.infiniteList.itemPrefab);
+				Transform top = Child<Transform>(lobby.roomListUI, "top" + game);
+				lobby.roomListUI.topUIList.Add(top.gameObject);
+				lobby.roomListUI.bottomUIList.Add(Child<Transform>(lobby.roomListUI, "bottom" + game).gameObject);
+				// each label sits on the button the filter shows and hides
+				LobbyRoomOptionFilter filter = Child<LobbyRoomOptionFilter>(top, "roomOptionFilter");
+				UILabel OnButton(string name) => Child<UILabel>(Child<Transform>(filter, name + "Button"), name);
+				filter.stakesNormal = OnButton("stakesNormal");
+				filter.stakesSelect = OnButton("stakesSelect");
+				filter.playTypeNormal = OnButton("playTypeNormal");
+				filter.playTypeSelect = OnButton("playTypeSelect");
+				filter.playersNormal = OnButton("playersNormal");
+				filter.playersSelect = OnButton("playersSelect");
+				filter.discardNormal = OnButton("discardNormal");
+				filter.discardSelect = OnButton("discardSelect");
+				lobby.roomListUI.roomOptionFilterList.Add(filter);
+			}
+			// the hub's game picker (a prefab, kept under an inactive holder): a tile for each game in the grid of its scroll view
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			AIOShopSelectMode picker = Child<AIOShopSelectMode>(prefabs.transform, "AIOShopSelectMode");
+			picker.scrollview = Child<UIScrollView>(picker, "scrollview");
+			picker.scrollview.gameObject.AddComponent<UIPanel>();
+			picker.grid = Child<UIGrid>(picker.scrollview, "grid");
+			picker._uiCenter = picker.grid.gameObject.AddComponent<UICenterOnChildExtend>();
+			foreach (GameType game in new[] { GameType.Tienlen, GameType.TienlenVS, GameType.Xito, GameType.Bixa, GameType.Holla })
+			{
+				Child<ShopItem>(picker.grid, game.ToString()).gameType = game;
+			}
+			lobby._modeSelectUI = picker.gameObject;
 		});
 		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");

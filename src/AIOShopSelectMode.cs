@@ -22,6 +22,7 @@ public class AIOShopSelectMode : MonoBehaviour, IGameSelectMode
 
 	public void Show()
 	{
+		gameObject.SetActive(true);
 		grid.Reposition();
 		if(_uiCenter)
 		{

@@ -44,6 +44,44 @@ public class LobbyTests
 		});
 	}
 
+	// L9, L10, L11, L13: the user taps each game's tile on the hub: its lobby shows (its background,
+	// the free channel), the free channel opens on the server; back twice returns to the hub.
+	[Fact]
+	public void EachGameTileOpensItsLobbyAndFreeChannel()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			foreach (string game in new[] { "Tienlen", "TienlenVS", "Xito", "Bixa", "Holla" })
+			{
+				Assert.Equal("", Player.Execute("click " + game));
+				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("_" + game.ToLower() + "Background") && Player.Show("channelFreeAll").Contains("\"Free All\""));
+				Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
+				Until(() => me.Location == PKUtil.GetChannelIDPrefix(Enum.Parse<GameType>(game)).ToUpper() + ":FreeAll" && Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
+				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
+				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("lobbyRoot"));
+				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
+				Until(() => GameModeManager.GetCurrentGameMode() == GameType.AIO && Player.Show("commonRoot").Contains("Holla"));
+			}
+		});
+	}
+
+	// L16: after the quick-play settings, quick play joins the open room another client made.
+	[Fact]
+	public void QuickPlayJoinsAnOpenRoom()
+	{
+		InChannel((server, other) =>
+		{
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 1000, MaxUser = 4, RoomType = 2 });
+			Until(() => Player.Show("roomListUI").Contains("1,000"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnRoomOptionSetting"));
+			Assert.Equal("", Player.Execute("call PopupQuickPlaySetting_Tienlen.OnBtnOK"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnQuickPlay"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+		});
+	}
+
 	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
 	// (AllInOneLobbySceneManager.ReqCreateRoom).
 	[Fact]
@@ -142,13 +180,13 @@ public class LobbyTests
 	}
 
 	/// <summary>
-	/// A guest logs in, enters the Tien Len lobby and its free channel; the other client is in the channel too.
+	/// A guest logs in, taps the Tien Len tile and enters its free channel; the other client is in the channel too.
 	/// </summary>
 	static void InChannel(Action<GameServer.Server, Client> job)
 	{
 		GameJobTests.InLobby(server =>
 		{
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen"));
+			Assert.Equal("", Player.Execute("click Tienlen"));
 			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
 			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
