@@ -434,7 +434,7 @@ public class LobbyChannelUserListUI : MonoBehaviour
                                                       , msg.RoomId
                                                       , msg.Password
                                                       , msg.RoomType
-                                                      , msg.SeedMoney, msg.BettingRule, msg.RoomId);
+                                                      , msg.SeedMoney, msg.BettingRule, msg.ChannelId);
     }
 
     private int GetBubbleCount()

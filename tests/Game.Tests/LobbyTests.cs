@@ -82,6 +82,25 @@ public class LobbyTests
 		});
 	}
 
+	// L20, L21: another client in a room invites the user; the invitation shows in the channel and
+	// accepting it seats the user at that table.
+	[Fact]
+	public void InvitationFromAnotherClientsRoomIsAccepted()
+	{
+		InChannel((server, other) =>
+		{
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 5000, MaxUser = 4, RoomType = 2 });
+			Until(() => GameServer.Tables.ById.Count == 1);
+			other.Send(new Common.PlayerInviteToS { OtherCydazoId = me.CydazoId });
+			Until(() => Player.Show().Contains("messageText \"Guest2 mời bạn vào phòng cược 5,000\""));
+			Assert.Equal("", Player.Execute("call PopupInviteGame.OnBtnAccept"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+			Assert.Equal(Channel, me.Location);
+		});
+	}
+
 	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
 	// (AllInOneLobbySceneManager.ReqCreateRoom).
 	[Fact]
