@@ -45,7 +45,8 @@ public class LobbyTests
 	}
 
 	// L9, L10, L11, L13: the user taps each game's tile on the hub: its lobby shows (its background,
-	// the free channel), the free channel opens on the server; back twice returns to the hub.
+	// the free channel), the free channel opens with the game's room filter; back twice returns to
+	// the hub.
 	[Fact]
 	public void EachGameTileOpensItsLobbyAndFreeChannel()
 	{
@@ -58,6 +59,7 @@ public class LobbyTests
 				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("_" + game.ToLower() + "Background") && Player.Show("channelFreeAll").Contains("\"Free All\""));
 				Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 				Until(() => me.Location == PKUtil.GetChannelIDPrefix(Enum.Parse<GameType>(game)).ToUpper() + ":FreeAll" && Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
+				Assert.Contains("top" + game + "\n    roomOptionFilter", Player.Show("roomListUI"));
 				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
 				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("lobbyRoot"));
 				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
