@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// The game scenes (the names PKUtil.ConvertGameTypeToName gives) with the objects each holds, wired
@@ -37,6 +38,24 @@ public static class GameScenes
 			MBGameManager game = Add<MBGameManager>();
 			Add<MBNetWork>();
 			MBArrangeCardController arrange = Add<MBArrangeCardController>();
+			// The arrange panel's buttons call the controller; the natural (báo) button waits hidden for its notice.
+			arrange.view = Child<MBArrangeCardView>(arrange, "view");
+			arrange.view.submitBtn = Child<Button>(arrange.view, "submitBtn");
+			arrange.view.submitBtn.onClick.AddListener(arrange.RequestSubmitCards);
+			arrange.view.baoBtn = Child<Button>(arrange.view, "baoBtn");
+			arrange.view.baoBtn.onClick.AddListener(arrange.RequestBaoBinh);
+			arrange.view.baoBtn.gameObject.SetActive(false);
+			arrange.view.maubinh = new GameObject("maubinh");
+			arrange.view.maubinh.transform.SetParent(arrange.view.transform, false);
+			arrange.view.maubinh.SetActive(false);
+			// No card is picked or dragged when the scene opens (the file holds none).
+			UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> none = null;
+			none = (scene, mode) =>
+			{
+				arrange.selectedCard = arrange.draggedCard = null;
+				UnityEngine.SceneManagement.SceneManager.sceneLoaded -= none;
+			};
+			UnityEngine.SceneManagement.SceneManager.sceneLoaded += none;
 			// The four seats are the children of seatsParent, each with 13 card slots; the user sits at the last (MBSeatManager.UpdateSeatIndex).
 			MBSeatManager seats = game.seatManager = Add<MBSeatManager>();
 			seats.seatsParent = new GameObject("seatsParent").transform;
@@ -57,8 +76,14 @@ public static class GameScenes
 				arrange.seatController = seat;
 			}
 			Add<MBUIController>();
-			Add<MBEndGameEffect>();
+			// The result's money is a TextMeshPro label, the card a uGUI object: prefabs, off the screen.
+			MBEndGameEffect effects = Add<MBEndGameEffect>();
+			effects.moneyResult = Child<TMPro.TextMeshProUGUI>(effects, "moneyResult").gameObject;
+			effects.moneyResult.SetActive(false);
 			seats.deckController = game.deckController = Add<MBDeckController>();
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			seats.deckController.cardPrefab = Child<RectTransform>(prefabs.transform, "cardPrefab").gameObject.AddComponent<MBCardView>();
 			Add<ChatManagerUGUI>();
 		});
 		Player.AddScene("RummyScene", () =>
@@ -173,6 +198,14 @@ public static class GameScenes
 	{
 		T child = Add<T>();
 		child.transform.SetParent(parent.transform, false);
+		return child;
+	}
+
+	// A scene object under parent, named as the scene names it.
+	static T Child<T>(Component parent, string name) where T : Component
+	{
+		T child = Child<T>(parent);
+		child.name = name;
 		return child;
 	}
 

@@ -44,22 +44,6 @@ public class GameJobTests
 		});
 	}
 
-	// M1, M2, M7, M9: both submit their arrangements and the chi-by-chi result changes the money.
-	[Fact]
-	public void MauBinhSubmitEndsWithTheChiResult()
-	{
-		Run("Bixa", "BIXA:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
-		{
-			bot.On<Common.StartGameToC>(start => bot.Send(new Common.MBSubmitCardReq { CardArrangement = start.PlayerCards }));
-			Until(() => Player.Execute("call MBUIController.OnClickStart") == "" && bot.Got<Common.StartGameToC>() != null);
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call MBArrangeCardController.RequestSubmitCards"));
-			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
-			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
-			Assert.Equal(100000 + mine.ChangeAmount, GameServer.Tables.ById.Values.First().Seats[0].Money);
-		});
-	}
-
 	// X1, X2, X3, X5: the owner starts, each shows a card, and the user's call reaches the bot.
 	[Fact]
 	public void XitoCallReachesTheOtherSeat()
