@@ -109,8 +109,7 @@ public static class GameScenes
 				seat.discardZoneUI.cardTransforms = new Transform[4];
 				for (int j = 0; j < 4; j++)
 				{
-					seat.discardZoneUI.cardTransforms[j] = new GameObject("slot" + j).transform;
-					seat.discardZoneUI.cardTransforms[j].SetParent(seat.discardZoneUI.transform, false);
+					seat.discardZoneUI.cardTransforms[j] = Child<Transform>(seat.discardZoneUI, "slot" + j);
 				}
 			}
 			View<RummyUIView>(Add<RummyUIController>());
@@ -118,17 +117,14 @@ public static class GameScenes
 			// the card prefab the deck makes the cards from, off the screen
 			GameObject cards = new GameObject("Prefabs");
 			cards.SetActive(false);
-			View<RummyDeckView>(Add<RummyDeckController>()).cardUIPrefab = Child<RummyCardUI>(cards.transform).gameObject;
-			cards.transform.GetChild(0).gameObject.AddComponent<RectTransform>();
+			View<RummyDeckView>(Add<RummyDeckController>()).cardUIPrefab = Child<RectTransform>(cards.transform, "cardUIPrefab").gameObject.AddComponent<RummyCardUI>().gameObject;
 			Add<RummyActionButtonsController>();
 			// the result board (hidden) with a line a seat
 			RummyGameResultController result = Add<RummyGameResultController>();
-			result.panel = new GameObject("panel");
-			result.panel.transform.SetParent(result.transform, false);
+			result.panel = Child<Transform>(result, "panel").gameObject;
 			for (int i = 0; i < 4; i++)
 			{
-				result.resultLines.Add(new GameObject("resultLine" + i).AddComponent<TMPro.TextMeshProUGUI>());
-				result.resultLines[i].transform.SetParent(result.panel.transform, false);
+				result.resultLines.Add(Child<TMPro.TextMeshProUGUI>(result.panel.transform, "resultLine" + i));
 			}
 			result.panel.SetActive(false);
 			Add<RummyChipController>();
