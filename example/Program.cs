@@ -73,6 +73,24 @@ public static class Example
 			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
 			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
 			friend.blockListUI.pageController = Pages(friend.blockListUI);
+			// the mission popup's two tabs with their rows, and the claim-all button's collider
+			PopupMission mission = Resources.Load<PopupMission>("PopupMission");
+			PopupMissionDaily daily = Child<PopupMissionDaily>(mission, "DailyTab");
+			daily.InfiniteList = Rows<MissonDailyItem>(daily);
+			mission.DailyTab = daily.gameObject;
+			PopupMissionLegacy legacy = Child<PopupMissionLegacy>(mission, "LegacyTab");
+			legacy.InfiniteList = Rows<MissonDailyItem>(legacy);
+			mission.LegacyTab = legacy.gameObject;
+			mission.GoClaimAll = Child<BoxCollider>(mission, "GoClaimAll").transform;
+			// the leaderboard's rows; the lucky-money form's six amount and six share buttons
+			PopupTopRank topRank = Resources.Load<PopupTopRank>("PopupTopRank");
+			topRank.infiniteList = Rows<PopupTopRankItem>(topRank);
+			PopupPhatLoc phatLoc = Resources.Load<PopupPhatLoc>("PopupPhatLoc");
+			for (int i = 0; i < 6; i++)
+			{
+				phatLoc.goldButtonList.Add(Child<PopupButton>(phatLoc, "goldButton" + i));
+				phatLoc.numButtonList.Add(Child<PopupButton>(phatLoc, "numButton" + i));
+			}
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
@@ -100,7 +118,14 @@ public static class Example
 			rank.sendGoldImage = Child<UISprite>(Child<GameButton>(rank, "sendGoldButton"), "sendGoldImage");
 			lobby.goldRankingUI.newGiftBoxCountText = InPanel<UILabel>(lobby.goldRankingUI, "giftBoxBadge");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
+			lobby.giftBoxUI.infiniteList = Rows<LobbyGiftBoxItem>(lobby.giftBoxUI);
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
+			// the remaining play time sits in a bubble of the user's panel, hidden until asked for
+			lobby.userInfoUI = Child<LobbyUserInfoUI>(lobby, "userInfoUI");
+			Animation bubble = Child<Animation>(lobby.userInfoUI, "remainTimeBubble");
+			lobby.remainTime = Child<UILabel>(bubble, "remainTime");
+			lobby.userInfoUI.remainTimeBubble = bubble.gameObject;
+			bubble.gameObject.SetActive(false);
 			// NGUI scenes sit under a UI root
 			lobby.gameObject.AddComponent<UIRoot>();
 			// the room list's rows are the room item prefab
@@ -111,6 +136,9 @@ public static class Example
 		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
+		// the scene leaves the mission popup's field empty: the first mission list opens it
+		UnityEngine.Object.Destroy(LobbyMission.Instance.PopupMission.gameObject);
+		LobbyMission.Instance.PopupMission = null;
 		SceneManager.LoadScene("AIO-LoginScene");
 		Player.Frame();
 	}

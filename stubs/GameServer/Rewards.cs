@@ -19,7 +19,11 @@ namespace GameServer
 		/// </summary>
 		public static readonly Dictionary<string, long> GiftCodes = new Dictionary<string, long>();
 		/// <summary>
-		/// The daily missions: id, requirement (gold held), reward.
+		/// The VIP points each level needs (none, Silver, Gold); points come from purchases, which stay unpaid here.
+		/// </summary>
+		public static readonly long[] VipLevelPoints = { 0, 1000, 5000 };
+		/// <summary>
+		/// The daily missions: id, requirement (gold held, the client's requirement type 6), reward.
 		/// </summary>
 		static readonly (int Id, long Requirement, long Reward)[] Missions = { (1, 1, 1000), (2, 50000, 2000), (3, 100000, 3000), (4, 100000000, 5000) };
 
@@ -27,6 +31,7 @@ namespace GameServer
 		{
 			public int Level = StartLevel;
 			public int FreeGoldCount;
+			public long VipPoint;
 			public DateTime FreeGoldNext;
 			public DateTime? Started;
 			public DateTime BonusDay;
@@ -44,9 +49,9 @@ namespace GameServer
 
 		static readonly Dictionary<User, State> States = new Dictionary<User, State>();
 		/// <summary>
-		/// The lucky money given out on each server, one at a time.
+		/// The lucky money given out on each server, one running at a time per giver.
 		/// </summary>
-		static readonly Dictionary<Server, LuckyMoney> Lucky = new Dictionary<Server, LuckyMoney>();
+		static readonly Dictionary<Server, List<LuckyMoney>> Lucky = new Dictionary<Server, List<LuckyMoney>>();
 
 		static State Of(User user)
 		{
@@ -68,6 +73,26 @@ namespace GameServer
 		public static void SetLevel(User user, int level)
 		{
 			Of(user).Level = level;
+		}
+
+		public static void SetVipPoint(User user, long point)
+		{
+			Of(user).VipPoint = point;
+		}
+
+		static int VipLevel(User user)
+		{
+			return VipLevelPoints.Count(p => Of(user).VipPoint >= p) - 1;
+		}
+
+		static List<LuckyMoney> Running(Server server)
+		{
+			if (!Lucky.TryGetValue(server, out List<LuckyMoney> all))
+			{
+				Lucky[server] = all = new List<LuckyMoney>();
+			}
+			all.RemoveAll(lucky => lucky.Shares == 0);
+			return all;
 		}
 
 		public static void Register()
@@ -126,8 +151,6 @@ namespace GameServer
 					reply.ClaimedMission = Mission(session.User, request.Id);
 				}
 				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
-				// the new balance, as a push
-				session.Push(reply.CurrencyInfo);
 				return reply;
 			});
 			Session.On<ClaimMultiCydazoMissionBonusRequest>((session, request) =>
@@ -142,23 +165,26 @@ namespace GameServer
 					reply.NextMissions.Add(new CydazoMissionInfo());
 				}
 				reply.CurrencyInfo = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) };
-				// the new balance, as a push
-				session.Push(reply.CurrencyInfo);
 				return reply;
 			});
 			Session.On<UserVipInfoRequest>((session, request) =>
 			{
-				// VIP points come from purchases, which stay unpaid here.
-				return new UserVipInfoReply { CurentVipLevel = 0, CurentVipPoint = 0, RemainVipPoint = 1000 };
+				int level = VipLevel(session.User);
+				long point = Of(session.User).VipPoint;
+				return new UserVipInfoReply { CurentVipLevel = level, CurentVipPoint = point, RemainVipPoint = level + 1 < VipLevelPoints.Length ? VipLevelPoints[level + 1] - point : 0 };
 			});
-			Session.On<VipTypeInfoRequest>((session, request) => new VipTypeInfoReply { VipType = 0 });
+			Session.On<VipTypeInfoRequest>((session, request) => new VipTypeInfoReply { VipType = VipLevel(session.User) });
 			Session.On<TopRankLobbyToS>((session, request) =>
 			{
-				// every board ranks by the gold held
-				List<User> users = session.Server.Users.All().OrderByDescending(u => u.Money).ToList();
+				// the level board ranks by level, every other by the gold held; rows number level 3
+				// and gold won 2, the requests the other way round (PopupTopRankItem.Set)
+				bool byLevel = request.Type == (int)TopRankFilter_Type.Level;
+				Func<User, long> value = u => byLevel ? Level(u) : u.Money;
+				int type = byLevel ? 3 : request.Type == (int)TopRankFilter_Type.Gold_Win ? 2 : request.Type;
+				List<User> users = session.Server.Users.All().OrderByDescending(value).ToList();
 				TopRankLobbyToC reply = new TopRankLobbyToC { YourRank = users.IndexOf(session.User) + 1, Time = DateTime.UtcNow.ToString("yyyy-MM-dd") };
 				int limit = request.Limit > 0 ? request.Limit : request.Size > 0 ? request.Size : users.Count;
-				reply.WinUserList.Add(users.Take(limit).Select((u, i) => new LatestWinUserLobby { Nickname = u.Nickname, ValueRank = u.Money, Index = i + 1, Type = request.Type }));
+				reply.WinUserList.Add(users.Take(limit).Select((u, i) => new LatestWinUserLobby { Nickname = u.Nickname, ValueRank = value(u), Index = i + 1, Type = type }));
 				return reply;
 			});
 			Session.On<RedeemRequest>((session, request) =>
@@ -193,12 +219,12 @@ namespace GameServer
 				User user = session.User;
 				lock (session.Server.Users)
 				{
-					if (request.Money <= 0 || request.Num <= 0 || request.Money > user.Money || (Lucky.TryGetValue(session.Server, out LuckyMoney running) && running.Shares > 0))
+					if (request.Money <= 0 || request.Num <= 0 || request.Money > user.Money || Running(session.Server).Any(lucky => lucky.Owner == user))
 					{
 						return new TanLocReply { IsSuccess = false, CurrentMoney = user.Money };
 					}
 					user.Money -= request.Money;
-					Lucky[session.Server] = new LuckyMoney { Owner = user, Money = request.Money, Shares = request.Num };
+					Running(session.Server).Add(new LuckyMoney { Owner = user, Money = request.Money, Shares = request.Num });
 				}
 				foreach (User other in session.Server.Users.All())
 				{
@@ -206,14 +232,23 @@ namespace GameServer
 				}
 				return new TanLocReply { IsSuccess = true, CurrentMoney = user.Money };
 			});
-			Session.On<RutLocInfoToS>((session, request) => new RutLocInfoToC { HasEvent = Lucky.TryGetValue(session.Server, out LuckyMoney lucky) && lucky.Shares > 0 });
+			Session.On<RutLocInfoToS>((session, request) =>
+			{
+				lock (session.Server.Users)
+				{
+					return new RutLocInfoToC { HasEvent = Running(session.Server).Count > 0 };
+				}
+			});
 			Session.On<RutLocRequest>((session, request) =>
 			{
 				User user = session.User;
 				lock (session.Server.Users)
 				{
-					RutLocReply reply = new RutLocReply { InEvent = Lucky.TryGetValue(session.Server, out LuckyMoney lucky) && lucky.Shares > 0 };
-					if (!reply.InEvent)
+					List<LuckyMoney> running = Running(session.Server);
+					RutLocReply reply = new RutLocReply { InEvent = running.Count > 0 };
+					// the oldest the user did not give out and has no share of yet
+					LuckyMoney lucky = running.FirstOrDefault(l => l.Owner != user && !l.Grabbed.Contains(user.CydazoId)) ?? running.FirstOrDefault();
+					if (lucky == null)
 					{
 						return reply;
 					}
@@ -236,10 +271,14 @@ namespace GameServer
 						user.Money += share;
 						reply.Money = share;
 						reply.IsValid = true;
+						// the new balance, as a push (the reply carries none)
+						session.Push(new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(user) });
 					}
 					return reply;
 				}
 			});
+			// the lobby's refresh after lucky money or a game: the balance
+			Session.On<UserInfoRefreshRequest>((session, request) => new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(session.User) });
 			Session.On<GetTimeRemainRequest>((session, request) =>
 			{
 				State state = Of(session.User);
@@ -267,7 +306,7 @@ namespace GameServer
 			var m = Missions.First(x => x.Id == id);
 			long progress = Math.Min(user.Money, m.Requirement);
 			LobbyMission.MissionStatus status = Of(user).Claimed.Contains(id) ? LobbyMission.MissionStatus.MISSION_STATUS_BONUS_CLAIMED : progress >= m.Requirement ? LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED : LobbyMission.MissionStatus.MISSION_STATUS_IN_PROGRESS;
-			CydazoMissionInfo info = new CydazoMissionInfo { Id = id, Level = 1, RequirementValue = m.Requirement, Progress = progress, Status = (int)status, RewardGold = m.Reward, Order = id };
+			CydazoMissionInfo info = new CydazoMissionInfo { Id = id, Level = 1, RequirementType = 6, RequirementValue = m.Requirement, Progress = progress, Status = (int)status, RewardGold = m.Reward, Order = id };
 			info.Parameters.Add(m.Requirement);
 			return info;
 		}

@@ -105,7 +105,7 @@ namespace GameServer
 				{
 					["sendGiftLevel"] = 1,
 					["sendgoldCommission"] = 0,
-					["eventPhatLoc"] = false,
+					["eventPhatLoc"] = true,
 					["eventEnable1"] = false,
 					["theEnableGame"] = true,
 					["avatarDefault"] = true,

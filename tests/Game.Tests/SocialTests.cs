@@ -267,14 +267,14 @@ public class SocialTests
 		return Array.Find(UnityEngine.Object.FindObjectsOfType<PopupSafe_Item>(), item => item.name != "_itemPrefab" && item.gameObject.activeInHierarchy);
 	}
 
-	static long Gold()
+	internal static long Gold()
 	{
 		Match gold = Regex.Match(Player.Show("userInfoUI"), "goldText \"([0-9,]+)\"");
 		return gold.Success ? long.Parse(gold.Groups[1].Value.Replace(",", "")) : -1;
 	}
 
 	// An active object of that name is on screen.
-	static bool Shown(string name)
+	internal static bool Shown(string name)
 	{
 		return Regex.IsMatch(Player.Show(), "^ *" + name + "( |$)", RegexOptions.Multiline);
 	}
