@@ -73,23 +73,27 @@ public static class Example
 			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
 			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
 			friend.blockListUI.pageController = Pages(friend.blockListUI);
-			// the mission popup's two tabs with their rows, and the claim-all button's collider
+			// the mission popup's two tabs with their rows and the claim-all button's collider, the
+			// leaderboard's rows, the lucky-money form's six amount and six share buttons (wired once:
+			// Resources keeps its prefabs from one start to the next)
 			PopupMission mission = Resources.Load<PopupMission>("PopupMission");
-			PopupMissionDaily daily = Child<PopupMissionDaily>(mission, "DailyTab");
-			daily.InfiniteList = Rows<MissonDailyItem>(daily);
-			mission.DailyTab = daily.gameObject;
-			PopupMissionLegacy legacy = Child<PopupMissionLegacy>(mission, "LegacyTab");
-			legacy.InfiniteList = Rows<MissonDailyItem>(legacy);
-			mission.LegacyTab = legacy.gameObject;
-			mission.GoClaimAll = Child<BoxCollider>(mission, "GoClaimAll").transform;
-			// the leaderboard's rows; the lucky-money form's six amount and six share buttons
-			PopupTopRank topRank = Resources.Load<PopupTopRank>("PopupTopRank");
-			topRank.infiniteList = Rows<PopupTopRankItem>(topRank);
-			PopupPhatLoc phatLoc = Resources.Load<PopupPhatLoc>("PopupPhatLoc");
-			for (int i = 0; i < 6; i++)
+			if (mission.DailyTab == null)
 			{
-				phatLoc.goldButtonList.Add(Child<PopupButton>(phatLoc, "goldButton" + i));
-				phatLoc.numButtonList.Add(Child<PopupButton>(phatLoc, "numButton" + i));
+				PopupMissionDaily daily = Child<PopupMissionDaily>(mission, "DailyTab");
+				daily.InfiniteList = Rows<MissonDailyItem>(daily);
+				mission.DailyTab = daily.gameObject;
+				PopupMissionLegacy legacy = Child<PopupMissionLegacy>(mission, "LegacyTab");
+				legacy.InfiniteList = Rows<MissonDailyItem>(legacy);
+				mission.LegacyTab = legacy.gameObject;
+				mission.GoClaimAll = Child<BoxCollider>(mission, "GoClaimAll").transform;
+				PopupTopRank topRank = Resources.Load<PopupTopRank>("PopupTopRank");
+				topRank.infiniteList = Rows<PopupTopRankItem>(topRank);
+				PopupPhatLoc phatLoc = Resources.Load<PopupPhatLoc>("PopupPhatLoc");
+				for (int i = 0; i < 6; i++)
+				{
+					phatLoc.goldButtonList.Add(Child<PopupButton>(phatLoc, "goldButton" + i));
+					phatLoc.numButtonList.Add(Child<PopupButton>(phatLoc, "numButton" + i));
+				}
 			}
 			Add<Indicator>();
 			Add<SoundManager>();
@@ -126,6 +130,8 @@ public static class Example
 			lobby.remainTime = Child<UILabel>(bubble, "remainTime");
 			lobby.userInfoUI.remainTimeBubble = bubble.gameObject;
 			bubble.gameObject.SetActive(false);
+			// the lucky-money icon that lights up while lucky money is given out
+			Child<RutLocIcon>(lobby, "rutLocIcon");
 			// NGUI scenes sit under a UI root
 			lobby.gameObject.AddComponent<UIRoot>();
 			// the room list's rows are the room item prefab

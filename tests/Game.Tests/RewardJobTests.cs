@@ -88,7 +88,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L50, L51: another user gives out lucky money: the grab button lights up, the user grabs a
+	// L50, L51: another user gives out lucky money: the grab buttons light up, the user grabs a
 	// share (the gold rises) and a second grab gets nothing; the user gives out lucky money in
 	// turn and the other user grabs a share of it.
 	[Fact]
@@ -100,9 +100,10 @@ public class RewardJobTests
 			rich.Money = 2000000000;
 			using LobbyTests.Client other = new LobbyTests.Client(server, rich);
 			long gold = Gold();
+			Until(() => !Player.Show("rutLocIcon").Contains("effect"));
 			other.Send(new Common.TanLocRequest { Money = 1000000000, Num = 10 });
-			Until(() => Shown("_nutRutLocAnim1Active"));
-			Player.Execute("call AllInOneLobbySceneManager.requestRutLoc");
+			Until(() => Shown("_nutRutLocAnim1Active") && Player.Show("rutLocIcon").Contains("effect"));
+			Player.Execute("call RutLocIcon.requestRutLoc");
 			Until(() => Shown("PopupRutLoc"));
 			Assert.Contains("txtMoney \"100,000,000\"", Player.Show("PopupRutLoc"));
 			Until(() => Gold() == gold + 100000000);
