@@ -94,7 +94,7 @@ namespace UnityEngine
 		{
 			Runtime.Reset();
 			HasQuit = false;
-			foreach (var scripts in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a != typeof(Player).Assembly && a.GetTypes().Any(t => t.IsSubclassOf(typeof(MonoBehaviour)))).ToArray())
+			foreach (var scripts in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && !a.IsCollectible && a != typeof(Player).Assembly && a.GetTypes().Any(t => t.IsSubclassOf(typeof(MonoBehaviour)))).ToArray())
 				ResetStatics(scripts);
 		}
 
