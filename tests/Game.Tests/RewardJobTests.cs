@@ -88,6 +88,35 @@ public class RewardJobTests
 		});
 	}
 
+	// L49 input check: under level 20 the client refuses a gift code with its notice, from the
+	// leaderboard's code button; nothing is redeemed.
+	[Fact]
+	public void AGiftCodeUnderLevel20IsRefused()
+	{
+		int level = GameServer.Rewards.StartLevel;
+		GameServer.Rewards.StartLevel = 19;
+		GameServer.Rewards.GiftCodes["SUMMER"] = 4000;
+		try
+		{
+			InLobby(server =>
+			{
+				Player.Execute("call LobbyTopBottomUI.showPopupTopRank");
+				Until(() => Shown("PopupTopRank"));
+				Player.Execute("call PopupTopRank.OpenSendCodeInputPopup");
+				Until(() => Shown("PopupSendCodeInput"));
+				Player.Execute("type _InputCode SUMMER");
+				Player.Execute("call PopupSendCodeInput.OnBtnOk");
+				Until(() => Player.Show().Contains("Cần đạt cấp 20 để tặng vàng"));
+				Player.Wait(0.5f);
+				Assert.Equal(100000, Me(server).Money);
+			});
+		}
+		finally
+		{
+			GameServer.Rewards.StartLevel = level;
+		}
+	}
+
 	// L50, L51: another user gives out lucky money: the grab buttons light up, the user grabs a
 	// share (the gold rises) and a second grab gets nothing; the user gives out lucky money in
 	// turn and the other user grabs a share of it.
