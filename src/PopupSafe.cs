@@ -104,6 +104,11 @@ public class PopupSafe : PopupBase, IEscapeSignalReceiver
         ReqUpdateSafeMoney(1);
     }
 
+    public void OnBtnChangePassword()
+    {
+        PopupUtil.ShowPopup<PopupSafeChangePassword>().ResetAll();
+    }
+
     public void OnReceiveEscape()
     {
         Hide();

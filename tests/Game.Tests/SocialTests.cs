@@ -44,7 +44,8 @@ public class SocialTests
 	}
 
 	// L54-L56: the first visit creates the safe's password, a deposit and a withdrawal move gold
-	// between hand and safe, a wrong password is refused.
+	// between hand and safe, withdrawing more than it holds is refused with the client's message;
+	// after a password change the old password is refused and the new one opens the safe.
 	[Fact]
 	public void SafeBoxKeepsGoldBehindItsPassword()
 	{
@@ -69,14 +70,32 @@ public class SocialTests
 		Player.Execute("call PopupSafe.OnBtnWithdraw");
 		Until(() => Gold() == gold);
 		Assert.Equal(gold, Gold());
+		Row().OnBtn();
+		Player.Execute("call PopupSafe.OnBtnWithdraw");
+		Until(() => Player.Show().Contains("Không đủ vàng để rút"));
+		Assert.Contains("safeMoneyText \"0\"", Player.Show("PopupSafe"));
+		Player.Execute("click btnOK");
 
+		Player.Execute("call PopupSafe.OnBtnChangePassword");
+		Player.Execute("type passwordInput 2468");
+		Player.Execute("type newPasswordInput 1357");
+		Player.Execute("type newPasswordAgainInput 1357");
+		Player.Execute("call PopupSafeChangePassword.OnBtnOK");
+		Until(() => Player.Show().Contains("Đã đổi mật khẩu két"));
+		Player.Execute("click btnOK");
+		Assert.False(Shown("PopupSafeChangePassword"), Player.Show());
 		Player.Execute("call PopupSafe.OnReceiveEscape");
 		Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
 		Until(() => Shown("PopupSafePassword"));
-		Player.Execute("type passwordInput 1111");
+		Player.Execute("type passwordInput 2468");
 		Player.Execute("call PopupSafePassword.OnBtnOK");
-		Player.Wait(1f);
+		Until(() => Player.Show().Contains("Sai mật khẩu két"));
 		Assert.False(Shown("safeMoneyText"), Player.Show());
+		Player.Execute("type passwordInput 1357");
+		Player.Execute("call PopupSafePassword.OnBtnOK");
+		Until(() => Shown("safeMoneyText"));
+		Assert.True(Shown("safeMoneyText"), Player.Show());
+		Player.Execute("call PopupSafe.OnReceiveEscape");
 	}
 
 	// L61, L62: the shop opens; a scratch card the server does not hold is refused with the
