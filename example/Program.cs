@@ -73,6 +73,10 @@ public static class Example
 			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
 			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
 			friend.blockListUI.pageController = Pages(friend.blockListUI);
+			// the tutorial's pictures, one a page
+			PopupTutorial tutorial = Resources.Load<PopupTutorial>("PopupTutorial");
+			for (int i = 0; i < 20; i++)
+				tutorial.listTextureTutorials.Add(new Texture2D(1, 1));
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();

@@ -38,5 +38,11 @@ namespace Tardis
 		{
 			Connector.GetSession().Update();
 		}
+
+		// The app's end ends its connection.
+		void OnApplicationQuit()
+		{
+			Connector.GetSession().Close(false);
+		}
 	}
 }

@@ -76,8 +76,9 @@ public class LobbyTests
 		});
 	}
 
-	// L66, L67, L68: from the settings popup, English relabels the channel, and back; the client
-	// refuses an old password under 8 characters without asking; a valid change is accepted.
+	// L66, L67, L70, L68: from the settings popup, English relabels the channel and the free-gold
+	// label, and back; the tutorial pages turn; the client refuses an old password under 8
+	// characters without asking; a valid change is accepted.
 	[Fact]
 	public void LanguageSwitchesAndPasswordChangeChecksTheOldPassword()
 	{
@@ -86,9 +87,18 @@ public class LobbyTests
 			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 1"));
 			Assert.Contains("_playnowSprite [Play]", Player.Show("channelFreeAll"));
+			Assert.Contains("descText \"Get free gold\"", Player.Show("freeGoldComponent"));
 			Assert.Equal((int)SystemLanguage.English, PlayerPrefs.GetInt("LanguageSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 0"));
 			Assert.Contains("_playnowSprite [Chơi]", Player.Show("channelFreeAll"));
+			Assert.Contains("descText \"Nhận vàng miễn phí\"", Player.Show("freeGoldComponent"));
+
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnTutorial"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnNextPage"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnNextPage"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnPrevPage"));
+			Assert.Contains("currentPageView \"2/20\"", Player.Show("PopupTutorial"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnReceiveEscape"));
 
 			Assert.Equal("", Player.Execute("call PopupOption.OnBtnChangePassword"));
 			Assert.Equal("", Player.Execute("type passwordOldInput short"));
@@ -121,8 +131,9 @@ public class LobbyTests
 		});
 	}
 
-	// L72, L69: after the server drops the session the client reconnects and shows the lobby
-	// again; logging out clears the saved login and quits.
+	// L72, L66, L69: after the server drops the session the client reconnects and shows the lobby
+	// again; a setting is changed; logging out clears the saved login (all local settings with it)
+	// and quits; after a fresh start the guest logs in again and the server's setting is kept.
 	[Fact]
 	public void ReconnectsAfterADropAndLogoutClearsTheSavedLogin()
 	{
@@ -134,11 +145,30 @@ public class LobbyTests
 			Until(() => me.Session != null && me.Session != dropped && Player.Show("userInfoUI").Contains("nicknameText \"Guest1\""));
 
 			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			bool invite = Option().gameInviteToggleButton.value;
+			Assert.Equal("", Player.Execute("click gameInviteToggleButton"));
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnClose"));
+
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.OnBtnLogOut"));
 			Assert.Equal("", Player.Execute("click btnOK"));
 			Assert.Equal("", GamebaseManager.LastGamebaseToken);
 			Assert.True(Player.HasQuit);
+
+			Player.Reset();
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			Until(() => Player.Show().Contains("loginButtons"));
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginGuest"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Guest1\""));
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			Assert.Equal(!invite, Option().gameInviteToggleButton.value);
 		});
+	}
+
+	static PopupOption Option()
+	{
+		return UnityEngine.Object.FindObjectOfType<PopupOption>();
 	}
 
 	/// <summary>
