@@ -115,6 +115,9 @@ namespace UnityEngine
 					if (f.IsLiteral || f.IsInitOnly || f.FieldType.Namespace == "Google.Protobuf.Reflection")
 						continue;
 					var first = Copy(t).GetField(f.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(null);
+					// a field's lambda is the same method of the scripts (one of the copy would keep the copy loaded)
+					if (first is Delegate d && d.Method.Module.Assembly == copy)
+						first = Delegate.CreateDelegate(f.FieldType, d.Target == null ? null : scripts.GetType(d.Target.GetType().FullName, true).GetField("<>9", BindingFlags.Static | BindingFlags.Public).GetValue(null), (MethodInfo)scripts.ManifestModule.ResolveMethod(d.Method.MetadataToken));
 					if (first != null && f.FieldType.IsEnum)
 						f.SetValue(null, Enum.ToObject(f.FieldType, System.Convert.ToInt64(first)));
 					else if (first == null || f.FieldType.IsInstanceOfType(first))
