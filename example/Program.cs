@@ -75,8 +75,17 @@ public static class Example
 			friend.blockListUI.pageController = Pages(friend.blockListUI);
 			// the tutorial's pictures, one a page
 			PopupTutorial tutorial = Resources.Load<PopupTutorial>("PopupTutorial");
-			for (int i = 0; i < 20; i++)
+			while (tutorial.listTextureTutorials.Count < 20)
 				tutorial.listTextureTutorials.Add(new Texture2D(1, 1));
+			// the shop's two product lists, each copying its product row
+			PopupShopAIO shop = Resources.Load<PopupShopAIO>("PopupShopAIO");
+			if (!shop._featureScrollView)
+			{
+				shop._featureScrollView = Child<UIScrollViewShop>(shop, "_featureScrollView");
+				shop._normalScrollView = Child<UIScrollViewShop>(shop, "_normalScrollView");
+				foreach (UIScrollViewShop list in new[] { shop._featureScrollView, shop._normalScrollView })
+					typeof(BaseDynamicScrollView).GetField("_originalItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, Child<ShopItem>(list, "_originalItem").gameObject);
+			}
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();

@@ -60,7 +60,7 @@ namespace GameServer
 			GoldBoxInfoReply reply = new GoldBoxInfoReply { Gold = 0, MaxGold = GoldBoxMax };
 			foreach (var product in Products)
 			{
-				reply.ProductList.Add(new ShopProductInfo { ProductId = product.Id, ProductName = product.Gold > 0 ? product.Gold + " Gold" : "Gold box", PayType = (int)product.PayType, PayPrice = product.Price });
+				reply.ProductList.Add(new ShopProductInfo { ProductId = product.Id, ProductName = product.Gold > 0 ? product.Gold + " Gold" : "Gold box", PayType = (int)product.PayType, PayPrice = product.Price, ExtraData = "{\"provide_count\":" + product.Gold + "}" });
 			}
 			return reply;
 		}

@@ -98,8 +98,8 @@ public class SocialTests
 		Player.Execute("call PopupSafe.OnReceiveEscape");
 	}
 
-	// L61, L62: the shop opens; a scratch card the server does not hold is refused with the
-	// client's message and the gold stays.
+	// L61, L62: the shop opens, its Oncash tab lists the server's products; a scratch card the
+	// server does not hold is refused with the client's message and the gold stays.
 	[Fact]
 	public void ShopRefusesAScratchCardTheServerDoesNotHold()
 	{
@@ -107,13 +107,15 @@ public class SocialTests
 		long gold = Gold();
 		Player.Execute("call LobbyTopBottomUI.OnBtnShop");
 		Until(() => Shown("PopupShopAIO"));
+		Player.Execute("call PopupShopAIO.OnBtnGoldCharge");
+		Assert.Contains("nameText \"100000 Gold\"", Player.Show("PopupShopAIO"));
 		Player.Execute("call PopupShopAIO.ChangeCardType 2");
 		Player.Execute("call PopupShopAIO.ChangeCardValue 3");
 		Player.Execute("type serialNumberInput 10001234");
 		Player.Execute("type cardNumberInput 99998888");
 		Player.Execute("call PopupShopAIO.OnBtnBuy");
 		Until(() => Shown("btnOK"));
-		Assert.True(Shown("btnOK"), Player.Show());
+		Assert.Contains("messageText \"Mua thất bại\"", Player.Show());
 		Assert.Equal(gold, Gold());
 		Player.Execute("click btnOK");
 		Player.Execute("call PopupShopAIO.OnBtnBack");
