@@ -95,6 +95,19 @@ public static class Example
 					phatLoc.numButtonList.Add(Child<PopupButton>(phatLoc, "numButton" + i));
 				}
 			}
+			// the tutorial's pictures, one a page
+			PopupTutorial tutorial = Resources.Load<PopupTutorial>("PopupTutorial");
+			while (tutorial.listTextureTutorials.Count < 20)
+				tutorial.listTextureTutorials.Add(new Texture2D(1, 1));
+			// the shop's two product lists, each copying its product row
+			PopupShopAIO shop = Resources.Load<PopupShopAIO>("PopupShopAIO");
+			if (!shop._featureScrollView)
+			{
+				shop._featureScrollView = Child<UIScrollViewShop>(shop, "_featureScrollView");
+				shop._normalScrollView = Child<UIScrollViewShop>(shop, "_normalScrollView");
+				foreach (UIScrollViewShop list in new[] { shop._featureScrollView, shop._normalScrollView })
+					typeof(BaseDynamicScrollView).GetField("_originalItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, Child<ShopItem>(list, "_originalItem").gameObject);
+			}
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
