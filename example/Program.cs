@@ -74,6 +74,41 @@ public static class Example
 			friend.blockListUI = Child<PopupFriend_BlockListUI>(friend, "blockListUI");
 			friend.blockListUI.infiniteList = Rows<PopupFriend_BlockListItem>(friend.blockListUI);
 			friend.blockListUI.pageController = Pages(friend.blockListUI);
+			// the mission popup's two tabs with their rows and the claim-all button's collider, the
+			// leaderboard's rows, the lucky-money form's six amount and six share buttons (wired once:
+			// Resources keeps its prefabs from one start to the next)
+			PopupMission mission = Resources.Load<PopupMission>("PopupMission");
+			if (mission.DailyTab == null)
+			{
+				PopupMissionDaily daily = Child<PopupMissionDaily>(mission, "DailyTab");
+				daily.InfiniteList = Rows<MissonDailyItem>(daily);
+				mission.DailyTab = daily.gameObject;
+				PopupMissionLegacy legacy = Child<PopupMissionLegacy>(mission, "LegacyTab");
+				legacy.InfiniteList = Rows<MissonDailyItem>(legacy);
+				mission.LegacyTab = legacy.gameObject;
+				mission.GoClaimAll = Child<BoxCollider>(mission, "GoClaimAll").transform;
+				PopupTopRank topRank = Resources.Load<PopupTopRank>("PopupTopRank");
+				topRank.infiniteList = Rows<PopupTopRankItem>(topRank);
+				PopupPhatLoc phatLoc = Resources.Load<PopupPhatLoc>("PopupPhatLoc");
+				for (int i = 0; i < 6; i++)
+				{
+					phatLoc.goldButtonList.Add(Child<PopupButton>(phatLoc, "goldButton" + i));
+					phatLoc.numButtonList.Add(Child<PopupButton>(phatLoc, "numButton" + i));
+				}
+			}
+			// the tutorial's pictures, one a page
+			PopupTutorial tutorial = Resources.Load<PopupTutorial>("PopupTutorial");
+			while (tutorial.listTextureTutorials.Count < 20)
+				tutorial.listTextureTutorials.Add(new Texture2D(1, 1));
+			// the shop's two product lists, each copying its product row
+			PopupShopAIO shop = Resources.Load<PopupShopAIO>("PopupShopAIO");
+			if (!shop._featureScrollView)
+			{
+				shop._featureScrollView = Child<UIScrollViewShop>(shop, "_featureScrollView");
+				shop._normalScrollView = Child<UIScrollViewShop>(shop, "_normalScrollView");
+				foreach (UIScrollViewShop list in new[] { shop._featureScrollView, shop._normalScrollView })
+					typeof(BaseDynamicScrollView).GetField("_originalItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, Child<ShopItem>(list, "_originalItem").gameObject);
+			}
 			Add<Indicator>();
 			Add<SoundManager>();
 			Add<NoticeManager>();
@@ -101,18 +136,64 @@ public static class Example
 			rank.sendGoldImage = Child<UISprite>(Child<GameButton>(rank, "sendGoldButton"), "sendGoldImage");
 			lobby.goldRankingUI.newGiftBoxCountText = InPanel<UILabel>(lobby.goldRankingUI, "giftBoxBadge");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
+			lobby.giftBoxUI.infiniteList = Rows<LobbyGiftBoxItem>(lobby.giftBoxUI);
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");
+			// the remaining play time sits in a bubble of the user's panel, hidden until asked for
+			lobby.userInfoUI = Child<LobbyUserInfoUI>(lobby, "userInfoUI");
+			Animation bubble = Child<Animation>(lobby.userInfoUI, "remainTimeBubble");
+			lobby.remainTime = Child<UILabel>(bubble, "remainTime");
+			lobby.userInfoUI.remainTimeBubble = bubble.gameObject;
+			bubble.gameObject.SetActive(false);
+			// the lucky-money icon that lights up while lucky money is given out
+			Child<RutLocIcon>(lobby, "rutLocIcon");
 			// NGUI scenes sit under a UI root
 			lobby.gameObject.AddComponent<UIRoot>();
 			// the room list's rows are the room item prefab
 			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
 			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");
 			lobby.roomListUI.infiniteList.itemPrefab = Resources.Load<LobbyRoomListItem>("LobbyRoomListItem").transform;
+			lobby.roomListUI.infiniteList.gameObject.AddComponent<UIPanel>();
+			// per game, in GameType order: its row prefab, its top bar holding its room filter, its bottom bar
+			for (GameType game = GameType.Xito; game <= GameType.Holla; game++)
+			{
+				lobby.roomListUI.roomListItemPrefabs.Add(lobby.roomListUI.infiniteList.itemPrefab);
+				Transform top = Child<Transform>(lobby.roomListUI, "top" + game);
+				lobby.roomListUI.topUIList.Add(top.gameObject);
+				lobby.roomListUI.bottomUIList.Add(Child<Transform>(lobby.roomListUI, "bottom" + game).gameObject);
+				// each label sits on the button the filter shows and hides
+				LobbyRoomOptionFilter filter = Child<LobbyRoomOptionFilter>(top, "roomOptionFilter");
+				UILabel OnButton(string name) => Child<UILabel>(Child<Transform>(filter, name + "Button"), name);
+				filter.stakesNormal = OnButton("stakesNormal");
+				filter.stakesSelect = OnButton("stakesSelect");
+				filter.playTypeNormal = OnButton("playTypeNormal");
+				filter.playTypeSelect = OnButton("playTypeSelect");
+				filter.playersNormal = OnButton("playersNormal");
+				filter.playersSelect = OnButton("playersSelect");
+				filter.discardNormal = OnButton("discardNormal");
+				filter.discardSelect = OnButton("discardSelect");
+				lobby.roomListUI.roomOptionFilterList.Add(filter);
+			}
+			// the hub's game picker (a prefab, kept under an inactive holder): a tile for each game in the grid of its scroll view
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			AIOShopSelectMode picker = Child<AIOShopSelectMode>(prefabs.transform, "AIOShopSelectMode");
+			picker.scrollview = Child<UIScrollView>(picker, "scrollview");
+			picker.scrollview.gameObject.AddComponent<UIPanel>();
+			picker.grid = Child<UIGrid>(picker.scrollview, "grid");
+			picker._uiCenter = picker.grid.gameObject.AddComponent<UICenterOnChildExtend>();
+			foreach (GameType game in new[] { GameType.Tienlen, GameType.TienlenVS, GameType.Xito, GameType.Bixa, GameType.Holla })
+			{
+				Child<ShopItem>(picker.grid, game.ToString()).gameType = game;
+			}
+			lobby._modeSelectUI = picker.gameObject;
 			GameParts.Lobby(lobby);
 		});
 		GameScenes.Register();
 		SceneManager.LoadScene("LoadingScene");
 		Player.Frame();
+		// the scene leaves the mission popup's field empty: the first mission list opens it
+		UnityEngine.Object.Destroy(LobbyMission.Instance.PopupMission.gameObject);
+		LobbyMission.Instance.PopupMission = null;
 		SceneManager.LoadScene("AIO-LoginScene");
 		Player.Frame();
 	}

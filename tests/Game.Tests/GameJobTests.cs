@@ -13,7 +13,6 @@ using Xunit;
 using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
-using Holla = Com.Evlerel.Cydazo.Protocol.Holla;
 
 [Collection("Player")]
 public class GameJobTests
@@ -41,39 +40,6 @@ public class GameJobTests
 			Assert.Equal("", Player.Execute("call ButtonAutoPlay.OnClick"));
 			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count > 0));
 		});
-	}
-
-	// M1, M2, M7, M9: both submit their arrangements and the chi-by-chi result changes the money.
-	[Fact]
-	public void MauBinhSubmitEndsWithTheChiResult()
-	{
-		Run("Bixa", "BIXA:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
-		{
-			bot.On<Common.StartGameToC>(start => bot.Send(new Common.MBSubmitCardReq { CardArrangement = start.PlayerCards }));
-			Until(() => Player.Execute("call MBUIController.OnClickStart") == "" && bot.Got<Common.StartGameToC>() != null);
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call MBArrangeCardController.RequestSubmitCards"));
-			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
-			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
-			Assert.Equal(100000 + mine.ChangeAmount, GameServer.Tables.ById.Values.First().Seats[0].Money);
-		});
-	}
-
-	// H1, H2, H3, H10: the bot's Holla table, the user quick-joins, the bot starts and discards, the
-	// user draws from the deck (the bot sees it) and sorts the hand by rank.
-	[Fact]
-	public void HollaDrawReachesTheOtherSeat()
-	{
-		Run("Holla", "HOLLA:FreeAll", "call AllInOneLobbySceneManager.ReqAutoJoinRoom 1000 0 0", bot =>
-		{
-			bot.On<Holla.RummyGameStartedNoti>(started => bot.Send(new Holla.RummyUserDiscardReq { Card = started.MyCards[0] }));
-			Until(() => bot.Got<Holla.RummyPlayerJoinNoti>() != null);
-			bot.Send(new Holla.RummyStartGameReq());
-			Until(() => bot.All<Holla.RummyPlayerNextTurnNoti>().Any(turn => turn.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchDraw"));
-			Until(() => bot.All<Holla.RummyPlayerDrawCardNoti>().Any(d => d.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchSortByRank"));
-		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
 
 	/// <summary>

@@ -44,6 +44,65 @@ public class LobbyTests
 		});
 	}
 
+	// L9, L10, L11, L13: the user taps each game's tile on the hub: its lobby shows (its background,
+	// the free channel), the free channel opens with the game's room filter; back twice returns to
+	// the hub.
+	[Fact]
+	public void EachGameTileOpensItsLobbyAndFreeChannel()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			foreach (string game in new[] { "Tienlen", "TienlenVS", "Xito", "Bixa", "Holla" })
+			{
+				Assert.Equal("", Player.Execute("click " + game));
+				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("_" + game.ToLower() + "Background") && Player.Show("channelFreeAll").Contains("\"Free All\""));
+				Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
+				Until(() => me.Location == PKUtil.GetChannelIDPrefix(Enum.Parse<GameType>(game)).ToUpper() + ":FreeAll" && Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
+				Assert.Contains("top" + game + "\n    roomOptionFilter", Player.Show("roomListUI"));
+				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
+				Until(() => Player.Show("AllInOneLobbySceneManager").Contains("lobbyRoot"));
+				Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
+				Until(() => GameModeManager.GetCurrentGameMode() == GameType.AIO && Player.Show("commonRoot").Contains("Holla"));
+			}
+		});
+	}
+
+	// L16: after the quick-play settings, quick play joins the open room another client made.
+	[Fact]
+	public void QuickPlayJoinsAnOpenRoom()
+	{
+		InChannel((server, other) =>
+		{
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 1000, MaxUser = 4, RoomType = 2 });
+			Until(() => Player.Show("roomListUI").Contains("1,000"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnRoomOptionSetting"));
+			Assert.Equal("", Player.Execute("call PopupQuickPlaySetting_Tienlen.OnBtnOK"));
+			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnQuickPlay"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+		});
+	}
+
+	// L20, L21: another client in a room invites the user; the invitation shows in the channel and
+	// accepting it seats the user at that table.
+	[Fact]
+	public void InvitationFromAnotherClientsRoomIsAccepted()
+	{
+		InChannel((server, other) =>
+		{
+			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 5000, MaxUser = 4, RoomType = 2 });
+			Until(() => GameServer.Tables.ById.Count == 1);
+			other.Send(new Common.PlayerInviteToS { OtherCydazoId = me.CydazoId });
+			Until(() => Player.Show().Contains("messageText \"Guest2 mời bạn vào phòng cược 5,000\""));
+			Assert.Equal("", Player.Execute("call PopupInviteGame.OnBtnAccept"));
+			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
+			Assert.Equal(2, GameServer.Tables.ById.Values.Single().Seated().Count);
+			Assert.Equal(Channel, me.Location);
+		});
+	}
+
 	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
 	// (AllInOneLobbySceneManager.ReqCreateRoom).
 	[Fact]
@@ -76,8 +135,9 @@ public class LobbyTests
 		});
 	}
 
-	// L66, L67, L68: from the settings popup, English relabels the channel, and back; the client
-	// refuses an old password under 8 characters without asking; a valid change is accepted.
+	// L66, L67, L70, L68: from the settings popup, English relabels the channel and the free-gold
+	// label, and back; the tutorial pages turn; the client refuses an old password under 8
+	// characters without asking; a valid change is accepted.
 	[Fact]
 	public void LanguageSwitchesAndPasswordChangeChecksTheOldPassword()
 	{
@@ -86,9 +146,18 @@ public class LobbyTests
 			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 1"));
 			Assert.Contains("_playnowSprite [Play]", Player.Show("channelFreeAll"));
+			Assert.Contains("descText \"Get free gold\"", Player.Show("freeGoldComponent"));
 			Assert.Equal((int)SystemLanguage.English, PlayerPrefs.GetInt("LanguageSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.ChangeLanguage 0"));
 			Assert.Contains("_playnowSprite [Chơi]", Player.Show("channelFreeAll"));
+			Assert.Contains("descText \"Nhận vàng miễn phí\"", Player.Show("freeGoldComponent"));
+
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnTutorial"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnNextPage"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnNextPage"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnBtnPrevPage"));
+			Assert.Contains("currentPageView \"2/20\"", Player.Show("PopupTutorial"));
+			Assert.Equal("", Player.Execute("call PopupTutorial.OnReceiveEscape"));
 
 			Assert.Equal("", Player.Execute("call PopupOption.OnBtnChangePassword"));
 			Assert.Equal("", Player.Execute("type passwordOldInput short"));
@@ -121,8 +190,9 @@ public class LobbyTests
 		});
 	}
 
-	// L72, L69: after the server drops the session the client reconnects and shows the lobby
-	// again; logging out clears the saved login and quits.
+	// L72, L66, L69: after the server drops the session the client reconnects and shows the lobby
+	// again; a setting is changed; logging out clears the saved login (all local settings with it)
+	// and quits; after a fresh start the guest logs in again and the server's setting is kept.
 	[Fact]
 	public void ReconnectsAfterADropAndLogoutClearsTheSavedLogin()
 	{
@@ -134,21 +204,40 @@ public class LobbyTests
 			Until(() => me.Session != null && me.Session != dropped && Player.Show("userInfoUI").Contains("nicknameText \"Guest1\""));
 
 			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			bool invite = Option().gameInviteToggleButton.value;
+			Assert.Equal("", Player.Execute("click gameInviteToggleButton"));
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnClose"));
+
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
 			Assert.Equal("", Player.Execute("call PopupOption.OnBtnLogOut"));
 			Assert.Equal("", Player.Execute("click btnOK"));
 			Assert.Equal("", GamebaseManager.LastGamebaseToken);
 			Assert.True(Player.HasQuit);
+
+			Player.Reset();
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			Until(() => Player.Show().Contains("loginButtons"));
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginGuest"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Until(() => Player.Show().Contains("nicknameText \"Guest1\""));
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			Assert.Equal(!invite, Option().gameInviteToggleButton.value);
 		});
 	}
 
+	static PopupOption Option()
+	{
+		return UnityEngine.Object.FindObjectOfType<PopupOption>();
+	}
+
 	/// <summary>
-	/// A guest logs in, enters the Tien Len lobby and its free channel; the other client is in the channel too.
+	/// A guest logs in, taps the Tien Len tile and enters its free channel; the other client is in the channel too.
 	/// </summary>
 	static void InChannel(Action<GameServer.Server, Client> job)
 	{
 		GameJobTests.InLobby(server =>
 		{
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen"));
+			Assert.Equal("", Player.Execute("click Tienlen"));
 			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
 			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
