@@ -15,7 +15,6 @@ namespace GameServer
 			Session.Commands[UserCommands.Login.ToString()] = LoginToChannel;
 			Session.On<EnterAppReq>((session, request) => new EnterAppRes { Result = 0 });
 			Session.On<UserInfoRequest>((session, request) => new UserInfoReply { UserInfo = UserInfo(session.User) });
-			Session.On<UserInfoRefreshRequest>((session, request) => new UserInfoToC { UserInfo = UserInfo(session.User) });
 			Session.On<UpdateUserInfoToS>(UpdateUserInfo);
 		}
 
