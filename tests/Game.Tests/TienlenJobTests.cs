@@ -75,7 +75,7 @@ public class TienlenJobTests
 	{
 		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
 		{
-			using Bot third = new Bot(bot.User.Session.Server, "TIENLEN:FreeAll", "third");
+			using Bot third = new Bot(bot.Server, "TIENLEN:FreeAll", "third");
 			third.Join(GameServer.Tables.ById.Keys.First());
 			Until(() => UnityEngine.Object.FindObjectsOfType<TienlenPlayerUI>().Count(seat => !string.IsNullOrEmpty(seat._nickName)) == 3);
 			// The second seat draws but holds its turns; the third leads.
