@@ -48,8 +48,9 @@ public class TienlenJobTests
 		});
 	}
 
-	// V1-V6, V8: a 1-vs-1 table from its own lobby plays the same hand; the loser's money is the
-	// seed times the multipliers the client compounds (12 cards left, two 2s at x2 each).
+	// V1-V6, V8, V11: a 1-vs-1 table from its own lobby plays the same hand; the loser's money is
+	// the seed times the multipliers the client compounds (12 cards left, two 2s at x2 each); the
+	// user leaves to the lobby.
 	[Fact]
 	public void TienlenVSResultShowsThePenaltyMultiplier()
 	{
@@ -65,6 +66,8 @@ public class TienlenJobTests
 			Until(() => penalty._lbMultiple.text == "48");
 			Assert.Equal(PKUtil.ToCommaString(change), penalty._lbLoserMoney.text);
 			Until(() => User()._lbMoney.text == (100000 + change).ToMoneyString());
+			Assert.Equal("", Player.Execute("call TienlenVSTableUIManager.OnBtnLeaveRoom"));
+			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");
 		});
 	}
 
