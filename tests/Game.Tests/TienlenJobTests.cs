@@ -24,7 +24,8 @@ public class TienlenJobTests
 			Deal(bot, "TienlenInputManager", 7);
 			Assert.Equal(13, bot.Got<TL.StartGameToC>().StartInfos.Single(s => s.SeatIndex == 1).Cards.Count);
 			Button(TienlenUserAddUI.ButtonType.Sort).OnTouch();
-			Assert.Equal(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)), User()._cardList);
+			Player.Wait(0.2f);
+			Assert.True(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)).SequenceEqual(User()._cardList));
 			LeadLowest(bot);
 
 			// On the bot's higher card the next lowest cannot be thrown: Throw stays off and a tap sends nothing.
@@ -121,6 +122,7 @@ public class TienlenJobTests
 		CardUI lowest = Lowest();
 		lowest.OnBtn();
 		Player.Wait(0.2f);
+		Assert.True(Shown(TienlenUserAddUI.ButtonType.Throw));
 		Button(TienlenUserAddUI.ButtonType.Throw).OnTouch();
 		Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Single() == lowest._data.GetServerData()));
 	}
