@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// The game scenes (the names PKUtil.ConvertGameTypeToName gives) with the objects each holds, wired
@@ -16,18 +17,49 @@ public static class GameScenes
 		Player.AddScene("TienlenVSScene", () =>
 		{
 			TienlenVSProcedureManager procedure = Tienlen<TienlenVSProcedureManager, TienlenVSTableUIManager, TienlenVSPlayerManager, TienlenVSPlayerUI, TienlenVSInputManager, TienlenVSEffectManager, TienlenVSMissionManager, TienlenVSBossDecideManager, TienlenVSCardEffectManager>(2);
-			procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
-			procedure.PenaltyManager._addMultiplePool = Pool<TienlenVSResultMultiple>();
-			Add<MascotManager>();
+			Transform[] seatAnchors = Anchors(procedure);
+			TienlenVSPenaltyManager penalty = procedure.PenaltyManager = Add<TienlenVSPenaltyManager>();
+			penalty._addMultiplePool = Pool<TienlenVSResultMultiple>();
+			penalty._loseParent = penalty._winParent = penalty._13penaltyPos = penalty._3spadePos = ((TienlenVSCardEffectManager)((TienlenEffectManager)procedure.EffectManagerInst)._cardEffectManager)._catchedCardPos = seatAnchors;
+			penalty._winnerMoney = Child<RoomMoneyAnimation>(penalty);
+			penalty._winnerMoney._textPool = Pool<RoomMoneyText>();
+			// A mascot of each kind, its animation a short clip that plays once.
+			MascotManager mascots = Add<MascotManager>();
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			foreach (MascotManager.Type type in Enum.GetValues<MascotManager.Type>())
+			{
+				MascotAnimation mascot = Child<MascotAnimation>(mascots);
+				mascot._type = type;
+				Animation animation = Child<Animation>(prefabs.transform);
+				animation.clip = new AnimationClip { length = 0.5f, wrapMode = WrapMode.Once };
+				mascot._prefab = animation.gameObject;
+				mascots._mascotList.Add(mascot);
+			}
+			// The deal's and the mission's own mascots.
+			((TienlenVSPlayerManager)procedure.PlayerManagerInst)._mascot = mascots.GetMascot(MascotManager.Type.Sendcard);
+			((TienlenVSMissionManager)procedure.MissionManager)._mascot = mascots.GetMascot(MascotManager.Type.MissionStart);
 		});
 		Player.AddScene("XitoScene", () =>
 		{
 			XitoProcedureManager procedure = Table<XitoProcedureManager, XitoTableUIManager, XitoPlayerManager, XitoPlayerUI, XitoUserAddUI, XitoInputManager, XitoEffectManager>(5);
-			foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
+			// The others' seats have no user part: the prefab's reference is missing, which reads as null (XitoPlayerManager.StartOpenCard).
+			UnityEngine.Object.DestroyImmediate(procedure.PlayerManagerInst._playerPref._forUserUI);
+			foreach (XitoPlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
 			{
-				((XitoPlayerUI)seat)._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+				seat._xitoForUserUI = (XitoUserAddUI)seat._forUserUI;
+				// the result's money change is drawn from a pool of characters
+				seat._result = Child<XitoPlayerUIResultInfo>(seat);
+				seat._result._moneyAnimation = Child<RoomMoneyAnimation>(seat._result);
+				seat._result._moneyAnimation._textPool = Pool<RoomMoneyText>();
 			}
-			Add<ChipManager>()._objectPool = Pool<ChipUI>();
+			ChipManager chips = Add<ChipManager>();
+			chips._objectPool = Pool<ChipUI>();
+			// where each seat's chips fly from, by client seat
+			for (int i = 0; i < 5; i++)
+			{
+				chips._chipPlayerPos.Add(Child<Transform>(chips, "_chipPlayerPos" + i));
+			}
 			XitoNetworkManager network = Add<XitoNetworkManager>();
 			network._procedure = network._xitoProcedure = procedure;
 		});
@@ -37,6 +69,24 @@ public static class GameScenes
 			MBGameManager game = Add<MBGameManager>();
 			Add<MBNetWork>();
 			MBArrangeCardController arrange = Add<MBArrangeCardController>();
+			// The arrange panel's buttons call the controller; the natural (báo) button waits hidden for its notice.
+			arrange.view = Child<MBArrangeCardView>(arrange, "view");
+			arrange.view.submitBtn = Child<Button>(arrange.view, "submitBtn");
+			arrange.view.submitBtn.onClick.AddListener(arrange.RequestSubmitCards);
+			arrange.view.baoBtn = Child<Button>(arrange.view, "baoBtn");
+			arrange.view.baoBtn.onClick.AddListener(arrange.RequestBaoBinh);
+			arrange.view.baoBtn.gameObject.SetActive(false);
+			arrange.view.maubinh = new GameObject("maubinh");
+			arrange.view.maubinh.transform.SetParent(arrange.view.transform, false);
+			arrange.view.maubinh.SetActive(false);
+			// No card is picked or dragged when the scene opens (the file holds none).
+			UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> none = null;
+			none = (scene, mode) =>
+			{
+				arrange.selectedCard = arrange.draggedCard = null;
+				UnityEngine.SceneManagement.SceneManager.sceneLoaded -= none;
+			};
+			UnityEngine.SceneManagement.SceneManager.sceneLoaded += none;
 			// The four seats are the children of seatsParent, each with 13 card slots; the user sits at the last (MBSeatManager.UpdateSeatIndex).
 			MBSeatManager seats = game.seatManager = Add<MBSeatManager>();
 			seats.seatsParent = new GameObject("seatsParent").transform;
@@ -57,8 +107,14 @@ public static class GameScenes
 				arrange.seatController = seat;
 			}
 			Add<MBUIController>();
-			Add<MBEndGameEffect>();
+			// The result's money is a TextMeshPro label, the card a uGUI object: prefabs, off the screen.
+			MBEndGameEffect effects = Add<MBEndGameEffect>();
+			effects.moneyResult = Child<TMPro.TextMeshProUGUI>(effects, "moneyResult").gameObject;
+			effects.moneyResult.SetActive(false);
 			seats.deckController = game.deckController = Add<MBDeckController>();
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			seats.deckController.cardPrefab = Child<RectTransform>(prefabs.transform, "cardPrefab").gameObject.AddComponent<MBCardView>();
 			Add<ChatManagerUGUI>();
 		});
 		Player.AddScene("RummyScene", () =>
@@ -71,13 +127,37 @@ public static class GameScenes
 				RummySeatController seat = table.seatList[i] = new GameObject("RummySeatController" + i).AddComponent<RummySeatController>();
 				seat.transform.SetParent(table.transform, false);
 				seat.playerUI = Child<RummyPlayerUI>(seat);
+				// the avatar loads through the seat's web image
+				seat.playerUI.gameObject.AddComponent<WebImageComponent>();
+				// one mark a hand state (none, burned, laid down)
+				seat.playerUI.stateMarks = Array.ConvertAll(Enum.GetNames<RummyPlayerHandCardState>(), name => new GameObject(name));
+				Array.ForEach(seat.playerUI.stateMarks, mark => mark.transform.SetParent(seat.playerUI.transform, false));
 				seat.cardsUI = Child<RummySeatCardsUI>(seat);
+				// the cards are the hand's own children (its Reset clears them all)
+				seat.cardsUI.cardsTransform = seat.cardsUI.transform;
+				// a slot a discard of the hand (4 rounds)
+				seat.discardZoneUI = Child<RummyDiscardZoneCardsUI>(seat);
+				seat.discardZoneUI.cardTransforms = new Transform[4];
+				for (int j = 0; j < 4; j++)
+				{
+					seat.discardZoneUI.cardTransforms[j] = Child<Transform>(seat.discardZoneUI, "slot" + j);
+				}
 			}
 			View<RummyUIView>(Add<RummyUIController>());
 			Add<RummyMenuPanel>();
-			View<RummyDeckView>(Add<RummyDeckController>());
+			// the card prefab the deck makes the cards from, off the screen
+			GameObject cards = new GameObject("Prefabs");
+			cards.SetActive(false);
+			View<RummyDeckView>(Add<RummyDeckController>()).cardUIPrefab = Child<RectTransform>(cards.transform, "cardUIPrefab").gameObject.AddComponent<RummyCardUI>().gameObject;
 			Add<RummyActionButtonsController>();
-			Add<RummyGameResultController>();
+			// the result board (hidden) with a line a seat
+			RummyGameResultController result = Add<RummyGameResultController>();
+			result.panel = Child<Transform>(result, "panel").gameObject;
+			for (int i = 0; i < 4; i++)
+			{
+				result.resultLines.Add(Child<TMPro.TextMeshProUGUI>(result.panel.transform, "resultLine" + i));
+			}
+			result.panel.SetActive(false);
 			Add<RummyChipController>();
 			Add<RummyAnimationsManager>();
 			Add<ChatManagerUGUI>();
@@ -93,6 +173,10 @@ public static class GameScenes
 		foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
 		{
 			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
+			// The result's money is drawn from a pool of characters.
+			TienlenPlayerUIResultInfo result = ((TienlenPlayerUI)seat)._result = Child<TienlenPlayerUIResultInfo>(seat);
+			result._moneyAnimation = Child<RoomMoneyAnimation>(result);
+			result._moneyAnimation._textPool = Pool<RoomMoneyText>();
 		}
 		// The pools hold the prefabs of the types they hand out.
 		procedure.MissionManager = Add<Mi>();
@@ -101,17 +185,28 @@ public static class GameScenes
 		boss._selectEffectPool = Pool<TienlenSelectCardInfo>();
 		((TienlenPlayerManager)procedure.PlayerManagerInst)._bossDecideManager = boss;
 		TienlenEffectManager effects = (TienlenEffectManager)procedure.EffectManagerInst;
+		// The per-seat effect anchors are the seat positions.
+		Transform[] seatAnchors = Anchors(procedure);
+		effects._playerPosProfile = effects._bombPosition = effects._bombMoneyParent = effects._jocboPosition = procedure.MissionManager._missionPosition = seatAnchors;
 		effects._bombMoneyPool = Pool<RoomMoneyAnimation>();
+		((RoomMoneyAnimation)effects._bombMoneyPool.pref)._textPool = Pool<RoomMoneyText>();
 		effects._winEffectPool = Pool<TienlenRankEffect>();
 		effects._loseEffectPool = Pool<TienlenRankEffect>();
 		effects._rankEffectPool = Pool<TienlenRankEffect>();
 		C cards = Add<C>();
-		cards._cardUIPool = Pool<CardUI>();
+		cards._cardUIPool = CardPool();
 		cards._smallCardPool = Pool<SmallCard>();
+		Add<SmallCardManager>()._objectPool = Pool<SmallCard>();
+		Add<CameraShake>();
 		effects._cardEffectManager = cards;
 		TienlenNetworkManager network = Add<TienlenNetworkManager>();
 		network._procedure = network._tienlenProcedure = procedure;
 		return procedure;
+	}
+
+	static Transform[] Anchors(ProcedureManager procedure)
+	{
+		return Array.ConvertAll(procedure.PlayerManagerInst._playerPosition, position => position.transform);
 	}
 
 	static P Table<P, T, M, U, A, I, E>(int seats) where P : ProcedureManager where T : TableUIManager where M : PlayerManager where U : PlayerUI where A : UserAddUI where I : InputManager where E : EffectManager
@@ -134,12 +229,14 @@ public static class GameScenes
 		{
 			players._cardSpaceList.Add(new PlayerManager.CardSpaceInfoSet { _roomType = roomType, _spaceInfo = layout });
 		}
-		Add<CardManager>()._cardObjectPool = Pool<CardUI>();
+		Add<CardManager>()._cardObjectPool = CardPool();
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
 		procedure.PlayerManagerInst = players;
 		procedure.InputManagerInst = Add<I>();
 		procedure.EffectManagerInst = Add<E>();
+		// the effects over each seat's profile
+		procedure.EffectManagerInst._playerPosProfile = Array.ConvertAll(players._playerPosition, position => position.transform);
 		procedure.BubbleManagerInst = Add<BubbleManager>();
 		return procedure;
 	}
@@ -169,10 +266,30 @@ public static class GameScenes
 		return new RecycleMono.Manager { pref = Child<T>(holder.transform) };
 	}
 
+	// Cards that turn over with their flip clip, whose events show the face at half and end it.
+	static RecycleMono.Manager CardPool()
+	{
+		RecycleMono.Manager pool = Pool<CardUI>();
+		CardUI card = (CardUI)pool.pref;
+		card._animationFlip = card.gameObject.AddComponent<Animation>();
+		card._animationFlip.clip = new AnimationClip { length = 0.3f };
+		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieHalf", time = 0.15f });
+		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieEnd", time = 0.3f });
+		return pool;
+	}
+
 	static T Child<T>(Component parent) where T : Component
 	{
 		T child = Add<T>();
 		child.transform.SetParent(parent.transform, false);
+		return child;
+	}
+
+	// A scene object under parent, named as the scene names it.
+	static T Child<T>(Component parent, string name) where T : Component
+	{
+		T child = Child<T>(parent);
+		child.name = name;
 		return child;
 	}
 

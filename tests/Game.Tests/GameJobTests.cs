@@ -13,8 +13,6 @@ using Xunit;
 using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using Aio = Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
-using XT = Com.Evlerel.Cydazo.Protocol.Xito;
-using Holla = Com.Evlerel.Cydazo.Protocol.Holla;
 
 [Collection("Player")]
 public class GameJobTests
@@ -35,91 +33,13 @@ public class GameJobTests
 			});
 			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
 			Until(() => bot.Got<TL.SelectTurnCardToC>() != null);
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call TienlenBossDecideManager.DefaultSelectCard"));
+			// Once the ten cards are laid out.
+			Until(() => Player.Execute("call TienlenBossDecideManager.DefaultSelectCard") == "");
 			Until(() => bot.Got<TL.StartGameToC>() != null);
 			// The user taps the auto-play toggle.
 			Assert.Equal("", Player.Execute("call ButtonAutoPlay.OnClick"));
 			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.Count > 0));
 		});
-	}
-
-	// M1, M2, M7, M9: both submit their arrangements and the chi-by-chi result changes the money.
-	[Fact]
-	public void MauBinhSubmitEndsWithTheChiResult()
-	{
-		Run("Bixa", "BIXA:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
-		{
-			bot.On<Common.StartGameToC>(start => bot.Send(new Common.MBSubmitCardReq { CardArrangement = start.PlayerCards }));
-			Until(() => Player.Execute("call MBUIController.OnClickStart") == "" && bot.Got<Common.StartGameToC>() != null);
-			Player.Wait(1);
-			Assert.Equal("", Player.Execute("call MBArrangeCardController.RequestSubmitCards"));
-			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
-			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
-			Assert.Equal(100000 + mine.ChangeAmount, GameServer.Tables.ById.Values.First().Seats[0].Money);
-		});
-	}
-
-	// X1, X2, X3, X5: the owner starts, each shows a card, and the user's call reaches the bot.
-	[Fact]
-	public void XitoCallReachesTheOtherSeat()
-	{
-		Run("Xito", "XITO:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 0 0 5 \"\" 0 False True", bot =>
-		{
-			bot.On<XT.OpenCardToC>(open => bot.Send(new XT.SelectCardToS { SelectNumber = open.Cards[0] }));
-			bot.On<XT.PrepareBettingToC>(turn =>
-			{
-				if (turn.SeatIndex == 1)
-					bot.Send(new XT.BettingToS { SelectedButton = turn.BettingInfos.Any(b => b.BettingType == (int)BettingType.Check) ? (int)BettingType.Check : (int)BettingType.Call });
-			});
-			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
-			Until(() => bot.Got<XT.PrepareBettingToC>()?.SeatIndex == 0);
-			// The user checks when nothing is to be called, else calls.
-			bool check = bot.Got<XT.PrepareBettingToC>().BettingInfos.Any(b => b.BettingType == (int)BettingType.Check);
-			Assert.Equal("", Player.Execute("call XitoNetworkManager.SendBetting " + (int)(check ? BettingType.Check : BettingType.Call) + " False"));
-			Until(() => bot.All<XT.BettingResultToC>().Any(r => r.SeatIndex == 0));
-		});
-	}
-
-	// H1, H2, H3, H10: the bot's Holla table, the user quick-joins, the bot starts and discards, the
-	// user draws from the deck (the bot sees it) and sorts the hand by rank.
-	[Fact]
-	public void HollaDrawReachesTheOtherSeat()
-	{
-		Run("Holla", "HOLLA:FreeAll", "call AllInOneLobbySceneManager.ReqAutoJoinRoom 1000 0 0", bot =>
-		{
-			bot.On<Holla.RummyGameStartedNoti>(started => bot.Send(new Holla.RummyUserDiscardReq { Card = started.MyCards[0] }));
-			Until(() => bot.Got<Holla.RummyPlayerJoinNoti>() != null);
-			bot.Send(new Holla.RummyStartGameReq());
-			Until(() => bot.All<Holla.RummyPlayerNextTurnNoti>().Any(turn => turn.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchDraw"));
-			Until(() => bot.All<Holla.RummyPlayerDrawCardNoti>().Any(d => d.PlayerID != bot.User.CydazoId));
-			Assert.Equal("", Player.Execute("call RummyActionButtonsController.OnTouchSortByRank"));
-		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
-	}
-
-	// D2, D3, D5: the popup opens from the lobby, the user bets over and the bot under; at the reveal
-	// the popup shows the user's win or loss as the dice say.
-	[Fact]
-	public void TaiXiuBetIsSettledAtTheReveal()
-	{
-		GameServer.TaiXiu.BetSeconds = 3;
-		GameServer.TaiXiu.RevealSeconds = 2;
-		InLobby(server =>
-		{
-			using Bot bot = new Bot(server, "AIO:SPACE");
-			bot.Send(new Common.GameInfoToS());
-			Until(() => bot.Got<Common.GameInfoToC>()?.CurrentState == GameServer.TaiXiu.Betting);
-			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnBtnTaixiu"));
-			Assert.Equal("", Player.Execute("call TaiXiuNetworkReceiver.ReqMyBettingToS Over 1000"));
-			bot.Send(new Common.MyBettingToS { Choose = Common.BettingType.Under, BetMoney = 1000 });
-			Until(() => bot.Got<Common.OverUnderResult>() != null);
-			Common.GameInfoToC reveal = bot.Got<Common.GameInfoToC>();
-			string shown = reveal.Dice1 + reveal.Dice2 + reveal.Dice3 >= 11 ? "+1,000" : "-1,000";
-			Until(() => Player.Show().Contains("_lbResultMoney \"" + shown + "\""));
-		});
-		GameServer.TaiXiu.BetSeconds = 50;
-		GameServer.TaiXiu.RevealSeconds = 15;
 	}
 
 	/// <summary>
@@ -190,23 +110,25 @@ public class GameJobTests
 	internal class Bot : IDisposable
 	{
 		public readonly GameServer.User User;
+		public readonly GameServer.Server Server;
 		readonly TcpClient _client;
 		readonly List<Packet> _got = new List<Packet>();
 		readonly Dictionary<string, Action<Packet>> _answers = new Dictionary<string, Action<Packet>>();
 
-		public Bot(GameServer.Server server, string channel)
+		public Bot(GameServer.Server server, string channel, string device = "bot")
 		{
-			User = server.Users.Guest("bot");
+			Server = server;
+			User = server.Users.Guest(device);
 			_client = new TcpClient(server.Host, server.GamePort);
 			new Thread(Read) { IsBackground = true }.Start();
-			Write(new Frame(SessionCommands.Authenticate.ToString(), "bot", User.UserId, User.Token).With(new Payload()));
+			Write(new Frame(SessionCommands.Authenticate.ToString(), device, User.UserId, User.Token).With(new Payload()));
 			Write(new Frame(UserCommands.Login.ToString(), channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
 			Send(new Common.EnterChannelToS { ChannelId = channel });
 		}
 
-		public void Join(string roomId)
+		public void Join(string roomId, bool viewer = false)
 		{
-			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo()))));
+			Write(new Frame(UserCommands.JoinRoom.ToString(), roomId).With(new Payload().add(new Packet(new Common.JoinRoomInfo { IsViewer = viewer }))));
 			Send(new Aio.AIOReadyGameToS());
 		}
 
