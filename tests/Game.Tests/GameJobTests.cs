@@ -104,8 +104,8 @@ public class GameJobTests
 	}
 
 	/// <summary>
-	/// A second player on its own session: authenticates, logs in, joins, readies, and answers what
-	/// the job has it answer.
+	/// A second player on its own session (a new guest, or the user given): authenticates, logs in,
+	/// joins, readies, and answers what the job has it answer.
 	/// </summary>
 	internal class Bot : IDisposable
 	{
@@ -115,14 +115,14 @@ public class GameJobTests
 		readonly List<Packet> _got = new List<Packet>();
 		readonly Dictionary<string, Action<Packet>> _answers = new Dictionary<string, Action<Packet>>();
 
-		public Bot(GameServer.Server server, string channel, string device = "bot")
+		public Bot(GameServer.Server server, string channel, string device = "bot", GameServer.User user = null, bool kickOut = false)
 		{
 			Server = server;
-			User = server.Users.Guest(device);
+			User = user ?? server.Users.Guest(device);
 			_client = new TcpClient(server.Host, server.GamePort);
 			new Thread(Read) { IsBackground = true }.Start();
 			Write(new Frame(SessionCommands.Authenticate.ToString(), device, User.UserId, User.Token).With(new Payload()));
-			Write(new Frame(UserCommands.Login.ToString(), channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo()))));
+			Write(new Frame(UserCommands.Login.ToString(), channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo { KickOutDuplicate = kickOut }))));
 			Send(new Common.EnterChannelToS { ChannelId = channel });
 		}
 

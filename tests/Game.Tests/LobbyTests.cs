@@ -1,13 +1,7 @@
-// The lobby jobs from the program's start under the player, against the server stand-in; a second client speaks the session's frames.
+// The lobby jobs from the program's start under the player, against the server stand-in; a second client (GameJobTests.Bot) speaks the session's frames.
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
-using Google.Protobuf;
 using Tardis;
-using Tardis.Transport;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -131,7 +125,7 @@ public class LobbyTests
 
 			Assert.Equal("", Player.Execute("type input hello there"));
 			Assert.Equal("", Player.Execute("call PopupChatting.OnBtnSend"));
-			Until(() => other.Got<Common.ChannelChatMessageToC>().Any(line => line.Message == "hello there" && line.Nickname == "Guest1"));
+			Until(() => other.All<Common.ChannelChatMessageToC>().Any(line => line.Message == "hello there" && line.Nickname == "Guest1"));
 		});
 	}
 
@@ -185,7 +179,7 @@ public class LobbyTests
 			other.Send(new Common.SendMailRequest { ReceiverId = me.CydazoId, MailCategory = (int)Common.MailInfo.Types.eMailCategory.SendMessage, MailMessage = "chao" });
 			Until(() => Player.Show().Contains("Guest2 gửi cho bạn một tin nhắn"));
 
-			using Client elsewhere = new Client(server, me, kickOut: true);
+			using GameJobTests.Bot elsewhere = LobbyTests.Client(server, me, kickOut: true);
 			Until(() => Player.Show().Contains("Tài khoản đăng nhập trên thiết bị khác"));
 		});
 	}
@@ -233,7 +227,7 @@ public class LobbyTests
 	/// <summary>
 	/// A guest logs in, taps the Tien Len tile and enters its free channel; the other client is in the channel too.
 	/// </summary>
-	static void InChannel(Action<GameServer.Server, Client> job)
+	static void InChannel(Action<GameServer.Server, GameJobTests.Bot> job)
 	{
 		GameJobTests.InLobby(server =>
 		{
@@ -241,7 +235,7 @@ public class LobbyTests
 			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
 			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
-			using Client other = new Client(server);
+			using GameJobTests.Bot other = LobbyTests.Client(server);
 			job(server, other);
 		});
 	}
@@ -256,78 +250,9 @@ public class LobbyTests
 		Assert.True(holds());
 	}
 
-	/// <summary>
-	/// Another user on a session of its own, in the channel.
-	/// </summary>
-	internal class Client : IDisposable
+	// Another user on a session of its own, in the channel.
+	internal static GameJobTests.Bot Client(GameServer.Server server, GameServer.User user = null, bool kickOut = false)
 	{
-		readonly TcpClient _client;
-		readonly List<Packet> _got = new List<Packet>();
-
-		public Client(GameServer.Server server, GameServer.User user = null, bool kickOut = false)
-		{
-			user = user ?? server.Users.Guest("other");
-			_client = new TcpClient(server.Host, server.GamePort);
-			new Thread(Read) { IsBackground = true }.Start();
-			Write(new Frame(SessionCommands.Authenticate.ToString(), "other", user.UserId, user.Token).With(new Payload()));
-			Write(new Frame(UserCommands.Login.ToString(), Channel, "").With(new Payload().add(new Packet(new Common.UserLoginInfo { KickOutDuplicate = kickOut }))));
-			Send(new Common.EnterChannelToS { ChannelId = Channel });
-		}
-
-		public void Create(Common.JoinRoomInfo room)
-		{
-			Write(new Frame(UserCommands.CreateRoom.ToString()).With(new Payload().add(new Packet(room))));
-		}
-
-		public void Send(IMessage message)
-		{
-			Write(new Frame(UserCommands.Send.ToString()).With(new Payload().add(new Packet(message))));
-			Thread.Sleep(100);
-		}
-
-		public List<T> Got<T>() where T : IMessage<T>, new()
-		{
-			lock (_got)
-			{
-				return _got.Where(p => p.GetName() == typeof(T).Name).Select(p =>
-				{
-					T message = new T();
-					message.MergeFrom(p.GetBytes());
-					return message;
-				}).ToList();
-			}
-		}
-
-		public void Dispose()
-		{
-			_client.Close();
-		}
-
-		void Write(Frame frame)
-		{
-			lock (_client)
-			{
-				frame.WriteTo(_client.GetStream());
-			}
-		}
-
-		void Read()
-		{
-			try
-			{
-				Frame frame;
-				while ((frame = Frame.ReadFrom(_client.GetStream())) != null)
-				{
-					lock (_got)
-					{
-						_got.AddRange(frame.Payloads.Count > 0 ? frame.PayloadAt(0).GetPackets() : new List<Packet>());
-					}
-				}
-			}
-			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
-			{
-				// closed
-			}
-		}
+		return new GameJobTests.Bot(server, Channel, "other", user, kickOut);
 	}
 }

@@ -89,7 +89,7 @@ public class LoginTests
 		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
 		{
 			GameServer.User alice = server.Users.SignIn("alice", "secret99");
-			using LobbyTests.Client elsewhere = new LobbyTests.Client(server, alice);
+			using GameJobTests.Bot elsewhere = LobbyTests.Client(server, alice);
 			Until(() => alice.Session != null);
 			GameServer.Session old = alice.Session;
 			SignIn("alice", "secret99");

@@ -16,7 +16,7 @@ public class RewardJobTests
 	{
 		InLobby(server =>
 		{
-			using LobbyTests.Client other = new LobbyTests.Client(server);
+			using GameJobTests.Bot other = LobbyTests.Client(server);
 			other.Send(new Common.SendGoldGiftRequest { ReceiverId = Me(server).CydazoId, GiftGold = 3000, GiftType = 2 });
 			long gold = Gold();
 			Player.Execute("call AllInOneLobbySceneManager.OnBtnGiftBoxTab");
@@ -127,7 +127,7 @@ public class RewardJobTests
 		{
 			GameServer.User rich = server.Users.Guest("rich-device");
 			rich.Money = 2000000000;
-			using LobbyTests.Client other = new LobbyTests.Client(server, rich);
+			using GameJobTests.Bot other = LobbyTests.Client(server, rich);
 			long gold = Gold();
 			Until(() => !Player.Show("rutLocIcon").Contains("effect"));
 			other.Send(new Common.TanLocRequest { Money = 1000000000, Num = 10 });
@@ -147,7 +147,7 @@ public class RewardJobTests
 			Player.Execute("call PopupPhatLoc.OnBtnOk");
 			Until(() => Player.Show().Contains("Phát lộc thành công") && Gold() == gold);
 			other.Send(new Common.RutLocRequest());
-			Until(() => other.Got<Common.RutLocReply>().Any(reply => reply.IsValid && reply.Money == 10000000));
+			Until(() => other.All<Common.RutLocReply>().Any(reply => reply.IsValid && reply.Money == 10000000));
 		});
 	}
 

@@ -24,7 +24,7 @@ public class SocialJobTests
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
 			GameJobTests.Until(() => GameServer.Social.Of(me).Comment == "hello there");
 			GameServer.User player = server.Users.Guest("player-device");
-			using LobbyTests.Client client = new LobbyTests.Client(server, player);
+			using GameJobTests.Bot client = LobbyTests.Client(server, player);
 			client.Send(new Common.BanUserRequest { UserId = me.CydazoId });
 			Find(player);
 			Assert.DoesNotContain("_banRequestButton", Player.Show("PopupPlayerInfo"));
@@ -43,8 +43,8 @@ public class SocialJobTests
 			Find(player);
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnBanPlayer"));
 			GameJobTests.Until(() => player.Session == null && GameServer.Moderation.Banned.Contains(player));
-			using LobbyTests.Client again = new LobbyTests.Client(server, player);
-			GameJobTests.Until(() => again.Got<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
+			using GameJobTests.Bot again = LobbyTests.Client(server, player);
+			GameJobTests.Until(() => again.All<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
 		});
 	}
 
@@ -56,7 +56,7 @@ public class SocialJobTests
 		GameJobTests.InLobby(server =>
 		{
 			GameServer.User friend = server.Users.Guest("friend-device");
-			using LobbyTests.Client client = new LobbyTests.Client(server, friend);
+			using GameJobTests.Bot client = LobbyTests.Client(server, friend);
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
 			Find(friend);
 
@@ -67,9 +67,9 @@ public class SocialJobTests
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnMessage"));
 			Assert.Equal("", Player.Execute("type messageInput chao ban"));
 			Assert.Equal("", Player.Execute("call PopupSendMessage.OnBtnSend"));
-			GameJobTests.Until(() => client.Got<Common.NewMailAlarmToC>().Any(alarm => alarm.SenderNickname == "Guest1"));
+			GameJobTests.Until(() => client.All<Common.NewMailAlarmToC>().Any(alarm => alarm.SenderNickname == "Guest1"));
 			client.Send(new Common.MailBoxRequest { MailBoxType = 2 });
-			GameJobTests.Until(() => client.Got<Common.MailBoxReply>().Any(box => box.MailInfos.Any(mail => mail.MailTitle == "chao ban" && mail.Sender.Nickname == "Guest1")));
+			GameJobTests.Until(() => client.All<Common.MailBoxReply>().Any(box => box.MailInfos.Any(mail => mail.MailTitle == "chao ban" && mail.Sender.Nickname == "Guest1")));
 
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnGift"));
 			Assert.Equal("", Player.Execute("type goldInput 100001"));

@@ -175,7 +175,7 @@ public class SocialTests
 	{
 		LogIn();
 		GameServer.User other = server.Users.Guest("asker-device");
-		using LobbyTests.Client client = new LobbyTests.Client(server, other);
+		using GameJobTests.Bot client = LobbyTests.Client(server, other);
 		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.SendMailRequest { ReceiverId = Me().CydazoId, MailCategory = (int)Com.Evlerel.Cydazo.Protocol.Common.MailInfo.Types.eMailCategory.FriendRequest, MailMessage = "" });
 		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
 		Until(() => Shown("PopupFriend"));
