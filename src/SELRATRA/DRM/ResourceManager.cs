@@ -28,22 +28,8 @@ namespace SELRATRA.DRM
 	/// each category path to its files and their types, e.g. {"logo": {"a.png": "image"}}; the
 	/// files sit beside it, at &lt;metadata folder&gt;/&lt;category path&gt;/&lt;file name&gt;.
 	/// </summary>
-	public class ResourceManager
+	public class ResourceManager : Util.Singleton<ResourceManager>
 	{
-		static ResourceManager instance;
-
-		public static ResourceManager Instance
-		{
-			get
-			{
-				if (instance == null)
-				{
-					instance = new ResourceManager();
-				}
-				return instance;
-			}
-		}
-
 		string baseUrl = "";
 		List<ResourceInfo> resources = new List<ResourceInfo>();
 
