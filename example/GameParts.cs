@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
+using static Example;
 
 /// <summary>
 /// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
@@ -42,22 +43,15 @@ public static class GameParts
 	/// </summary>
 	public static void Lobby(Component lobby)
 	{
-		TaiXiuObject widget = Live<TaiXiuObject>(lobby, "TaiXiuObject");
+		TaiXiuObject widget = Child<TaiXiuObject>(lobby, "TaiXiuObject");
 		widget.dices = new List<Dices>();
 		for (int i = 0; i < 3; i++)
 		{
-			widget.dices.Add(Live<UISprite>(widget, "dice" + i).gameObject.AddComponent<Dices>());
+			widget.dices.Add(Child<UISprite>(widget, "dice" + i).gameObject.AddComponent<Dices>());
 		}
-		widget.changeMoneyEffect = Live<Transform>(widget, "changeMoneyEffect").gameObject;
-		Live<UILabel>(widget.changeMoneyEffect.transform, "amount");
-		Live<UILabel>(widget.changeMoneyEffect.transform, "sign");
-	}
-
-	static T Live<T>(Component parent, string name) where T : Component
-	{
-		T part = new GameObject(name).AddComponent<T>();
-		part.transform.SetParent(parent.transform, false);
-		return part;
+		widget.changeMoneyEffect = Child<Transform>(widget, "changeMoneyEffect").gameObject;
+		Child<UILabel>(widget.changeMoneyEffect.transform, "amount");
+		Child<UILabel>(widget.changeMoneyEffect.transform, "sign");
 	}
 
 	static List<Dices> Dice(Component prefab)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using static Example;
 
 /// <summary>
 /// The game scenes (the names PKUtil.ConvertGameTypeToName gives) with the objects each holds, wired
@@ -276,28 +277,5 @@ public static class GameScenes
 		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieHalf", time = 0.15f });
 		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieEnd", time = 0.3f });
 		return pool;
-	}
-
-	static T Child<T>(Component parent) where T : Component
-	{
-		T child = Add<T>();
-		child.transform.SetParent(parent.transform, false);
-		return child;
-	}
-
-	// A scene object under parent, named as the scene names it.
-	static T Child<T>(Component parent, string name) where T : Component
-	{
-		T child = Child<T>(parent);
-		child.name = name;
-		return child;
-	}
-
-	/// <summary>
-	/// A scene object named after its script.
-	/// </summary>
-	static T Add<T>() where T : Component
-	{
-		return new GameObject(typeof(T).Name).AddComponent<T>();
 	}
 }

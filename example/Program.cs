@@ -204,9 +204,10 @@ public static class Example
 		Player.Frame();
 	}
 
-	static T Child<T>(Component parent, string name) where T : Component
+	// A scene object under parent, named as the scene names it (or after its script).
+	internal static T Child<T>(Component parent, string name = null) where T : Component
 	{
-		GameObject go = new GameObject(name);
+		GameObject go = new GameObject(name ?? typeof(T).Name);
 		go.transform.SetParent(parent.transform, false);
 		return go.AddComponent<T>();
 	}
@@ -237,7 +238,7 @@ public static class Example
 	/// <summary>
 	/// A scene object named after its script.
 	/// </summary>
-	static T Add<T>() where T : Component
+	internal static T Add<T>() where T : Component
 	{
 		return new GameObject(typeof(T).Name).AddComponent<T>();
 	}
