@@ -46,16 +46,10 @@ namespace GameServer
 			// free loc names no one: the admin's own
 			Admin<AddLocFreeRequest>((session, request) => List("LocFree").Add(session.User.CydazoId));
 			Admin<RemoveLocFreeRequest>((session, request) => List("LocFree").Remove(session.User.CydazoId));
-			Admin<XitoRequest>((session, request) =>
-			{
-				lock (ForcedHands)
-				{
-					ForcedHands[request.CydazoId] = request.Type;
-				}
-			});
+			Admin<XitoRequest>((session, request) => ForcedHands[request.CydazoId] = request.Type);
 		}
 
-		// No reply either way; a non-admin's request changes nothing.
+		// No reply either way; a non-admin's request changes nothing. One lock for all that admins change.
 		static void Admin<T>(System.Action<Session, T> act) where T : Google.Protobuf.IMessage, new()
 		{
 			Session.On<T>((session, request) =>
