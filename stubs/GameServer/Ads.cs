@@ -1,19 +1,25 @@
-// Stand-in for the advertising service: no advert is shown here, so a watch is counted as seen and rewarded up to the daily limit.
+// Stand-in for the advertising service: no advert is shown here, so a watch is counted as seen and rewarded up to the daily limit; the login's top popups.
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
 
 namespace GameServer
 {
-	static class Ads
+	public static class Ads
 	{
 		// Settings.
 		public static int MaxViewToday = 5;
 		public static long Gold = 1000;
+		/// <summary>
+		/// Setting: the top popups the login shows (a banner, or a link to the shop or a page); none by default.
+		/// </summary>
+		public static readonly List<ToppopupItemData> TopPopups = new List<ToppopupItemData>();
 
 		static readonly Dictionary<User, int> Views = new Dictionary<User, int>();
 
 		public static void Register()
 		{
+			// all of them at once (the client keeps those of its window)
+			Web.Api["/api/client/GetListTopPopup"] = (server, form) => new Dictionary<string, object> { ["status"] = "success", ["conditionType"] = (int)EConditionType.ShowAll, ["data"] = TopPopups };
 			Session.On<GetAdsRewardListRequest>((session, request) =>
 			{
 				GetAdsRewardListReply reply = new GetAdsRewardListReply { MaxViewToday = MaxViewToday, ViewRequire = 1, EnableEvent = true };

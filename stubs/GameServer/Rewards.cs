@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
+using Google.Protobuf;
 
 namespace GameServer
 {
@@ -78,6 +79,58 @@ namespace GameServer
 		public static void SetVipPoint(User user, long point)
 		{
 			Of(user).VipPoint = point;
+		}
+
+		/// <summary>
+		/// The operator's typed lines: "gold|level|vip|chip NICKNAME VALUE" set that account's gold, level,
+		/// VIP points or chips and push what its client shows of the change; "giftcode CODE GOLD" adds a
+		/// gift code. False for any other line.
+		/// </summary>
+		public static bool Command(Server server, string line)
+		{
+			string[] words = line.Split(' ');
+			if (words.Length != 3 || !long.TryParse(words[2], out long value))
+			{
+				return false;
+			}
+			if (words[0] == "giftcode")
+			{
+				GiftCodes[words[1]] = value;
+				return true;
+			}
+			User user = server.Users.All().Find(u => u.Nickname == words[1]);
+			IMessage push = null;
+			switch (user == null ? "" : words[0])
+			{
+				case "gold":
+					lock (server.Users)
+					{
+						user.Money = value;
+					}
+					push = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(user) };
+					break;
+				case "level":
+					SetLevel(user, (int)value);
+					push = new UserInfoReply { UserInfo = Login.UserInfo(user) };
+					break;
+				case "vip":
+					int old = VipLevel(user);
+					SetVipPoint(user, value);
+					int level = VipLevel(user);
+					push = level > old ? new UpGradeVipReply { NewVipLevel = level } : level < old ? new DownGradeVipReply { NewVipLevel = level } : null;
+					break;
+				case "chip":
+					// the client shows no chip balance of its own
+					user.Chip = value;
+					break;
+				default:
+					return false;
+			}
+			if (push != null)
+			{
+				user.Session?.Push(push);
+			}
+			return true;
 		}
 
 		static int VipLevel(User user)

@@ -9,7 +9,21 @@ namespace GameServer
 		// Settings.
 		public static int LimitLevel = 0;
 		public static int TodayMaxCount = 20;
-		public static readonly long[] Denominations = { 10000, 50000, 100000, 500000 };
+		/// <summary>
+		/// The amount rows and the tier each needs; a tier above the safe's is locked.
+		/// </summary>
+		public static readonly (long Gold, SafeMoneyInfo.Types.eUpgradePackType Tier)[] Denominations =
+		{
+			(10000, SafeMoneyInfo.Types.eUpgradePackType.Free), (50000, SafeMoneyInfo.Types.eUpgradePackType.Free), (100000, SafeMoneyInfo.Types.eUpgradePackType.Free),
+			(500000, SafeMoneyInfo.Types.eUpgradePackType.Silver), (1000000, SafeMoneyInfo.Types.eUpgradePackType.Premium),
+		};
+		/// <summary>
+		/// The upgrade product of each locked tier (id, price in Oncash); its purchase is answered unpaid, as every purchase (Shop).
+		/// </summary>
+		public static readonly (SafeMoneyInfo.Types.eUpgradePackType Tier, string Id, long Price)[] Upgrades =
+		{
+			(SafeMoneyInfo.Types.eUpgradePackType.Silver, "SAFE_SILVER", 50), (SafeMoneyInfo.Types.eUpgradePackType.Premium, "SAFE_PREMIUM", 150),
+		};
 
 		public class Box
 		{
@@ -119,7 +133,11 @@ namespace GameServer
 			SafeMoneyInfo info = new SafeMoneyInfo { SafeMoney = box.Money, TodayMaxCount = TodayMaxCount, TodayUseCount = box.UseCount, CurrentSafeType = SafeMoneyInfo.Types.eUpgradePackType.Free };
 			for (int i = 0; i < Denominations.Length; i++)
 			{
-				info.DenominationItems.Add(new SafeMoneyInfo.Types.SafeMoneyDenomination { Id = i + 1, GoldValue = Denominations[i], SafeType = SafeMoneyInfo.Types.eUpgradePackType.Free, Order = i });
+				info.DenominationItems.Add(new SafeMoneyInfo.Types.SafeMoneyDenomination { Id = i + 1, GoldValue = Denominations[i].Gold, SafeType = Denominations[i].Tier, Order = i });
+			}
+			foreach (var upgrade in Upgrades)
+			{
+				info.UpgradeItems.Add(new SafeMoneyInfo.Types.Product { SafeType = upgrade.Tier, Item = new ShopProductInfo { ProductId = upgrade.Id, ProductName = upgrade.Tier + " safe", PayType = (int)ShopEnum.Types.ePayType.Oncash, PayPrice = upgrade.Price } });
 			}
 			return info;
 		}

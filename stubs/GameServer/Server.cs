@@ -98,6 +98,11 @@ namespace GameServer
 				{
 					server.Users.Online(user => user.Nickname == words[1]).ForEach(Notices.Drop);
 				}
+				else
+				{
+					// "gold|level|vip|chip NICKNAME VALUE", "giftcode CODE GOLD"
+					Rewards.Command(server, line);
+				}
 			}
 			Thread.Sleep(Timeout.Infinite);
 		}

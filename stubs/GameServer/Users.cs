@@ -12,6 +12,7 @@ namespace GameServer
 		public string Nickname;
 		public int Sex;
 		public long Money;
+		public long Chip;
 		public string Location = "";
 		public bool LoggedInBefore;
 		public Session Session;

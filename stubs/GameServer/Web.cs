@@ -118,7 +118,7 @@ namespace GameServer
 					["shopBonusGold"] = "",
 					["supportURL"] = "",
 					["groupURL"] = "",
-					["shopWepURL"] = "",
+					["shopWepURL"] = "http://" + _server.Host + ":" + _server.HttpPort + "/shop",
 					["monthlyeventWepURL"] = "",
 				},
 			});

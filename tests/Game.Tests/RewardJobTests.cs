@@ -171,6 +171,106 @@ public class RewardJobTests
 		}
 	}
 
+	// L49, L50 and the operator's lines: the level line makes the user level 20, a gift code the
+	// operator adds redeems once with its reward shown and is refused the second time; the gold
+	// line's 100,000,000 shows and the lucky-money form offers it.
+	[Fact]
+	public void TheOperatorsLinesLetAGiftCodeRedeemOnceAndLuckyMoneyBeGiven()
+	{
+		InLobby(server =>
+		{
+			Assert.True(GameServer.Rewards.Command(server, "level Guest1 20"));
+			Assert.True(GameServer.Rewards.Command(server, "giftcode AUTUMN 50000"));
+			Until(() => Player.Show("userInfoUI").Contains("levelText \"LV. 20\""));
+			long gold = Gold();
+			Player.Execute("call LobbyTopBottomUI.showPopupTopRank");
+			Until(() => Shown("PopupTopRank"));
+			void Redeem()
+			{
+				Player.Execute("call PopupTopRank.OpenSendCodeInputPopup");
+				Until(() => Shown("PopupSendCodeInput"));
+				Player.Execute("type _InputCode AUTUMN");
+				Player.Execute("call PopupSendCodeInput.OnBtnOk");
+			}
+			Redeem();
+			Until(() => Player.Show().Contains("txtMoney \"Bạn nhận được 50,000 vàng thưởng\"") && Gold() == gold + 50000);
+			Player.Execute("call PopupClaimVideoReward.OnBtnClose");
+			Redeem();
+			Until(() => Player.Show().Contains("messageText \"Mã đã được sử dụng\""));
+			Assert.Equal(gold + 50000, Me(server).Money);
+			Player.Execute("click btnOK");
+
+			Assert.True(GameServer.Rewards.Command(server, "gold Guest1 100000000"));
+			Until(() => Gold() == 100000000);
+			Player.Execute("call AllInOneLobbySceneManager.showPopupTanLoc");
+			Until(() => Shown("PopupPhatLoc"));
+			Assert.Contains("sendGoldText \"100,000,000\"", Player.Show("PopupPhatLoc"));
+		});
+	}
+
+	// L45, the operator's vip line: the points raise the user to Silver: the level-up notice shows,
+	// closing it shows the VIP reward notice, and the panel's VIP icon becomes Silver's.
+	[Fact]
+	public void VipPointsSetByTheOperatorShowTheLevelChange()
+	{
+		InLobby(server =>
+		{
+			Assert.True(GameServer.Rewards.Command(server, "vip Guest1 1500"));
+			Until(() => Shown("PopupVipLevelUp"));
+			Player.Execute("call PopupVipLevelUp.ClosePopup");
+			Until(() => Player.Show().Contains("messageText \"Bạn nhận được thưởng lên cấp VIP\""));
+			Until(() => Player.Show("userInfoUI").Contains("VipIcon [ico_vip1_avatar]"));
+		});
+	}
+
+	// L58: the safe's rows above its free tier are locked: one asks to buy its tier's upgrade
+	// product, and the purchase is answered unpaid: the safe stays free and the row locked.
+	[Fact]
+	public void ALockedSafeTierAsksForItsUpgradeWhichStaysUnpaid()
+	{
+		InLobby(server =>
+		{
+			Player.Execute("call LobbyTopBottomUI.OnBtnSafe");
+			Until(() => Shown("PopupSafePassword"));
+			Player.Execute("type passwordInput 2468");
+			Player.Execute("call PopupSafePassword.OnBtnOK");
+			// the notice of the new password opens the safe when closed
+			Until(() => Player.Execute("click btnOK") != null && Shown("safeMoneyText"));
+			PopupSafe_Item row = Object.FindObjectsOfType<PopupSafe_Item>().Single(item => item.gameObject.activeInHierarchy && item._moneyText.text == "500,000");
+			row.OnBtn();
+			Until(() => Player.Show().Contains("messageText \"Mua két Silver với giá 50?\""));
+			Player.Execute("click btnOK");
+			Player.Wait(1);
+			Assert.Equal(Common.SafeMoneyInfo.Types.eUpgradePackType.Free, PopupUtil.FindPopup<PopupSafe>()._currentSafeBoxType);
+			Assert.Equal(PopupSafe_Item.SafeboxButtonState.SilverRequired, row._currentButtonState);
+		});
+	}
+
+	// L60, L63: the login's top popup (one leading to the shop) opens the shop, whose web button
+	// opens the shop address the config gives, on this server's web host.
+	[Fact]
+	public void ATopPopupOpensTheShopWhoseWebButtonOpensTheConfiguredAddress()
+	{
+		GameServer.Ads.TopPopups.Add(new ToppopupItemData { objectId = "1", active = 1, startDate = System.DateTime.Now.AddDays(-1).ToString("s"), endDate = System.DateTime.Now.AddDays(1).ToString("s"), destinationURL = TopPopupManager.inCashShop });
+		try
+		{
+			InLobby(server =>
+			{
+				Until(() => Shown("PopupShopAIO"));
+				System.IO.StringWriter output = new System.IO.StringWriter();
+				System.IO.TextWriter console = System.Console.Out;
+				System.Console.SetOut(output);
+				Player.Execute("call PopupShopAIO.OnBtnOpenWeb");
+				System.Console.SetOut(console);
+				Assert.Contains("OpenURL: http://" + server.Host + ":" + server.HttpPort + "/shop", output.ToString());
+			});
+		}
+		finally
+		{
+			GameServer.Ads.TopPopups.Clear();
+		}
+	}
+
 	static GameServer.User Me(GameServer.Server server)
 	{
 		return server.Users.Online(user => user.Nickname == "Guest1").Single();
