@@ -7,7 +7,7 @@ public class PopupXitoHelp : SELRATRA.PopupBase, IEscapeSignalReceiver
     public PopupXitoHelp_Item _itemPrefab;
 
     /// <summary>
-    /// One row is built for each hand type from Rotiple up to Max. Each row sits 40 units lower per
+    /// One row is built for each hand type from Rotiple to Top. Each row sits 40 units lower per
     /// enum value, so the layout assumes Rotiple is 0.
     /// </summary>
     void Start()
