@@ -243,7 +243,7 @@ public class PopupChatting : PopupBase, IEscapeSignalReceiver
                 {
                     message2.ImageName = message;
                     TimeTrack.Instance.OnSendChatIcon();
-                    RcvChatMessage(null, message2);
+                    RcvChatMessage(new UserAgent(), message2);
                 }
                 else
                 {
@@ -253,7 +253,7 @@ public class PopupChatting : PopupBase, IEscapeSignalReceiver
             else
             {
                 message2.Message = VPokerConfigData.Instance.CheckForbiddenWords(message);
-                RcvChatMessage(null, message2);
+                RcvChatMessage(new UserAgent(), message2);
             }
         }
     }

@@ -3,6 +3,7 @@ using Com.Evlerel.Cydazo.Protocol.Common;
 using Tardis;
 using UnityEngine;
 using Logger = SELRATRA.Logger;
+using PlayerInfo = Com.Evlerel.Cydazo.Protocol.Aiocommon.PlayerInfo;
 
 /// <summary>
 /// Xito 게임의 NetworkManager 이고, RoomNetworkManager의 파생 Class입니다. 
