@@ -1,10 +1,7 @@
+// Stand-in for the asset-bundle download of the game scenes: every game scene is built in, so nothing is downloaded or unloaded and a game scene loads by its name.
 using System;
 using UnityEngine.SceneManagement;
 
-/// <summary>
-/// Game scenes of the all-in-one build. Every game scene is built in, so nothing is downloaded or
-/// unloaded and a game scene loads by its name.
-/// </summary>
 public class AllinOneAssetBundleManager
 {
     static AllinOneAssetBundleManager _instance;

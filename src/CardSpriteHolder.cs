@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds the card sprites; the lobby creates it ahead of the tables.
+/// The lobby creates it ahead of the tables; no caller asks it for card sprites.
 /// </summary>
 public class CardSpriteHolder
 {

@@ -323,7 +323,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
     }
 
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields holding their default (0, empty string, false, Waiting) are left off the wire, so a
+      // Fields holding their default (0, empty string, false, Playing) are left off the wire, so a
       // reader cannot tell a zero from an absent field. Fields are written in ascending field
       // number.
       if (DrawCardDuration != 0) {
@@ -471,7 +471,7 @@ namespace Com.Evlerel.Cydazo.Protocol.Holla {
 
     /// <summary>
     /// Only non-default values in other overwrite this one, so a zero, empty string, false or
-    /// Waiting in other never resets a field already set here. A null other is ignored.
+    /// Playing in other never resets a field already set here. A null other is ignored.
     /// </summary>
     public void MergeFrom(RummyRoomStateInfo other) {
       if (other == null) {
