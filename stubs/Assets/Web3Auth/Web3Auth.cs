@@ -1,9 +1,8 @@
-// Stand-in for the Web3Auth sign-in SDK: no provider is reached; a login hands back the account the user typed, an unsigned id token and a key derived from that account.
+// Stand-in for the Web3Auth sign-in SDK: no provider is reached; a login hands back the account the user typed, an opaque id token and a key derived from that account.
 using System;
 using System.Collections;
 using System.Security.Cryptography;
 using System.Text;
-using Newtonsoft.Json;
 using UnityEngine;
 
 public enum Provider { GOOGLE, FACEBOOK, DISCORD, WEIBO, WECHAT, APPLE, EMAIL_PASSWORDLESS }
@@ -78,8 +77,8 @@ public class Web3Auth : MonoBehaviour
 		Web3AuthUserInfo info = new Web3AuthUserInfo();
 		info.verifierId = account;
 		info.email = account.Contains("@") ? account : "";
-		// An unsigned token (no provider key here) carrying the same claims.
-		info.idToken = Base64Url("{\"alg\":\"none\",\"typ\":\"JWT\"}") + "." + Base64Url(JsonConvert.SerializeObject(new { iss = mOptions.clientId, verifier = login, verifierId = account, email = info.email })) + ".";
+		// An opaque token, as the provider's; nothing here reads it.
+		info.idToken = Guid.NewGuid().ToString("N");
 		mSession = new Web3AuthResponse();
 		mSession.userInfo = info;
 		// One key per app and account, as the key service hands out.
@@ -95,10 +94,5 @@ public class Web3Auth : MonoBehaviour
 		if (mSession == null) return;
 		mSession = null;
 		if (onLogout != null) onLogout();
-	}
-
-	static string Base64Url(string text)
-	{
-		return Convert.ToBase64String(Encoding.UTF8.GetBytes(text)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
 	}
 }
