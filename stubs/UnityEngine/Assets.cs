@@ -70,7 +70,6 @@ namespace UnityEngine
 		public Material(Material source) { mainTexture = source.mainTexture; renderQueue = source.renderQueue; name = source.name; }
 		public Texture mainTexture { get; set; }
 		public int renderQueue { get; set; } = 3000;
-		public Color color { get; set; } = Color.white;
 	}
 
 	public class AudioClip : Object
@@ -105,7 +104,6 @@ namespace UnityEngine
 		internal readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
 		public string[] GetAllAssetNames() { return assets.Keys.ToArray(); }
 		public Object LoadAsset(string name) { return assets.TryGetValue(name, out var a) ? a : null; }
-		public T LoadAsset<T>(string name) where T : Object { return LoadAsset(name) as T; }
 		public void Unload(bool unloadAllLoadedObjects) { }
 	}
 
@@ -198,9 +196,7 @@ namespace UnityEngine
 		public override bool keepWaiting { get { return !request.isDone; } }
 		public bool isDone { get { return request.isDone; } }
 		public string error { get { return request.error; } }
-		public string text { get { return request.downloadHandler.text; } }
 		public byte[] bytes { get { return request.downloadHandler.data; } }
-		public Texture2D texture { get { var t = new Texture2D(2, 2); t.LoadImage(bytes); return t; } }
 		public AssetBundle assetBundle { get { return request.error == null ? new AssetBundle { name = request.url } : null; } }
 		public void LoadImageIntoTexture(Texture2D tex) { tex.LoadImage(bytes); }
 		public void Dispose() { request.Dispose(); }

@@ -18,7 +18,6 @@ namespace UnityEngine
 
 	public class BoxCollider2D : Collider
 	{
-		public Vector2 size { get; set; } = Vector2.one;
 	}
 
 	public class Rigidbody : Component
@@ -29,7 +28,6 @@ namespace UnityEngine
 
 	public class Renderer : Component
 	{
-		public bool enabled { get; set; } = true;
 		public Material material { get; set; } = new Material();
 		public Material sharedMaterial { get { return material; } set { material = value; } }
 		public string sortingLayerName { get; set; } = "Default";
@@ -49,14 +47,12 @@ namespace UnityEngine
 
 	public class Canvas : Behaviour
 	{
-		public int sortingOrder { get; set; }
 	}
 
 	public class CanvasGroup : Component
 	{
 		public bool enabled { get; set; } = true;
 		public float alpha { get; set; } = 1f;
-		public bool interactable { get; set; } = true;
 	}
 
 	public class AnimationCurve

@@ -19,12 +19,12 @@ namespace DG.Tweening
 	public abstract class Tween
 	{
 		internal object target;
-		internal float duration, delay, elapsed;
+		internal float duration, elapsed;
 		internal int loops = 1;
 		internal LoopType loopType;
 		internal Ease ease = Ease.OutQuad;
-		internal bool relative, started, killed, paused, completed, autoKill = true;
-		internal TweenCallback onComplete, onUpdate;
+		internal bool relative, started, killed, completed;
+		internal TweenCallback onComplete;
 		internal Sequence parent;
 
 		internal float FullDuration { get { return loops < 0 ? float.PositiveInfinity : duration * loops; } }
@@ -44,7 +44,6 @@ namespace DG.Tweening
 				loop = loops - 1;
 			float local = Math.Min(duration, position - loop * duration);
 			Apply(local, loopType == LoopType.Yoyo && loop % 2 == 1);
-			onUpdate?.Invoke();
 			if (!completed && loops >= 0 && position >= FullDuration)
 			{
 				completed = true;
@@ -110,7 +109,7 @@ namespace DG.Tweening
 			t.parent = this;
 			items.Add(new KeyValuePair<float, Tween>(at, t));
 			lastStart = at;
-			duration = Math.Max(duration, at + t.delay + t.FullDuration);
+			duration = Math.Max(duration, at + t.FullDuration);
 		}
 		internal override void Apply(float position, bool backwards)
 		{
@@ -118,7 +117,7 @@ namespace DG.Tweening
 				position = duration - position;
 			foreach (var i in items)
 				if (position >= i.Key && !i.Value.killed)
-					i.Value.Goto(Math.Max(0f, position - i.Key - i.Value.delay));
+					i.Value.Goto(Math.Max(0f, position - i.Key));
 		}
 		internal float LastStart { get { return lastStart; } }
 	}
@@ -144,21 +143,9 @@ namespace DG.Tweening
 			return mine.Length;
 		}
 
-		public static Tweener To(DOGetter<float> getter, DOSetter<float> setter, float endValue, float duration)
-		{
-			return Make(null, duration, rel => { float s = getter(), e = rel ? s + endValue : endValue; return p => setter(Mathf.LerpUnclamped(s, e, p)); });
-		}
 		public static Tweener To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration)
 		{
 			return Make(null, duration, rel => { var s = getter(); var e = rel ? s + endValue : endValue; return p => setter(Vector3.LerpUnclamped(s, e, p)); });
-		}
-		public static Tweener To(DOGetter<Vector2> getter, DOSetter<Vector2> setter, Vector2 endValue, float duration)
-		{
-			return Make(null, duration, rel => { Vector3 s = getter(); Vector3 e = rel ? s + (Vector3)endValue : endValue; return p => setter(Vector3.LerpUnclamped(s, e, p)); });
-		}
-		public static Tweener To(DOGetter<Color> getter, DOSetter<Color> setter, Color endValue, float duration)
-		{
-			return Make(null, duration, rel => { var s = getter(); return p => setter(s + (endValue - s) * p); });
 		}
 
 		internal static Tweener Make(object target, float duration, Func<bool, Action<float>> setup)
@@ -176,7 +163,7 @@ namespace DG.Tweening
 		{
 			foreach (var t in tweens.ToArray())
 			{
-				if (t.killed || t.paused)
+				if (t.killed)
 					continue;
 				if (t.target is UnityEngine.Object o && !o)
 				{
@@ -184,18 +171,15 @@ namespace DG.Tweening
 					continue;
 				}
 				t.elapsed += dt;
-				if (t.elapsed < t.delay)
-					continue;
-				float position = t.elapsed - t.delay;
 				try
 				{
-					t.Goto(Math.Min(position, t.FullDuration));
+					t.Goto(Math.Min(t.elapsed, t.FullDuration));
 				}
 				catch (Exception ex)
 				{
 					Debug.LogException(ex);
 				}
-				if (t.completed && t.autoKill)
+				if (t.completed)
 					t.Remove();
 			}
 		}
@@ -218,12 +202,10 @@ namespace DG.Tweening
 	public static class TweenSettingsExtensions
 	{
 		public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { t.onComplete = action; return t; }
-		public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween { t.onUpdate = action; return t; }
 		public static T SetLoops<T>(this T t, int loops) where T : Tween { t.loops = loops == 0 ? 1 : loops; return t; }
 		public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween { t.loopType = loopType; return t.SetLoops(loops); }
 		public static T SetEase<T>(this T t, Ease ease) where T : Tween { t.ease = ease; return t; }
 		public static T SetRelative<T>(this T t) where T : Tween { t.relative = true; return t; }
-		public static T SetRelative<T>(this T t, bool isRelative) where T : Tween { t.relative = isRelative; return t; }
 		public static Sequence Append(this Sequence s, Tween t) { s.Add(s.duration, t); return s; }
 		public static Sequence Join(this Sequence s, Tween t) { s.Add(s.LastStart, t); return s; }
 		public static Sequence Insert(this Sequence s, float atPosition, Tween t) { s.Add(atPosition, t); return s; }
@@ -240,9 +222,6 @@ namespace DG.Tweening
 			t.Remove();
 		}
 		public static float Duration(this Tween t, bool includeLoops = true) { return includeLoops ? t.FullDuration : t.duration; }
-		public static T Play<T>(this T t) where T : Tween { t.paused = false; return t; }
-		public static T Pause<T>(this T t) where T : Tween { t.paused = true; return t; }
-		public static bool IsPlaying(this Tween t) { return t != null && !t.killed && !t.paused && !t.completed; }
 	}
 
 	public static class ShortcutExtensions
@@ -272,10 +251,6 @@ namespace DG.Tweening
 		public static Tweener DOFade(this CanvasGroup target, float endValue, float duration)
 		{
 			return DOTween.Make(target, duration, rel => { float s = target.alpha; return p => target.alpha = Mathf.LerpUnclamped(s, endValue, p); });
-		}
-		public static Tweener DOFade(this Graphic target, float endValue, float duration)
-		{
-			return DOTween.Make(target, duration, rel => { var s = target.color; return p => target.color = new Color(s.r, s.g, s.b, Mathf.LerpUnclamped(s.a, endValue, p)); });
 		}
 		public static Tweener DOColor(this Graphic target, Color endValue, float duration)
 		{

@@ -27,7 +27,6 @@ namespace UnityEngine
 	{
 		public string text;
 		public Texture image;
-		public GUIContent(string text) { this.text = text; }
 		public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
 	}
 
@@ -41,10 +40,8 @@ namespace UnityEngine
 
 	public static class GUILayout
 	{
-		public static void Label(string text, params GUILayoutOption[] options) { }
 		public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { }
 		public static void Label(GUIContent content, params GUILayoutOption[] options) { }
-		public static void Label(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { }
 		public static bool Button(string text, params GUILayoutOption[] options) { return false; }
 		public static bool Button(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { return false; }
 	}

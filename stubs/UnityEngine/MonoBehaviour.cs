@@ -28,7 +28,6 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { Runtime.invokes.Add(new Runtime.Invocation { owner = this, method = methodName, due = Time.time + time, repeat = repeatRate }); }
 		public void CancelInvoke() { Runtime.invokes.RemoveAll(i => i.owner == (object)this); }
 		public void CancelInvoke(string methodName) { Runtime.invokes.RemoveAll(i => i.owner == (object)this && i.method == methodName); }
-		public bool IsInvoking() { return Runtime.invokes.Exists(i => i.owner == (object)this); }
 		public bool IsInvoking(string methodName) { return Runtime.invokes.Exists(i => i.owner == (object)this && i.method == methodName); }
 	}
 
@@ -78,7 +77,6 @@ namespace UnityEngine
 		internal volatile bool done;
 		public event Action<AsyncOperation> completed;
 		public bool isDone { get { return done; } }
-		public float progress { get { return done ? 1f : 0f; } }
 		internal void Finish()
 		{
 			done = true;

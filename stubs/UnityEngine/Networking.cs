@@ -49,7 +49,6 @@ namespace UnityEngine.Networking
 		UnityWebRequestAsyncOperation operation;
 
 		public UnityWebRequest() { }
-		public UnityWebRequest(string url) { this.url = url; }
 		public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
 		public UnityWebRequest(string url, string method, DownloadHandler downloadHandler, UploadHandler uploadHandler)
 		{
@@ -69,19 +68,12 @@ namespace UnityEngine.Networking
 		public Result result { get; private set; }
 		public bool isDone { get { return operation != null && operation.isDone; } }
 		public bool isNetworkError { get { return result == Result.ConnectionError; } }
-		public float downloadProgress { get { return isDone ? 1f : 0f; } }
 
 		public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET", new DownloadHandlerBuffer(), null); }
 		public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)
 		{
 			var body = string.Join("&", formFields.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? "")));
 			var r = new UnityWebRequest(uri, "POST", new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(body)));
-			r.uploadHandler.contentType = "application/x-www-form-urlencoded";
-			return r;
-		}
-		public static UnityWebRequest Post(string uri, string postData)
-		{
-			var r = new UnityWebRequest(uri, "POST", new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")));
 			r.uploadHandler.contentType = "application/x-www-form-urlencoded";
 			return r;
 		}

@@ -126,7 +126,6 @@ namespace UnityEngine
 			fresh.Unload();
 		}
 
-		public static void ApplicationPause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
 
 		// Reads commands one a line until quit or the end, printing what each answers
 		public static void Run(TextReader input)

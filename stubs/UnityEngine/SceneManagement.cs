@@ -41,7 +41,6 @@ namespace UnityEngine.SceneManagement
 			pending.Enqueue(new KeyValuePair<string, AsyncOperation>(sceneName, op));
 			return op;
 		}
-		public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { return LoadSceneAsync(builders[sceneBuildIndex].Key); }
 
 		internal static void LoadPending()
 		{

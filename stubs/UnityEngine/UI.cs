@@ -31,8 +31,6 @@ namespace UnityEngine.UI
 	public class Text : MaskableGraphic
 	{
 		public string text { get; set; } = "";
-		public int fontSize { get; set; } = 14;
-		public TextAnchor alignment { get; set; }
 	}
 
 	public class Selectable : UIBehaviour
@@ -50,27 +48,20 @@ namespace UnityEngine.UI
 
 	public class Toggle : Selectable
 	{
-		public class ToggleEvent : UnityEvent<bool> { }
-		bool on;
-		public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
-		public bool isOn { get { return on; } set { if (on != value) { on = value; onValueChanged.Invoke(value); } } }
+		public bool isOn { get; set; }
 	}
 
 	public class Slider : Selectable
 	{
-		public class SliderEvent : UnityEvent<float> { }
 		float current;
-		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
 		public float maxValue { get; set; } = 1f;
-		public float value { get { return current; } set { var v = Mathf.Clamp(value, 0f, maxValue); if (v != current) { current = v; onValueChanged.Invoke(v); } } }
+		public float value { get { return current; } set { current = Mathf.Clamp(value, 0f, maxValue); } }
 	}
 
 	public class InputField : Selectable
 	{
-		public class OnChangeEvent : UnityEvent<string> { }
 		string current = "";
-		public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-		public string text { get { return current; } set { value = value ?? ""; if (value != current) { current = value; onValueChanged.Invoke(value); } } }
+		public string text { get { return current; } set { current = value ?? ""; } }
 	}
 
 	public class ScrollRect : UIBehaviour
@@ -80,7 +71,6 @@ namespace UnityEngine.UI
 		public RectTransform content { get { return Content; } set { Content = value; } }
 		public RectTransform viewport { get { return Viewport; } set { Viewport = value; } }
 		public bool vertical { get; set; } = true;
-		public bool horizontal { get; set; } = true;
 		public Vector2 velocity { get; set; }
 		public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
 	}
@@ -90,7 +80,6 @@ namespace UnityEngine.UI
 	public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
 	{
 		public float spacing { get; set; }
-		public bool childForceExpandWidth { get; set; } = true;
 		public bool childForceExpandHeight { get; set; } = true;
 	}
 
