@@ -106,11 +106,8 @@ public class UIRoot : MonoBehaviour
 
 public class UIScrollView : MonoBehaviour
 {
-	public enum Movement { Horizontal, Vertical, Unrestricted }
-
 	public delegate void OnDragNotification();
 
-	public Movement movement = Movement.Horizontal;
 	public OnDragNotification onDragFinished;
 
 	public UIWidget.Pivot contentPivot = UIWidget.Pivot.TopLeft;
@@ -151,8 +148,6 @@ public class UIScrollView : MonoBehaviour
 
 public class SpringPanel : MonoBehaviour
 {
-	public static SpringPanel current;
-
 	public delegate void OnFinished();
 
 	public Vector3 target = Vector3.zero;
@@ -173,12 +168,7 @@ public class SpringPanel : MonoBehaviour
 		// The clip region stays where it is while the content moves.
 		UIPanel panel = GetComponent<UIPanel>();
 		if (panel != null) panel.clipOffset -= (Vector2)(after - before);
-		if (done && onFinished != null)
-		{
-			current = this;
-			try { onFinished(); }
-			finally { current = null; }
-		}
+		if (done && onFinished != null) onFinished();
 	}
 
 	public static SpringPanel Begin(GameObject go, Vector3 pos, float strength)
@@ -197,8 +187,6 @@ public class UICenterOnChild : MonoBehaviour
 {
 	public delegate void OnCenterCallback(GameObject centeredObject);
 
-	public float springStrength = 8f;
-	public SpringPanel.OnFinished onFinished;
 	public OnCenterCallback onCenter;
 
 	GameObject mCenteredObject;
@@ -236,10 +224,9 @@ public class UICenterOnChild : MonoBehaviour
 			mCenteredObject = target.gameObject;
 			Transform pt = panel.cachedTransform;
 			Vector3 offset = (Vector2)pt.InverseTransformPoint(target.position) - Center(panel);
-			// Only along the axis the view scrolls.
-			if (sv.movement == UIScrollView.Movement.Horizontal) offset.y = 0f;
-			if (sv.movement == UIScrollView.Movement.Vertical) offset.x = 0f;
-			SpringPanel.Begin(panel.cachedGameObject, pt.localPosition - offset, springStrength).onFinished = onFinished;
+			// Only along x: the view scrolls sideways.
+			offset.y = 0f;
+			SpringPanel.Begin(panel.cachedGameObject, pt.localPosition - offset, 8f);
 		}
 		else mCenteredObject = null;
 		if (onCenter != null) onCenter(mCenteredObject);
@@ -260,58 +247,38 @@ public class UICenterOnChild : MonoBehaviour
 
 public class UIGrid : MonoBehaviour
 {
-	public int maxPerLine;
 	public float cellWidth = 200f;
-	public float cellHeight = 200f;
 
 	public Transform GetChild(int index)
 	{
 		return transform.GetChild(index);
 	}
 
-	// Children in rows of maxPerLine (0: one row), one cell apart.
+	// Children in one row, one cell apart.
 	public void Reposition()
 	{
-		int x = 0, y = 0;
 		for (int i = 0; i < transform.childCount; ++i)
 		{
 			Transform t = transform.GetChild(i);
-			t.localPosition = new Vector3(cellWidth * x, -cellHeight * y, t.localPosition.z);
-			if (++x >= maxPerLine && maxPerLine > 0)
-			{
-				x = 0;
-				++y;
-			}
+			t.localPosition = new Vector3(cellWidth * i, 0f, t.localPosition.z);
 		}
 	}
 }
 
 public class UITable : MonoBehaviour
 {
-	public int columns;
-	public Vector2 padding = Vector2.zero;
-
-	// Active children in rows of 'columns' (0: one row), each placed by the size of its widget.
+	// Active children in one row, each placed by the size of its widget.
 	public void Reposition()
 	{
-		float x = 0f, y = 0f, rowHeight = 0f;
-		int col = 0;
+		float x = 0f;
 		for (int i = 0; i < transform.childCount; ++i)
 		{
 			Transform t = transform.GetChild(i);
 			if (!t.gameObject.activeSelf) continue;
 			UIWidget w = t.GetComponentInChildren<UIWidget>();
 			Vector4 d = w != null ? w.drawingDimensions : default(Vector4);
-			t.localPosition = new Vector3(x + padding.x - d.x, y - padding.y - d.w, t.localPosition.z);
-			x += d.z - d.x + padding.x * 2f;
-			rowHeight = System.Math.Max(rowHeight, d.w - d.y + padding.y * 2f);
-			if (columns > 0 && ++col >= columns)
-			{
-				col = 0;
-				x = 0f;
-				y -= rowHeight;
-				rowHeight = 0f;
-			}
+			t.localPosition = new Vector3(x - d.x, -d.w, t.localPosition.z);
+			x += d.z - d.x;
 		}
 	}
 }

@@ -5,14 +5,12 @@ using UnityEngine;
 public class UITextList : MonoBehaviour
 {
 	public UILabel textLabel;
-	public int paragraphHistory = 100;
 
 	List<string> mParagraphs = new List<string>();
 
 	public void Add(string text)
 	{
 		mParagraphs.Add(text);
-		if (mParagraphs.Count > paragraphHistory) mParagraphs.RemoveAt(0);
 		Rebuild();
 	}
 
@@ -30,10 +28,6 @@ public class UITextList : MonoBehaviour
 
 public class UISpriteAnimation : MonoBehaviour
 {
-	public int framesPerSecond = 30;
-	public string namePrefix = "";
-	public bool loop = true;
-
 	UISprite mSprite;
 	List<string> mSpriteNames = new List<string>();
 	float mDelta;
@@ -48,25 +42,22 @@ public class UISpriteAnimation : MonoBehaviour
 		mSpriteNames.Clear();
 		if (mSprite != null && mSprite.atlas != null)
 		{
-			mSpriteNames.AddRange(mSprite.atlas.GetListOfSprites(namePrefix));
+			mSpriteNames.AddRange(mSprite.atlas.GetListOfSprites());
 			mSpriteNames.Sort();
 		}
 	}
 
 	void Update()
 	{
-		if (!mActive || mSpriteNames.Count < 2 || framesPerSecond <= 0) return;
+		if (!mActive || mSpriteNames.Count < 2) return;
 		mDelta += Time.deltaTime;
-		float rate = 1f / framesPerSecond;
+		// 30 frames a second
+		float rate = 1f / 30;
 		while (rate < mDelta)
 		{
 			mDelta -= rate;
-			if (++mIndex >= mSpriteNames.Count)
-			{
-				mIndex = 0;
-				mActive = loop;
-			}
-			if (mActive) mSprite.spriteName = mSpriteNames[mIndex];
+			if (++mIndex >= mSpriteNames.Count) mIndex = 0;
+			mSprite.spriteName = mSpriteNames[mIndex];
 		}
 	}
 

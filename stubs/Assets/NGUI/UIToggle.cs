@@ -1,33 +1,15 @@
-// Stand-in for NGUI's value controls (UIToggle, UIInput, UIProgressBar, UISlider, UIScrollBar, UIPopupList): each keeps its value and runs onChange when it changes.
+// Stand-in for NGUI's value controls (UIToggle, UIInput, UIProgressBar, UISlider, UIScrollBar, UIPopupList): each keeps its value.
 using System.Collections.Generic;
 using UnityEngine;
 
 public class UIToggle : MonoBehaviour
 {
-	public static List<UIToggle> list = new List<UIToggle>();
-	public static UIToggle current;
-
-	// Toggles of one group (not 0) are radio buttons: one of them is on.
-	public int group;
-	public bool optionCanBeNone;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
-
 	bool mIsActive;
 
 	public bool value
 	{
 		get { return mIsActive; }
-		set { if (group == 0 || value || optionCanBeNone) Set(value, true); }
-	}
-
-	void OnEnable()
-	{
-		list.Add(this);
-	}
-
-	void OnDisable()
-	{
-		list.Remove(this);
+		set { Set(value, true); }
 	}
 
 	void OnClick()
@@ -37,31 +19,15 @@ public class UIToggle : MonoBehaviour
 
 	public void Set(bool state, bool notify)
 	{
-		if (mIsActive == state) return;
-		if (group != 0 && state)
-		{
-			foreach (UIToggle tog in list.ToArray())
-			{
-				if (tog != this && tog.group == group) tog.Set(false, notify);
-			}
-		}
 		mIsActive = state;
-		if (notify && current == null)
-		{
-			current = this;
-			try { EventDelegate.Execute(onChange); }
-			finally { current = null; }
-		}
 	}
 }
 
 public class UIInput : MonoBehaviour
 {
-	public static UIInput current;
 	public static UIInput selection;
 
 	public UILabel label;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	string mValue = "";
 
@@ -87,22 +53,12 @@ public class UIInput : MonoBehaviour
 		if (mValue == value) return;
 		mValue = value;
 		if (label != null) label.text = value;
-		if (notify)
-		{
-			UIInput last = current;
-			current = this;
-			try { EventDelegate.Execute(onChange); }
-			finally { current = last; }
-		}
 	}
 }
 
 public class UIProgressBar : MonoBehaviour
 {
-	public static UIProgressBar current;
-
 	public UIWidget foregroundWidget;
-	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	protected float mValue = 1f;
 
@@ -120,12 +76,6 @@ public class UIProgressBar : MonoBehaviour
 		// The filled part of the bar follows the value.
 		UIBasicSprite sp = foregroundWidget as UIBasicSprite;
 		if (sp != null) sp.fillAmount = val;
-		if (notify && current == null)
-		{
-			current = this;
-			try { EventDelegate.Execute(onChange); }
-			finally { current = null; }
-		}
 	}
 }
 
@@ -139,10 +89,6 @@ public class UIScrollBar : UISlider
 
 public class UIPopupList : MonoBehaviour
 {
-	public static UIPopupList current;
-
-	public List<EventDelegate> onChange = new List<EventDelegate>();
-
 	string mSelectedItem;
 
 	public string value
@@ -153,13 +99,6 @@ public class UIPopupList : MonoBehaviour
 
 	public void Set(string value, bool notify)
 	{
-		if (mSelectedItem == value) return;
 		mSelectedItem = value;
-		if (notify && value != null && current == null)
-		{
-			current = this;
-			try { EventDelegate.Execute(onChange); }
-			finally { current = null; }
-		}
 	}
 }

@@ -8,25 +8,14 @@ public abstract class UIRect : MonoBehaviour
 
 	public Transform cachedTransform { get { return transform; } }
 
-	protected bool mChanged = true;
-
 	public abstract float alpha { get; set; }
 
 	protected virtual void Awake()
 	{
-		mChanged = true;
 	}
 
 	public virtual void Invalidate(bool includeChildren)
 	{
-		mChanged = true;
-		if (includeChildren)
-		{
-			foreach (UIRect rect in GetComponentsInChildren<UIRect>(true))
-			{
-				rect.mChanged = true;
-			}
-		}
 	}
 }
 
@@ -108,7 +97,6 @@ public class UIWidget : UIRect
 
 	public virtual void MarkAsChanged()
 	{
-		mChanged = true;
 	}
 
 	public virtual void MakePixelPerfect()

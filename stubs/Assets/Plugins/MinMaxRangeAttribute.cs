@@ -4,12 +4,7 @@ using System;
 [AttributeUsage(AttributeTargets.Field)]
 public class MinMaxRangeAttribute : Attribute
 {
-	public float minLimit;
-	public float maxLimit;
-
 	public MinMaxRangeAttribute(float minLimit, float maxLimit)
 	{
-		this.minLimit = minLimit;
-		this.maxLimit = maxLimit;
 	}
 }
