@@ -30,8 +30,8 @@ namespace SELRATRA
         public int WebTimeoutTime = 5;
 
         /// <summary>
-        /// Compared against the server's version string with ordinal string comparison, so "1.0.10"
-        /// sorts below "1.0.4".
+        /// Compared against the server's version number by number, so "1.0.10" is above "1.0.4";
+        /// the bundle as a number too.
         /// </summary>
         public static string version = "1.0.4";
         public static string bundle = "365";
@@ -172,7 +172,7 @@ namespace SELRATRA
                             isLoadComplete = true;
                             yield break;
                         }
-                        else if (String.Compare(json[version_env].ToString(), version) == 1 || String.Compare(json[bundle_env].ToString(), bundle) == 1)
+                        else if (new Version(json[version_env].ToString()) > new Version(version) || int.Parse(json[bundle_env].ToString()) > int.Parse(bundle))
                         {
                             onNewVersion.Invoke(json[version_env].ToString(), json[apk_link_env].ToString());
                             isLoadComplete = true;

@@ -83,6 +83,15 @@ namespace GameServer
 			}
 			Server server = Server.Start(settings["--host"], int.Parse(settings["--http-port"]), int.Parse(settings["--game-port"]));
 			server.Users.Admins.UnionWith(settings["--admins"].Split(',', StringSplitOptions.RemoveEmptyEntries));
+			// --version VERSION, --maintenance FROM,TO: what the config tells the login (L8)
+			if (settings.TryGetValue("--version", out string version))
+				server.Version = version;
+			if (settings.TryGetValue("--maintenance", out string window))
+			{
+				server.Maintenance = true;
+				server.MaintenanceFrom = window.Split(',')[0];
+				server.MaintenanceTo = window.Split(',')[1];
+			}
 			Console.WriteLine("config " + server.ConfigUrl);
 			Console.WriteLine("web api http://" + server.Host + ":" + server.HttpPort);
 			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
