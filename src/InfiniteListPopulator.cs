@@ -33,10 +33,16 @@ public class InfiniteListPopulator : MonoBehaviour
         Refresh();
     }
 
+    /// <summary>
+    /// A row the list does not hold (it was cleared) is left as it is.
+    /// </summary>
     public void UpdateData(int index, object data)
     {
-        dataList[index] = data;
-        _items[index].Set(data);
+        if (index < dataList.Count)
+        {
+            dataList[index] = data;
+            _items[index].Set(data);
+        }
     }
 
     public void RemoveData(int index)
