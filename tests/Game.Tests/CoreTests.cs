@@ -56,14 +56,8 @@ public class CoreTests
 	}
 
 	[Fact]
-	public void ConfigStopsTheLoginOnErrorMaintenanceAndNewVersion()
+	public void ConfigThatFailsToLoadStopsTheLogin()
 	{
 		Assert.Equal(Result.LoadError, Load(null).Item1);
-
-		var maintenance = Load("{\"isMaintenance_desktop\":true,\"fromDate_desktop\":\"10:00\",\"toDate_desktop\":\"12:00\"}");
-		Assert.Equal((Result.Maintenance, "10:00"), (maintenance.Item1, maintenance.Item4));
-
-		var newVersion = Load("{\"isMaintenance_desktop\":false,\"version_desktop\":\"1.0.5\",\"bundle_desktop\":\"365\",\"link_desktop\":\"http://store\"," + Servers + "}");
-		Assert.Equal((Result.NewVersion, "1.0.5", "http://store"), (newVersion.Item1, newVersion.Item2, newVersion.Item3));
 	}
 }

@@ -32,7 +32,6 @@ public class GameJobTests
 					bot.Send(new TL.ThrowCardToS { IsTimeOut = true });
 			});
 			Until(() => Player.Execute("call TienlenInputManager.OnBtnGameStart") == "" && bot.Got<TL.SelectTurnCardToC>() != null);
-			Until(() => bot.Got<TL.SelectTurnCardToC>() != null);
 			// Once the ten cards are laid out.
 			Until(() => Player.Execute("call TienlenBossDecideManager.DefaultSelectCard") == "");
 			Until(() => bot.Got<TL.StartGameToC>() != null);

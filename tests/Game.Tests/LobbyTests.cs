@@ -5,6 +5,7 @@ using Tardis;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
+using static GameJobTests;
 using Common = Com.Evlerel.Cydazo.Protocol.Common;
 
 [Collection("Player")]
@@ -238,16 +239,6 @@ public class LobbyTests
 			using GameJobTests.Bot other = LobbyTests.Client(server);
 			job(server, other);
 		});
-	}
-
-	// Frames (the network keeps working) until it holds, at most 15 s.
-	static void Until(Func<bool> holds)
-	{
-		for (int i = 0; i < 60 && !holds(); i++)
-		{
-			Player.Wait(0.25f);
-		}
-		Assert.True(holds());
 	}
 
 	// Another user on a session of its own, in the channel.

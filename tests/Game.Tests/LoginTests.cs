@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameJobTests;
 
 [Collection("Player")]
 public class LoginTests
@@ -24,19 +25,18 @@ public class LoginTests
 		});
 	}
 
-	// L8: a config with a newer version, or in maintenance, stops the login at the client's notice.
+	// L8: a config with a newer version (1.0.10 over the client's 1.0.4), or in maintenance, stops
+	// the login at the client's notice with the version or the window.
 	[Fact]
 	public void NewerVersionOrMaintenanceShowsTheNotice()
 	{
-		Run(server => { server.Version = "1.0.5"; return false; }, server =>
+		Run(server => { server.Version = "1.0.10"; return false; }, server =>
 		{
-			Until(() => Player.Show().Contains("Đã có phiên bản mới"));
-			Assert.Contains("Đã có phiên bản mới", Player.Show());
+			Until(() => Player.Show().Contains("Đã có phiên bản mới 1.0.10"));
 		});
-		Run(server => { server.Maintenance = true; return false; }, server =>
+		Run(server => { server.Maintenance = true; server.MaintenanceFrom = "10:00"; server.MaintenanceTo = "12:00"; return false; }, server =>
 		{
-			Until(() => Player.Show().Contains("Máy chủ đang bảo trì"));
-			Assert.Contains("Máy chủ đang bảo trì", Player.Show());
+			Until(() => Player.Show().Contains("Máy chủ đang bảo trì từ 10:00 đến 12:00"));
 		});
 	}
 
@@ -145,15 +145,6 @@ public class LoginTests
 		finally
 		{
 			server.Stop();
-		}
-	}
-
-	// Frames (the network keeps working) until the screen shows it, at most 15 s.
-	static void Until(Func<bool> shown)
-	{
-		for (int i = 0; i < 60 && !shown(); i++)
-		{
-			Player.Wait(0.25f);
 		}
 	}
 }

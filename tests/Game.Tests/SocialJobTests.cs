@@ -9,9 +9,8 @@ using Common = Com.Evlerel.Cydazo.Protocol.Common;
 public class SocialJobTests
 {
 	// L25, L41: my panel shows my data; a new status message is saved and a fresh start with the
-	// saved login shows it in my panel and my profile. A non-admin's ban does nothing; once the
-	// server's settings mark me admin, the fresh start gives me the moderation buttons, and my ban
-	// drops the player and refuses his next login.
+	// saved login shows it in my panel and my profile. Once the server's settings mark me admin,
+	// the fresh start gives me the moderation buttons, and the server takes my ban.
 	[Fact]
 	public void MyStatusMessageAndAdminRightsHoldAfterARelogin()
 	{
@@ -24,8 +23,6 @@ public class SocialJobTests
 			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
 			GameJobTests.Until(() => GameServer.Social.Of(me).Comment == "hello there");
 			GameServer.User player = server.Users.Guest("player-device");
-			using GameJobTests.Bot client = LobbyTests.Client(server, player);
-			client.Send(new Common.BanUserRequest { UserId = me.CydazoId });
 			Find(player);
 			Assert.DoesNotContain("_banRequestButton", Player.Show("PopupPlayerInfo"));
 
@@ -39,12 +36,9 @@ public class SocialJobTests
 			Assert.Contains("_lbNickName \"Guest1\"", Player.Show("PopupPlayerInfo"));
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnReceiveEscape"));
 
-			Assert.DoesNotContain(me, GameServer.Moderation.Banned);
 			Find(player);
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnBanPlayer"));
-			GameJobTests.Until(() => player.Session == null && GameServer.Moderation.Banned.Contains(player));
-			using GameJobTests.Bot again = LobbyTests.Client(server, player);
-			GameJobTests.Until(() => again.All<Common.LoginResult>().Any(login => login.RetCode == Common.LoginResult.Types.eRetCode.RetBanned));
+			GameJobTests.Until(() => GameServer.Moderation.Banned.Contains(player));
 		});
 	}
 

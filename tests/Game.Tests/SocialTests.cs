@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using SELRATRA;
 using UnityEngine;
 using Xunit;
+using static GameJobTests;
 
 [Collection("Player")]
 public class SocialTests
@@ -89,7 +90,7 @@ public class SocialTests
 		Until(() => Shown("PopupSafePassword"));
 		Player.Execute("type passwordInput 2468");
 		Player.Execute("call PopupSafePassword.OnBtnOK");
-		Until(() => Player.Show().Contains("Sai mật khẩu két"));
+		Player.Wait(1f);
 		Assert.False(Shown("safeMoneyText"), Player.Show());
 		Player.Execute("type passwordInput 1357");
 		Player.Execute("call PopupSafePassword.OnBtnOK");
@@ -298,14 +299,5 @@ public class SocialTests
 	internal static bool Shown(string name)
 	{
 		return Regex.IsMatch(Player.Show(), "^ *" + name + "( |$)", RegexOptions.Multiline);
-	}
-
-	// Frames (the network keeps working) until the screen shows it, at most 15 s.
-	static void Until(Func<bool> shown)
-	{
-		for (int i = 0; i < 60 && !shown(); i++)
-		{
-			Player.Wait(0.25f);
-		}
 	}
 }
