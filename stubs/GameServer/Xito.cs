@@ -33,6 +33,8 @@ namespace GameServer
 			public readonly Dictionary<int, long> RoundBet = new Dictionary<int, long>();
 			public readonly HashSet<int> Folded = new HashSet<int>();
 			public readonly HashSet<int> Acted = new HashSet<int>();
+			// Seats yet to answer the round's automatic bets.
+			public readonly HashSet<int> AutoBetting = new HashSet<int>();
 			public List<int> Deck;
 			public long Pot;
 			public long CurrentBet;
@@ -55,7 +57,7 @@ namespace GameServer
 			Tables.On<SelectCardToS>(GameType.Xito, (session, table, request) => Open(table, table.SeatOf(session.User), request.SelectNumber, request.DiscardNumber));
 			Tables.On<RegisterDiscardCardToS>(GameType.Xito, (session, table, request) => new RegisterDiscardCardToC { RetCode = eRetCode.RetOk, CurrentRegisterCardNumber = request.CardNumber, Cancel = request.Cancel });
 			Tables.On<BettingToS>(GameType.Xito, (session, table, request) => Bet(table, table.SeatOf(session.User), request.IsTimeoutDie ? (int)BettingType.Die : request.SelectedButton));
-			Tables.On<AutoBettingDoneToS>(GameType.Xito, (session, table, request) => null);
+			Tables.On<AutoBettingDoneToS>(GameType.Xito, (session, table, request) => AutoBettingDone(table, table.SeatOf(session.User)));
 		}
 
 		/// <summary>
@@ -73,10 +75,18 @@ namespace GameServer
 			return PKHandRankingCaculator.GetCardRank(cards.Select(Card).ToList(), true);
 		}
 
+		/// <summary>
+		/// The hand's ranking and its cards as the ranking orders them (those making it first, as
+		/// CardData.GetPureJocboCardList reads them), then the rest.
+		/// </summary>
 		static HandStrengthInfo Strength(IEnumerable<int> cards)
 		{
-			HandStrengthInfo info = new HandStrengthInfo { HandstrengthCode = (int)Rank(cards).HandRanking };
-			info.HandstrengthCards.Add(cards);
+			List<int> held = cards.ToList();
+			List<CommonCard> shown = held.Select(Card).ToList();
+			CardRanking rank = PKHandRankingCaculator.GetCardRank(shown, true);
+			HandStrengthInfo info = new HandStrengthInfo { HandstrengthCode = (int)rank.HandRanking };
+			info.HandstrengthCards.Add(rank.FiveCardSet.Select(card => held[shown.IndexOf(card)]));
+			info.HandstrengthCards.Add(held.Where(card => !info.HandstrengthCards.Contains(card)));
 			return info;
 		}
 
@@ -240,12 +250,36 @@ namespace GameServer
 			hand.CurrentBet = 0;
 			if (table.InHand.Count(s => CanAct(table, hand, s)) < 2)
 			{
-				// Nobody left to bet against: the remaining cards come without betting.
-				NextCard(table, hand);
+				// Nobody left to bet against: each live seat checks automatically (all-in when it has
+				// nothing left); the next card comes once the players have shown it.
+				List<int> live = table.InHand.Where(s => !hand.Folded.Contains(s)).ToList();
+				AutoBettingToC auto = new AutoBettingToC { BossSeatIndex = table.Boss, MatchNo = table.HandNo };
+				live.ForEach(s => auto.AutobettingInfo.Add(new AutoBettingInfo { SeatIndex = s, BettingType = (int)BettingType.Check, TotalBettingMoney = hand.Put[s], PotMoney = hand.Pot, GameMoney = table.Seats[s].Money }));
+				hand.AutoBetting.UnionWith(live);
+				table.Push(auto);
+				// Time up: the next card comes without the missing answers.
+				int round = hand.Round;
+				table.After(BetSeconds, () =>
+				{
+					if (hand.Round == round && hand.AutoBetting.Count > 0)
+					{
+						hand.AutoBetting.Clear();
+						NextCard(table, hand);
+					}
+				});
 				return;
 			}
 			int first = CanAct(table, hand, table.Boss) ? table.Boss : table.Next(table.Boss, s => CanAct(table, hand, s));
 			PrepareBet(table, hand, first);
+		}
+
+		static IMessage AutoBettingDone(Table table, int seat)
+		{
+			if (table.Hand is Hand hand && hand.AutoBetting.Remove(seat) && hand.AutoBetting.Count == 0)
+			{
+				NextCard(table, hand);
+			}
+			return null;
 		}
 
 		/// <summary>

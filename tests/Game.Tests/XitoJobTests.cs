@@ -78,4 +78,37 @@ public class XitoJobTests
 			Until(() => Player.Show().Contains("txtMoney \"5,000\""));
 		});
 	}
+
+	// X6, X7: the user goes all-in and the bot calls; each later card comes after the automatic
+	// bets both clients show and answer, to the result, where the user's 9, K, 9, K, 2 (seed 1782,
+	// the 9 opened) shows as the kings' two pairs.
+	[Fact]
+	public void AllInHandAutoBetsToTheResultWithTheKeyCardsFirst()
+	{
+		Run("Xito", "XITO:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 0 0 5 \"\" 0 False True", bot =>
+		{
+			GameServer.Tables.ById.Values.Single().Random = new System.Random(1782);
+			bot.On<XT.OpenCardToC>(open => bot.Send(new XT.SelectCardToS { SelectNumber = open.Cards.Last() }));
+			bot.On<XT.PrepareBettingToC>(turn =>
+			{
+				if (turn.SeatIndex == 1)
+					bot.Send(new XT.BettingToS { SelectedButton = (int)(turn.CallMoney > 0 ? BettingType.Call : BettingType.Allin) });
+			});
+			bot.On<XT.AutoBettingToC>(auto => bot.Send(new XT.AutoBettingDoneToS()));
+			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
+			Until(() => PopupUtil.FindPopup<PopupSelectCard>() != null);
+			PopupUtil.FindPopup<PopupSelectCard>().GetComponentsInChildren<CardUI>().First(card => card._data.GetServerData() == 47).OnBtn();
+			XitoUserAddUI buttons = Object.FindObjectOfType<XitoUserAddUI>();
+			Until(() => bot.All<XT.BettingResultToC>().Any(bet => bet.BettingType == (int)BettingType.Allin) || buttons._btnAllin.state == GameButton.State.Normal);
+			if (buttons._btnAllin.state == GameButton.State.Normal)
+			{
+				Assert.Equal("", Player.Execute("click _btnAllin"));
+			}
+			Until(() => bot.Got<XT.GameResultToC>() != null);
+			Assert.Equal(3, bot.All<XT.AutoBettingToC>().Count);
+			Assert.False(bot.Got<XT.GameResultToC>().IsGiveUp);
+			XitoPlayerUI userSeat = Object.FindObjectsOfType<XitoPlayerUI>().Single(seat => seat._serverIndex == 0);
+			Until(() => userSeat._result._lbJocbo.text.StartsWith("K [") && userSeat._result._lbJocbo.text.Contains(JocboType.Twopair.GetJocboString()));
+		});
+	}
 }
