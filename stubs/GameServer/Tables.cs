@@ -241,7 +241,8 @@ namespace GameServer
 				table.Push(new ExpressFeelingToC { FromSeatIndex = seat, ToSeatIndex = request.ToSeatIndex, FeelingType = request.FeelingType, IsViewer = seat < 0 });
 				return null;
 			});
-			On<AIOGetTimeRemainRequest>((session, table, request) => new AIOGetTimeRemainReply { RemainTime = Math.Max(0, (long)(table.TurnEnds - DateTime.UtcNow).TotalSeconds) });
+			// The table's time left in 1/60 s, as RemainTimeView reads it (shown as mm:ss).
+			On<AIOGetTimeRemainRequest>((session, table, request) => new AIOGetTimeRemainReply { RemainTime = Math.Max(0, (long)(table.TurnEnds - DateTime.UtcNow).TotalSeconds) * 60 });
 			Session.On<ChannelUserListToS>((session, request) =>
 			{
 				// The users of the channel who sit at no table, to invite.

@@ -65,6 +65,21 @@ public class MauBinhJobTests
 		});
 	}
 
+	// M13: the time-left button shows the seconds the server has left for the hand.
+	[Fact]
+	public void TimeLeftShowsTheServersSeconds()
+	{
+		Run("Bixa", "BIXA:FreeAll", Create, bot =>
+		{
+			Deal(7);
+			Assert.Equal("", Player.Execute("call MBUIController.OnBtnRemainTime"));
+			Until(() => Player.Show("remainTime").Contains("textRemainTime \"00:"));
+			int shown = int.Parse(Regex.Match(Player.Show("remainTime"), "textRemainTime \"00:(\\d+)\"").Groups[1].Value);
+			double left = (GameServer.Tables.ById.Values.First().TurnEnds - System.DateTime.UtcNow).TotalSeconds;
+			Assert.InRange(shown, left - 2, left + 1);
+		});
+	}
+
 	// The owner starts with the table's shuffle seeded; the panel opens with the user's 13 cards.
 	static void Deal(int seed)
 	{
