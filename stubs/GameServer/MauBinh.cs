@@ -79,10 +79,13 @@ namespace GameServer
 			Hand hand = new Hand();
 			table.Hand = hand;
 			List<int> deck = table.Shuffle(52);
-			for (int i = 0; i < table.InHand.Count; i++)
+			// An admin's forced natural is picked first, from the whole deck; the others take 13 each in turn.
+			Dictionary<int, bool> forced = table.InHand.ToDictionary(seat => seat, seat => Moderation.TakeNatural(table.Seats[seat]));
+			foreach (int seat in table.InHand.OrderBy(seat => !forced[seat]))
 			{
-				int seat = table.InHand[i];
-				hand.Cards[seat] = Ranked(new MBCardArrangement(deck.Skip(i * 13).Take(13).Select(Card).ToList()) { CydazoId = table.Seats[seat].CydazoId });
+				List<int> cards = forced[seat] ? table.Pick(deck, 13, pick => MBNaturalCalculator.GetNaturalRanking(new MBCardArrangement(pick.Select(Card).ToList())).naturalRanking != MBNaturalRanking.MbNoneRanking) : deck.Take(13).ToList();
+				deck.RemoveAll(cards.Contains);
+				hand.Cards[seat] = Ranked(new MBCardArrangement(cards.Select(Card).ToList()) { CydazoId = table.Seats[seat].CydazoId });
 			}
 			table.StartTimer(TotalTime);
 			foreach (int seat in table.InHand)

@@ -65,6 +65,30 @@ namespace GameServer
 			});
 		}
 
+		/// <summary>
+		/// The Xito hand an admin forced on the user's next hand (XitoRequest's type: 1 two pairs,
+		/// 2 three of a kind, 3 straight, 4 flush, 5 full house), taken once; 0: none.
+		/// </summary>
+		public static int TakeXitoHand(User user)
+		{
+			lock (Lists)
+			{
+				ForcedHands.Remove(user.CydazoId, out int type);
+				return type;
+			}
+		}
+
+		/// <summary>
+		/// Whether an admin forced a natural on the user's next Mau Binh hand (MBUserRequest), taken once.
+		/// </summary>
+		public static bool TakeNatural(User user)
+		{
+			lock (Lists)
+			{
+				return List("MB").Remove(user.CydazoId);
+			}
+		}
+
 		static HashSet<string> List(string name)
 		{
 			if (!Lists.TryGetValue(name, out HashSet<string> list))

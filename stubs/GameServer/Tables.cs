@@ -108,6 +108,21 @@ namespace GameServer
 			return cards;
 		}
 
+		/// <summary>
+		/// Cards of the deck drawn at random until they hold (an admin's forced hand); they leave the deck.
+		/// </summary>
+		public List<int> Pick(List<int> deck, int count, Func<List<int>, bool> holds)
+		{
+			List<int> cards;
+			do
+			{
+				cards = Shuffle(deck.Count).GetRange(0, count).ConvertAll(i => deck[i]);
+			}
+			while (!holds(cards));
+			deck.RemoveAll(cards.Contains);
+			return cards;
+		}
+
 		public void StartTimer(int seconds)
 		{
 			TurnEnds = DateTime.UtcNow.AddSeconds(seconds);

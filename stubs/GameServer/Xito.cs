@@ -30,6 +30,8 @@ namespace GameServer
 			public readonly Dictionary<int, int> Opened = new Dictionary<int, int>();
 			public readonly Dictionary<int, int> Discard = new Dictionary<int, int>();
 			public readonly Dictionary<int, long> Put = new Dictionary<int, long>();
+			// The cards yet to deal to a seat with an admin's forced hand.
+			public readonly Dictionary<int, List<int>> Forced = new Dictionary<int, List<int>>();
 			public readonly Dictionary<int, long> RoundBet = new Dictionary<int, long>();
 			public readonly HashSet<int> Folded = new HashSet<int>();
 			public readonly HashSet<int> Acted = new HashSet<int>();
@@ -151,11 +153,27 @@ namespace GameServer
 			bool seven = table.Info.RoomType % 2 == 1;
 			Hand hand = new Hand { Total = seven ? 7 : 5, Initial = (seven ? 3 : 2) + (Discarding(table) ? 1 : 0), Deck = table.Shuffle(52) };
 			table.Hand = hand;
+			foreach (int seat in table.InHand)
+			{
+				int kind = Moderation.TakeXitoHand(table.Seats[seat]);
+				if (kind > 0)
+				{
+					// All its cards; in discard mode one more, the last of the first ones, to throw away.
+					HandRanking ranking = new[] { HandRanking.TwoPairs, HandRanking.ThreeAKind, HandRanking.Straight, HandRanking.Flush, HandRanking.FullHouse }[kind - 1];
+					List<int> cards = table.Pick(hand.Deck, hand.Total, pick => Rank(pick).HandRanking == ranking);
+					if (Discarding(table))
+					{
+						cards.Insert(hand.Initial - 1, hand.Deck[0]);
+						hand.Deck.RemoveAt(0);
+					}
+					hand.Forced[seat] = cards;
+				}
+			}
 			long seed = table.Info.SeedMoney;
 			StartGameToC start = new StartGameToC { RoomOwnerSeatIndex = table.Owner, BossSeatIndex = table.Boss, SeedMoney = seed };
 			foreach (int seat in table.InHand)
 			{
-				hand.Cards[seat] = Draw(hand, hand.Initial);
+				hand.Cards[seat] = Draw(hand, seat, hand.Initial);
 				hand.Put[seat] = seed;
 				hand.Pot += seed;
 				table.Pay(seat, -seed);
@@ -174,10 +192,11 @@ namespace GameServer
 			table.After(OpenSeconds + 1, () => table.InHand.Where(seat => !hand.Opened.ContainsKey(seat)).ToList().ForEach(seat => Open(table, seat, hand.Cards[seat][0], hand.Cards[seat].Last())));
 		}
 
-		static List<int> Draw(Hand hand, int count)
+		static List<int> Draw(Hand hand, int seat, int count)
 		{
-			List<int> cards = hand.Deck.Take(count).ToList();
-			hand.Deck.RemoveRange(0, count);
+			List<int> from = hand.Forced.GetValueOrDefault(seat, hand.Deck);
+			List<int> cards = from.Take(count).ToList();
+			from.RemoveRange(0, count);
 			return cards;
 		}
 
@@ -375,7 +394,7 @@ namespace GameServer
 			}
 			hand.Round++;
 			int state = (int)eRoomState.RoomStateBetFirst + System.Math.Min(hand.Round, 3);
-			live.ForEach(s => hand.Cards[s].AddRange(Draw(hand, 1)));
+			live.ForEach(s => hand.Cards[s].AddRange(Draw(hand, s, 1)));
 			if (hand.Cards[live[0]].Count < hand.Total)
 			{
 				foreach (User user in table.Everyone())

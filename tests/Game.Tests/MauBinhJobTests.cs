@@ -46,21 +46,23 @@ public class MauBinhJobTests
 		});
 	}
 
-	// M8: the server deals the user six pairs and notices it; the panel offers the natural, the user
-	// declares it and wins all three chi.
+	// M8: an admin (the bot) forces a natural on the user's next hand, which the seed alone would not
+	// deal; the panel offers it, the user declares it and wins all three chi.
 	[Fact]
-	public void DealtNaturalIsOfferedAndDeclared()
+	public void ForcedNaturalIsDealtAndDeclared()
 	{
 		Run("Bixa", "BIXA:FreeAll", Create, bot =>
 		{
 			bot.On<Common.StartGameToC>(start => bot.Send(new Common.MBSubmitCardReq { CardArrangement = start.PlayerCards }));
-			Deal(1325);
+			bot.Server.Users.Admins.Add(bot.User.UserId);
+			bot.Send(new Common.MBUserRequest { CydazoId = bot.Server.Users.All().Single(user => user.Nickname == "Guest1").CydazoId });
+			Deal(7);
 			Until(() => Player.Show(Panel).Contains("baoBtn"));
 			Assert.Equal("", Player.Execute("click baoBtn"));
 			Until(() => bot.Got<Common.MBEndGameNoti>() != null);
 			Common.MBPlayerResult mine = bot.Got<Common.MBEndGameNoti>().PlayerResult.Single(r => r.CydazoId != bot.User.CydazoId);
-			Assert.Equal(Common.MBNaturalRanking.SixPairs, mine.NaturalRanking);
-			Until(() => Player.Show(MySeat).Contains("maubinh_title_text \"" + MBUtil.GetString(Common.MBNaturalRanking.SixPairs) + "\""));
+			Assert.NotEqual(Common.MBNaturalRanking.MbNoneRanking, mine.NaturalRanking);
+			Until(() => Player.Show(MySeat).Contains("maubinh_title_text \"" + MBUtil.GetString(mine.NaturalRanking) + "\""));
 			Until(() => Player.Show(MySeat).Contains("_lbMoney \"" + Money(100000 + 3 * 1000) + "\""));
 		});
 	}

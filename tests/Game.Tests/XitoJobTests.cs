@@ -79,15 +79,18 @@ public class XitoJobTests
 		});
 	}
 
-	// X6, X7: the user goes all-in and the bot calls; each later card comes after the automatic
-	// bets both clients show and answer, to the result, where the user's 9, K, 9, K, 2 (seed 1782,
-	// the 9 opened) shows as the kings' two pairs.
+	// X6, X7, M8: an admin (the bot) forces two pairs on the user's next hand, dealt 9, 6, K, 9, K
+	// (seed 44, the 9 opened); the user goes all-in and the bot calls; each later card comes after
+	// the automatic bets both clients show and answer, to the result, where the user's hand shows
+	// as the kings' two pairs.
 	[Fact]
-	public void AllInHandAutoBetsToTheResultWithTheKeyCardsFirst()
+	public void ForcedHandAllInAutoBetsToTheResultWithTheKeyCardsFirst()
 	{
 		Run("Xito", "XITO:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 0 0 5 \"\" 0 False True", bot =>
 		{
-			GameServer.Tables.ById.Values.Single().Random = new System.Random(1782);
+			bot.Server.Users.Admins.Add(bot.User.UserId);
+			bot.Send(new Common.XitoRequest { CydazoId = bot.Server.Users.All().Single(user => user.Nickname == "Guest1").CydazoId, Type = 1 });
+			GameServer.Tables.ById.Values.Single().Random = new System.Random(44);
 			bot.On<XT.OpenCardToC>(open => bot.Send(new XT.SelectCardToS { SelectNumber = open.Cards.Last() }));
 			bot.On<XT.PrepareBettingToC>(turn =>
 			{
@@ -97,7 +100,7 @@ public class XitoJobTests
 			bot.On<XT.AutoBettingToC>(auto => bot.Send(new XT.AutoBettingDoneToS()));
 			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
 			Until(() => PopupUtil.FindPopup<PopupSelectCard>() != null);
-			PopupUtil.FindPopup<PopupSelectCard>().GetComponentsInChildren<CardUI>().First(card => card._data.GetServerData() == 47).OnBtn();
+			PopupUtil.FindPopup<PopupSelectCard>().GetComponentsInChildren<CardUI>().First(card => card._data.GetServerData() == 34).OnBtn();
 			XitoUserAddUI buttons = Object.FindObjectOfType<XitoUserAddUI>();
 			Until(() => bot.All<XT.BettingResultToC>().Any(bet => bet.BettingType == (int)BettingType.Allin) || buttons._btnAllin.state == GameButton.State.Normal);
 			if (buttons._btnAllin.state == GameButton.State.Normal)
