@@ -1,4 +1,4 @@
-// Stand-in for the game server's Tienlen and Tienlen 1-vs-1 tables: first-turn draw, deal of 13, turns, throws checked with PKUtil.CheckCardTienLen, result.
+// Stand-in for the game server's Tienlen and Tienlen 1-vs-1 tables: first-turn draw, deal of 13, the hand's mission, turns, throws checked with PKUtil.CheckCardTienLen, result.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Tienlen;
@@ -21,6 +21,9 @@ namespace GameServer
 			// The first-turn draw: seat -> the card index it picked, and the cards face down.
 			public readonly Dictionary<int, SunSelectCardInfo> Drawn = new Dictionary<int, SunSelectCardInfo>();
 			public List<int> DrawCards;
+			// The hand's mission and the seat holding it (the last to throw its kind; the winner's for Win).
+			public MissionInfo Mission = new MissionInfo { MissionType = (int)MissionType.None };
+			public int MissionSeat = -1;
 		}
 
 		public static void Register()
@@ -73,8 +76,8 @@ namespace GameServer
 					BossSeatIndex = table.Boss,
 					CurrentTurnIndex = table.Turn,
 					NumViewer = table.Viewers.Count,
-					MissionInfo = new MissionInfo(),
-					MissionSeatIndex = -1,
+					MissionInfo = hand?.Mission ?? new Hand().Mission,
+					MissionSeatIndex = hand?.MissionSeat ?? -1,
 					BombSeatIndex = -1,
 				},
 				MaxThrowTimerCount = TurnSeconds,
@@ -145,10 +148,11 @@ namespace GameServer
 			{
 				hand.Cards[table.InHand[i]] = deck.Skip(i * 13).Take(13).ToList();
 			}
+			hand.Mission = new MissionInfo { MissionType = table.Random.Next((int)MissionType.Win, (int)MissionType.Straight7 + 1), Multiple = table.Random.Next(2, 4) };
 			foreach (int receiver in table.InHand)
 			{
 				// Each player sees their own cards; the others' face down.
-				StartGameToC start = new StartGameToC { RoomOwnerSeatIndex = table.Owner, BossSeatIndex = table.Boss, SeedMoney = table.Info.SeedMoney, MissionInfo = new MissionInfo() };
+				StartGameToC start = new StartGameToC { RoomOwnerSeatIndex = table.Owner, BossSeatIndex = table.Boss, SeedMoney = table.Info.SeedMoney, MissionInfo = hand.Mission };
 				foreach (int seat in table.InHand)
 				{
 					StartInfo info = new StartInfo { SeatIndex = seat, GameMoney = table.Seats[seat].Money };
@@ -195,6 +199,11 @@ namespace GameServer
 				hand.Stage = cards;
 				hand.StageSeat = seat;
 				result.ThrowCards.Add(cards);
+				MissionType mission = (MissionType)hand.Mission.MissionType;
+				if (mission == MissionOf(cards) || (mission == MissionType.Win && own.Count == 0))
+				{
+					hand.MissionSeat = result.MissionCompleter = seat;
+				}
 			}
 			else
 			{
@@ -218,6 +227,21 @@ namespace GameServer
 			table.Push(result);
 			NoticeTurn(table, next);
 			return null;
+		}
+
+		/// <summary>
+		/// The mission a throw meets, by its kind as PKUtil.GetTienlenJocbo tells it.
+		/// </summary>
+		static MissionType MissionOf(List<int> cards)
+		{
+			TienlenJocboCategory kind = CardData.ConvertCardList(cards).GetTienlenJocbo();
+			int count = cards.Count;
+			return kind == TienlenJocboCategory.OneCard ? MissionType.OneCard
+				: kind == TienlenJocboCategory.Pair ? MissionType.OnePair
+				: kind == TienlenJocboCategory.MultiPair && count == 3 ? MissionType.Triple
+				: kind == TienlenJocboCategory.StraightPair && count == 8 ? MissionType.StraightPair4
+				: kind == TienlenJocboCategory.Straight && count <= 7 ? MissionType.Straight3 + (count - 3)
+				: MissionType.None;
 		}
 
 		/// <summary>
@@ -264,11 +288,17 @@ namespace GameServer
 				changes[seat] = table.Game == GameType.Tienlen11 ? -seed * left.Count * list.Aggregate(1, (m, p) => m * p.PenaltyScore) : -seed;
 				changes[winner] -= changes[seat];
 			}
+			// The mission's holder takes the seed times its multiple from each other player.
+			foreach (int seat in table.InHand.Where(s => table.InHand.Contains(hand.MissionSeat) && s != hand.MissionSeat))
+			{
+				changes[seat] -= seed * hand.Mission.Multiple;
+				changes[hand.MissionSeat] += seed * hand.Mission.Multiple;
+			}
 			foreach (int seat in table.InHand)
 			{
 				long change = changes[seat];
 				table.Pay(seat, change);
-				GameResultInfo info = new GameResultInfo { SeatIndex = seat, ChangeMoney = change, ResultMoney = table.Seats[seat].Money, RoomChangeMoney = change, Level = 1, Rank = order.IndexOf(seat) + 1 };
+				GameResultInfo info = new GameResultInfo { SeatIndex = seat, ChangeMoney = change, ResultMoney = table.Seats[seat].Money, RoomChangeMoney = change, Level = 1, Rank = order.IndexOf(seat) + 1, IsMissionSuccess = seat == hand.MissionSeat };
 				info.HandCards.Add(hand.Cards[seat]);
 				if (penalties.TryGetValue(seat, out List<PenaltyInfo> list))
 				{

@@ -1,4 +1,4 @@
-// Stand-in for the game server's Xito tables: deal, card to open (and discard), betting rounds in seat order, further cards, the last one hidden, pot to the best hand by PKHandRankingCaculator.
+// Stand-in for the game server's Xito tables: deal, card to open (and discard), betting rounds in seat order (automatic when fewer than two can bet), further cards, the last one hidden, pot to the best hand by PKHandRankingCaculator.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;

@@ -12,21 +12,24 @@ using static GameJobTests;
 public class TienlenJobTests
 {
 	// T1-T7, T10, T13: the owner starts, both draw for the first turn, each gets 13 cards, Sort
-	// orders them by suit; the user leads a card the bot sees, a lower card on the bot's answer is
-	// refused by the client's own check, the user passes to the end, the money shown is what the
-	// server computed, the user is ready again, and leaves to the lobby.
+	// orders them by suit, the hand's mission (one card, x3) shows; the user leads a card the bot
+	// sees, which takes the mission, a lower card on the bot's answer is refused by the client's own
+	// check, the user passes to the end, the bot's last single holds the mission and is paid for it,
+	// the money shown is what the server computed, the user is ready again, and leaves to the lobby.
 	[Fact]
 	public void TienlenHandPlaysToItsResult()
 	{
 		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
 		{
 			PlayAsBot(bot, 1);
-			Deal(bot, "TienlenInputManager", 7);
+			Deal(bot, "TienlenInputManager", 74);
 			Assert.Equal(13, bot.Got<TL.StartGameToC>().StartInfos.Single(s => s.SeatIndex == 1).Cards.Count);
+			Assert.Contains("_missionName \"" + "@Tienlen_Mission_OneCard".Translate() + " x3\"", Player.Show());
 			Button(TienlenUserAddUI.ButtonType.Sort).OnTouch();
 			Player.Wait(0.2f);
 			Assert.True(User()._cardList.OrderBy(c => PKUtil.TienlenCardTypePower(c._data._type) * 100 + PKUtil.TienlenCardNumPower(c._data._number)).SequenceEqual(User()._cardList));
 			LeadLowest(bot);
+			Assert.Equal(0, bot.All<TL.TurnResultToC>().First().MissionCompleter);
 
 			// On the bot's higher card the next lowest cannot be thrown: Throw stays off and a tap sends nothing.
 			Until(() => User().ForUserUI._bTurn);
@@ -40,7 +43,10 @@ public class TienlenJobTests
 			Assert.Equal(12, User()._cardList.Count);
 			long money = GameServer.Tables.ById.Values.First().Seats[0].Money;
 			Assert.Equal(100000 + bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney, money);
-			Assert.True(money < 100000);
+			Assert.True(bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 1).IsMissionSuccess);
+			Assert.Equal(100000 - 1000 - 3 * 1000, money);
+			TienlenMissionManager mission = UnityEngine.Object.FindObjectOfType<TienlenMissionManager>();
+			Until(() => UnityEngine.Object.FindObjectOfType<TienlenMissionEffect>()?.transform.parent == mission._missionPosition[UnityEngine.Object.FindObjectOfType<TienlenPlayerManager>().GetTienlenPlayerUI(1)._clientIndex]);
 			Until(() => User()._lbMoney.text == money.ToMoneyString());
 			Until(() => GameServer.Tables.ById.Values.First().Ready.Contains(0));
 
@@ -102,7 +108,7 @@ public class TienlenJobTests
 
 	/// <summary>
 	/// Seeds the deal, the owner starts, the user taps the first card of the draw, and each gets
-	/// 13 cards. With seed 7 at a table of two the user's draw is the higher, and the bot holds
+	/// 13 cards. With seed 7 or 74 at a table of two the user's draw is the higher, and the bot holds
 	/// no 2.
 	/// </summary>
 	static void Deal(Bot bot, string input, int seed)
