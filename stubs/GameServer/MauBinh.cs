@@ -1,4 +1,4 @@
-// Stand-in for the game server's Mau Binh tables: deal of 13, the arranging time, arrangements kept, submits, naturals by MBNaturalCalculator, chi-by-chi money by PKHandRankingCaculator.
+// Stand-in for the game server's Mau Binh tables: deal of 13 (an admin's forced natural picked first), the arranging time, arrangements kept, submits, naturals by MBNaturalCalculator, chi-by-chi money by PKHandRankingCaculator.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
