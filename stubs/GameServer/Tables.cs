@@ -108,6 +108,21 @@ namespace GameServer
 			return cards;
 		}
 
+		/// <summary>
+		/// Cards of the deck drawn at random until they hold (an admin's forced hand); they leave the deck.
+		/// </summary>
+		public List<int> Pick(List<int> deck, int count, Func<List<int>, bool> holds)
+		{
+			List<int> cards;
+			do
+			{
+				cards = Shuffle(deck.Count).GetRange(0, count).ConvertAll(i => deck[i]);
+			}
+			while (!holds(cards));
+			deck.RemoveAll(cards.Contains);
+			return cards;
+		}
+
 		public void StartTimer(int seconds)
 		{
 			TurnEnds = DateTime.UtcNow.AddSeconds(seconds);
@@ -241,7 +256,8 @@ namespace GameServer
 				table.Push(new ExpressFeelingToC { FromSeatIndex = seat, ToSeatIndex = request.ToSeatIndex, FeelingType = request.FeelingType, IsViewer = seat < 0 });
 				return null;
 			});
-			On<AIOGetTimeRemainRequest>((session, table, request) => new AIOGetTimeRemainReply { RemainTime = Math.Max(0, (long)(table.TurnEnds - DateTime.UtcNow).TotalSeconds) });
+			// The table's time left in 1/60 s, as RemainTimeView reads it (shown as mm:ss).
+			On<AIOGetTimeRemainRequest>((session, table, request) => new AIOGetTimeRemainReply { RemainTime = Math.Max(0, (long)(table.TurnEnds - DateTime.UtcNow).TotalSeconds) * 60 });
 			Session.On<ChannelUserListToS>((session, request) =>
 			{
 				// The users of the channel who sit at no table, to invite.

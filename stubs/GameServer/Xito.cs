@@ -1,4 +1,4 @@
-// Stand-in for the game server's Xito tables: deal, card to open (and discard), betting rounds in seat order, further cards, the last one hidden, pot to the best hand by PKHandRankingCaculator.
+// Stand-in for the game server's Xito tables: deal, card to open (and discard), betting rounds in seat order (automatic when fewer than two can bet), further cards, the last one hidden, pot to the best hand by PKHandRankingCaculator.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Evlerel.Cydazo.Protocol.Common;
@@ -30,9 +30,13 @@ namespace GameServer
 			public readonly Dictionary<int, int> Opened = new Dictionary<int, int>();
 			public readonly Dictionary<int, int> Discard = new Dictionary<int, int>();
 			public readonly Dictionary<int, long> Put = new Dictionary<int, long>();
+			// The cards yet to deal to a seat with an admin's forced hand.
+			public readonly Dictionary<int, List<int>> Forced = new Dictionary<int, List<int>>();
 			public readonly Dictionary<int, long> RoundBet = new Dictionary<int, long>();
 			public readonly HashSet<int> Folded = new HashSet<int>();
 			public readonly HashSet<int> Acted = new HashSet<int>();
+			// Seats yet to answer the round's automatic bets.
+			public readonly HashSet<int> AutoBetting = new HashSet<int>();
 			public List<int> Deck;
 			public long Pot;
 			public long CurrentBet;
@@ -55,7 +59,7 @@ namespace GameServer
 			Tables.On<SelectCardToS>(GameType.Xito, (session, table, request) => Open(table, table.SeatOf(session.User), request.SelectNumber, request.DiscardNumber));
 			Tables.On<RegisterDiscardCardToS>(GameType.Xito, (session, table, request) => new RegisterDiscardCardToC { RetCode = eRetCode.RetOk, CurrentRegisterCardNumber = request.CardNumber, Cancel = request.Cancel });
 			Tables.On<BettingToS>(GameType.Xito, (session, table, request) => Bet(table, table.SeatOf(session.User), request.IsTimeoutDie ? (int)BettingType.Die : request.SelectedButton));
-			Tables.On<AutoBettingDoneToS>(GameType.Xito, (session, table, request) => null);
+			Tables.On<AutoBettingDoneToS>(GameType.Xito, (session, table, request) => AutoBettingDone(table, table.SeatOf(session.User)));
 		}
 
 		/// <summary>
@@ -73,10 +77,18 @@ namespace GameServer
 			return PKHandRankingCaculator.GetCardRank(cards.Select(Card).ToList(), true);
 		}
 
+		/// <summary>
+		/// The hand's ranking and its cards as the ranking orders them (those making it first, as
+		/// CardData.GetPureJocboCardList reads them), then the rest.
+		/// </summary>
 		static HandStrengthInfo Strength(IEnumerable<int> cards)
 		{
-			HandStrengthInfo info = new HandStrengthInfo { HandstrengthCode = (int)Rank(cards).HandRanking };
-			info.HandstrengthCards.Add(cards);
+			List<int> held = cards.ToList();
+			List<CommonCard> shown = held.Select(Card).ToList();
+			CardRanking rank = PKHandRankingCaculator.GetCardRank(shown, true);
+			HandStrengthInfo info = new HandStrengthInfo { HandstrengthCode = (int)rank.HandRanking };
+			info.HandstrengthCards.Add(rank.FiveCardSet.Select(card => held[shown.IndexOf(card)]));
+			info.HandstrengthCards.Add(held.Where(card => !info.HandstrengthCards.Contains(card)));
 			return info;
 		}
 
@@ -141,11 +153,27 @@ namespace GameServer
 			bool seven = table.Info.RoomType % 2 == 1;
 			Hand hand = new Hand { Total = seven ? 7 : 5, Initial = (seven ? 3 : 2) + (Discarding(table) ? 1 : 0), Deck = table.Shuffle(52) };
 			table.Hand = hand;
+			foreach (int seat in table.InHand)
+			{
+				int kind = Moderation.TakeXitoHand(table.Seats[seat]);
+				if (kind > 0)
+				{
+					// All its cards; in discard mode one more, the last of the first ones, to throw away.
+					HandRanking ranking = new[] { HandRanking.TwoPairs, HandRanking.ThreeAKind, HandRanking.Straight, HandRanking.Flush, HandRanking.FullHouse }[kind - 1];
+					List<int> cards = table.Pick(hand.Deck, hand.Total, pick => Rank(pick).HandRanking == ranking);
+					if (Discarding(table))
+					{
+						cards.Insert(hand.Initial - 1, hand.Deck[0]);
+						hand.Deck.RemoveAt(0);
+					}
+					hand.Forced[seat] = cards;
+				}
+			}
 			long seed = table.Info.SeedMoney;
 			StartGameToC start = new StartGameToC { RoomOwnerSeatIndex = table.Owner, BossSeatIndex = table.Boss, SeedMoney = seed };
 			foreach (int seat in table.InHand)
 			{
-				hand.Cards[seat] = Draw(hand, hand.Initial);
+				hand.Cards[seat] = Draw(hand, seat, hand.Initial);
 				hand.Put[seat] = seed;
 				hand.Pot += seed;
 				table.Pay(seat, -seed);
@@ -164,10 +192,11 @@ namespace GameServer
 			table.After(OpenSeconds + 1, () => table.InHand.Where(seat => !hand.Opened.ContainsKey(seat)).ToList().ForEach(seat => Open(table, seat, hand.Cards[seat][0], hand.Cards[seat].Last())));
 		}
 
-		static List<int> Draw(Hand hand, int count)
+		static List<int> Draw(Hand hand, int seat, int count)
 		{
-			List<int> cards = hand.Deck.Take(count).ToList();
-			hand.Deck.RemoveRange(0, count);
+			List<int> from = hand.Forced.GetValueOrDefault(seat, hand.Deck);
+			List<int> cards = from.Take(count).ToList();
+			from.RemoveRange(0, count);
 			return cards;
 		}
 
@@ -240,12 +269,36 @@ namespace GameServer
 			hand.CurrentBet = 0;
 			if (table.InHand.Count(s => CanAct(table, hand, s)) < 2)
 			{
-				// Nobody left to bet against: the remaining cards come without betting.
-				NextCard(table, hand);
+				// Nobody left to bet against: each live seat checks automatically (all-in when it has
+				// nothing left); the next card comes once the players have shown it.
+				List<int> live = table.InHand.Where(s => !hand.Folded.Contains(s)).ToList();
+				AutoBettingToC auto = new AutoBettingToC { BossSeatIndex = table.Boss, MatchNo = table.HandNo };
+				live.ForEach(s => auto.AutobettingInfo.Add(new AutoBettingInfo { SeatIndex = s, BettingType = (int)BettingType.Check, TotalBettingMoney = hand.Put[s], PotMoney = hand.Pot, GameMoney = table.Seats[s].Money }));
+				hand.AutoBetting.UnionWith(live);
+				table.Push(auto);
+				// Time up: the next card comes without the missing answers.
+				int round = hand.Round;
+				table.After(BetSeconds, () =>
+				{
+					if (hand.Round == round && hand.AutoBetting.Count > 0)
+					{
+						hand.AutoBetting.Clear();
+						NextCard(table, hand);
+					}
+				});
 				return;
 			}
 			int first = CanAct(table, hand, table.Boss) ? table.Boss : table.Next(table.Boss, s => CanAct(table, hand, s));
 			PrepareBet(table, hand, first);
+		}
+
+		static IMessage AutoBettingDone(Table table, int seat)
+		{
+			if (table.Hand is Hand hand && hand.AutoBetting.Remove(seat) && hand.AutoBetting.Count == 0)
+			{
+				NextCard(table, hand);
+			}
+			return null;
 		}
 
 		/// <summary>
@@ -341,7 +394,7 @@ namespace GameServer
 			}
 			hand.Round++;
 			int state = (int)eRoomState.RoomStateBetFirst + System.Math.Min(hand.Round, 3);
-			live.ForEach(s => hand.Cards[s].AddRange(Draw(hand, 1)));
+			live.ForEach(s => hand.Cards[s].AddRange(Draw(hand, s, 1)));
 			if (hand.Cards[live[0]].Count < hand.Total)
 			{
 				foreach (User user in table.Everyone())
