@@ -174,13 +174,23 @@ namespace UnityEngine
 			return output;
 		}
 
-		// NAME or a path ending in it (Parent/Child)
+		// NAME or a path ending in it (Parent/Child); NAME#N: the Nth active object of that name, in the order `show` lists them
 		static GameObject Find(string name)
 		{
-			var hit = Runtime.Live().FirstOrDefault(g => g.activeInHierarchy && (g.name == name || name.Contains('/') && Runtime.PathOf(g.transform).EndsWith("/" + name)));
+			int hash = name.LastIndexOf('#'), n = 1;
+			string which = hash > 0 && int.TryParse(name.Substring(hash + 1), out n) ? name.Substring(0, hash) : name;
+			var hit = Shown().Where(g => g.name == which || which.Contains('/') && ("/" + Runtime.PathOf(g.transform)).EndsWith("/" + which)).Skip(Math.Max(n, 1) - 1).FirstOrDefault();
 			if (hit == null)
 				throw new ArgumentException("no active object " + name);
 			return hit;
+		}
+		static IEnumerable<GameObject> Shown()
+		{
+			return Runtime.Live().Where(g => g.transform.parent == null && g.activeInHierarchy).SelectMany(g => Tree(g.transform));
+		}
+		static IEnumerable<GameObject> Tree(Transform t)
+		{
+			return t.gameObject.activeInHierarchy ? t.children.ToArray().SelectMany(Tree).Prepend(t.gameObject) : Enumerable.Empty<GameObject>();
 		}
 
 		// A tap: a uGUI Button's onClick, then OnPress(true), OnPress(false) and OnClick() to every script of the object (NGUI buttons and listeners answer them)
