@@ -458,6 +458,18 @@ namespace UnityEngine
 					copy.Add(Map(x, map));
 				return copy;
 			}
+			// a handler on an object of the copy runs on its copy (Unity keeps a handler's target and method)
+			if (v is Delegate d && d.Target is Object target && map.TryGetValue(target, out var mapped))
+				return Delegate.CreateDelegate(d.GetType(), mapped, d.Method);
+			// a [Serializable] class of the scripts is held by value: the copy gets its own, with the serialized fields
+			var type = v?.GetType();
+			if (type != null && type.IsClass && type.IsSerializable && !(v is Delegate) && type.Assembly != typeof(object).Assembly)
+			{
+				var copy = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null ? Activator.CreateInstance(type, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+				foreach (var f in Fields(type, true))
+					f.SetValue(copy, Map(f.GetValue(v), map));
+				return copy;
+			}
 			return v;
 		}
 

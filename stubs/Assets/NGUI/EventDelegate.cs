@@ -1,10 +1,13 @@
 // Stand-in for NGUI's EventDelegate: a callback kept in a handler list and run by the control that owns the list.
 using System.Collections.Generic;
 
+// Serialized as its target and method, so a copied prefab's handler runs on the copy.
+[System.Serializable]
 public class EventDelegate
 {
 	public delegate void Callback();
 
+	[UnityEngine.SerializeField]
 	Callback mCallback;
 
 	// Dropped from its list after its first run.
