@@ -17,6 +17,11 @@ public static class GameParts
 		PopupSelectCard select = Resources.Load<PopupSelectCard>("PopupSelectCard");
 		select._cardPos2 = Parts<Transform>(select, "_cardPos2_", 3);
 		select._cardPos3 = Parts<Transform>(select, "_cardPos3_", 4);
+		// the cards it lays out copy one that a tap opens (wired once: Resources keeps its prefabs)
+		if (select._cardPrefab == null)
+		{
+			GameScenes.Tappable(select._cardPrefab = Part<CardUI>(select, "_cardPrefab"));
+		}
 		// each row of the hand-rank help starts with one card it copies
 		PopupXitoHelp help = Resources.Load<PopupXitoHelp>("PopupXitoHelp");
 		help._itemPrefab = Part<PopupXitoHelp_Item>(help, "_itemPrefab");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using static Example;
@@ -8,7 +9,7 @@ using static Example;
 /// The game scenes (the names PKUtil.ConvertGameTypeToName gives) with the objects each holds, wired
 /// as the scene files would: the game's own subclasses in the fields that the shared table managers
 /// declare with their base types (their Awake casts them), the user's seat with its buttons, the
-/// seat the others' seats copy, and the seat positions and card layouts.
+/// seat the others' seats copy, the seat positions and card layouts, and the chat, emoticons and feelings.
 /// </summary>
 public static class GameScenes
 {
@@ -116,10 +117,21 @@ public static class GameScenes
 			GameObject prefabs = new GameObject("Prefabs");
 			prefabs.SetActive(false);
 			seats.deckController.cardPrefab = Child<RectTransform>(prefabs.transform, "cardPrefab").gameObject.AddComponent<MBCardView>();
-			Add<ChatManagerUGUI>();
+			// The chips a losing seat pays the winner: a stack a seat, each chip a copy of a prefab whose image shows its value.
+			MBChipController chips = Add<MBChipController>();
+			chips.ChipBot = Child<MBChipBotController>(chips);
+			GameObject chip = Child<Image>(Child<RectTransform>(prefabs.transform, "ChipPrefab"), "image").transform.parent.gameObject;
+			for (int i = 0; i < 4; i++)
+			{
+				chips.ChipBot.seatChips.Add(Child<MBChipBotView>(chips.ChipBot, "seatChips" + i));
+				chips.ChipBot.seatChips[i].ChipPrefab = chip;
+			}
+			ChatUGUI();
 		});
 		Player.AddScene("RummyScene", () =>
 		{
+			// The chat wakes first: the table controller hands it the seats on its Awake.
+			ChatUGUI();
 			// The controllers' views; the table view holds the four seats.
 			RummyTableView table = View<RummyTableView>(Add<RummyTableController>());
 			table.seatList = new RummySeatController[4];
@@ -161,7 +173,6 @@ public static class GameScenes
 			result.panel.SetActive(false);
 			Add<RummyChipController>();
 			Add<RummyAnimationsManager>();
-			Add<ChatManagerUGUI>();
 		});
 	}
 
@@ -174,6 +185,10 @@ public static class GameScenes
 		foreach (PlayerUI seat in new[] { procedure.PlayerManagerInst._userUI, procedure.PlayerManagerInst._playerPref })
 		{
 			((TienlenPlayerUI)seat)._tienlenForUserUI = (TienlenUserAddUI)seat._forUserUI;
+			// the user's buttons copy one that takes taps on its own object (its trigger and its collider)
+			TienlenUserButton button = ((TienlenPlayerUI)seat)._tienlenForUserUI._buttonPref = Child<TienlenUserButton>(seat, "_buttonPref");
+			button._eventTrigger = button.gameObject.AddComponent<UIEventTrigger>();
+			Set(button, "_collider", button.gameObject.AddComponent<BoxCollider>());
 			// The result's money is drawn from a pool of characters.
 			TienlenPlayerUIResultInfo result = ((TienlenPlayerUI)seat)._result = Child<TienlenPlayerUIResultInfo>(seat);
 			result._moneyAnimation = Child<RoomMoneyAnimation>(result);
@@ -239,7 +254,48 @@ public static class GameScenes
 		// the effects over each seat's profile
 		procedure.EffectManagerInst._playerPosProfile = Array.ConvertAll(players._playerPosition, position => position.transform);
 		procedure.BubbleManagerInst = Add<BubbleManager>();
+		// a seat's talk, emoticon and feeling bubbles sit at its position
+		procedure.BubbleManagerInst._createData = Array.ConvertAll(players._playerPosition, position => new BubbleManager.CreateInfo { _talkPos = position.transform, _emoticonPos = position.transform, _expressFeelPos = position.transform }).ToList();
+		// the players' and the viewers' chat and emoticon panels
+		procedure.InputManagerInst_Viewer = Add<InputManager>();
+		Chat(procedure.InputManagerInst);
+		Chat(procedure.InputManagerInst_Viewer);
 		return procedure;
+	}
+
+	// The chat log's lines, the seats' bubbles (a line or an emoticon) and the feelings that fly between seats are copies of prefabs, off the screen.
+	static void ChatUGUI()
+	{
+		ChatManagerUGUI chat = Add<ChatManagerUGUI>();
+		GameObject prefabs = new GameObject("Prefabs");
+		prefabs.SetActive(false);
+		Set(chat, "_itemChatPrefab", Child<ChatItem>(prefabs.transform, "itemChat").gameObject);
+		chat.BubbleChat = Child<ChatBubbleManager>(chat, "BubbleChat");
+		ChatBubbleView bubble = Child<ChatBubbleView>(prefabs.transform, "chatBubble");
+		ChatBubbleItem item = Child<ChatBubbleItem>(prefabs.transform, "bubbleItem");
+		item.IconImg = Child<ImageAnimation>(item, "IconImg").gameObject.AddComponent<Image>();
+		Set(bubble, "_itemBubblePrefab", item.gameObject);
+		Set(chat.BubbleChat, "_chatBubblePrefab", bubble.gameObject);
+		Set(chat.BubbleChat, "_iconFeelingPrefab", Child<ImageAnimation>(prefabs.transform, "iconFeeling").gameObject.AddComponent<Image>().gameObject);
+	}
+
+	// A [SerializeField] field that the script keeps to itself, as the scene file sets it.
+	static void Set(object target, string field, object value)
+	{
+		target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
+	}
+
+	// The chat panel holds the input field and the chat's lines (copies of a label with a collider in a scroll view's panel); the emoticon panel its buttons.
+	static void Chat(InputManager input)
+	{
+		input._chatMain = Child<Transform>(input, "_chatMain").gameObject;
+		Child<UIInput>(input._chatMain.transform, "chatInput");
+		ChatManager chat = input._chatManagerInst = Child<ChatManager>(input._chatMain.transform);
+		chat._scrollView = Child<UIPanel>(chat, "_scrollView").gameObject.AddComponent<UIScrollView>();
+		chat._chatPrefab = Child<UILabel>(chat._scrollView, "_chatPrefab").gameObject;
+		chat._chatPrefab.AddComponent<BoxCollider>();
+		input._emoticonMain = Child<Transform>(input, "_emoticonMain").gameObject;
+		input._btnEmoticonPrefab = Child<EmoticonButton>(input._emoticonMain.transform);
 	}
 
 	static U Seat<U, A>() where U : PlayerUI where A : UserAddUI
@@ -272,10 +328,18 @@ public static class GameScenes
 	{
 		RecycleMono.Manager pool = Pool<CardUI>();
 		CardUI card = (CardUI)pool.pref;
+		Tappable(card);
 		card._animationFlip = card.gameObject.AddComponent<Animation>();
 		card._animationFlip.clip = new AnimationClip { length = 0.3f };
 		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieHalf", time = 0.15f });
 		card._animationFlip.clip.AddEvent(new AnimationEvent { functionName = "OnFinalFlipMovieEnd", time = 0.3f });
 		return pool;
+	}
+
+	// A card's button calls its OnBtn; its collider takes taps while its touch is on.
+	internal static void Tappable(CardUI card)
+	{
+		card._collider = card.gameObject.AddComponent<BoxCollider>();
+		card.gameObject.AddComponent<UIButton>().onClick.Add(new EventDelegate(card.OnBtn));
 	}
 }
