@@ -167,6 +167,8 @@ public class RummyLaydownZoneCardsUI : BaseBehaviour
         
         if (isAnimate)
         {
+            // As the discard zone does: the card's move in the hand it left ends here.
+            card.transform.DOKill();
             Singleton<RummyAnimationsManager>.Instance.GetChangeObjectPositionAnimate(moveCardStyle)(card.transform,
                 GetPositionOf(card.info), 
                 actionTime,

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Holla;
+using DG.Tweening;
 using UnityEngine;
 
 /// <summary>
@@ -155,6 +156,10 @@ public class RummySeatController : MonoBehaviour
             cardUI.FaceUp();
             cardsUI.AddCardToLast(cardUI, false);
         }
+        // Each removal moved the cards still face down; those moves end on cards that have left,
+        // so they stop here and the shown hand takes its places at once.
+        foreach (Transform card in cardsUI.cardsTransform)
+            card.DOKill();
         cardsUI.Rearrange();
     }
 
