@@ -124,4 +124,50 @@ public class HollaJobTests
 			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");
 		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
+
+	// H12, H11 on points: the bot's chat line, emoticon and feeling show on the user's screen
+	// amid the hand and the user's line reaches the bot; both draw and throw for the four
+	// rounds, the hand ends on points and its board shows; the next hand deals the user's cards.
+	[Fact]
+	public void HollaChatThenAHandEndsOnPoints()
+	{
+		Run("Holla", "HOLLA:FreeAll", "call AllInOneLobbySceneManager.ReqAutoJoinRoom 1000 0 0", bot =>
+		{
+			// the bot throws its first card, then what it draws
+			RummyCard toThrow = null;
+			bot.On<RummyPlayerDrawCardNoti>(drawn =>
+			{
+				if (drawn.PlayerID == bot.User.CydazoId)
+					toThrow = drawn.NewCardDraw;
+			});
+			bot.On<RummyPlayerNextTurnNoti>(turn =>
+			{
+				if (turn.PlayerID == bot.User.CydazoId)
+					bot.Send(turn.PlayerState == RummyPlayerState.DrawCard ? new RummyUserDrawCardReq() : new RummyUserDiscardReq { Card = toThrow ?? bot.Got<RummyGameStartedNoti>().MyCards[0] });
+			});
+			Until(() => bot.Got<Com.Evlerel.Cydazo.Protocol.Aiocommon.AIOBossCanStartGameNoti>() != null);
+			bot.Send(new RummyStartGameReq());
+			bot.Send(new Common.ChatMessageToS { Message = "hi" });
+			bot.Send(new Common.EmoticonToS { EmoticonType = 3 });
+			bot.Send(new Common.ExpressFeelingToS { ToSeatIndex = 1, FeelingType = 2 });
+			Until(() => Player.Show("ContentActiveItemParent").Contains("<b>Guest2</b></color> : hi") && Player.Show("bubbleItem(Clone)").Contains("IconImg") && Player.Show("BubbleChat").Contains("iconFeeling(Clone)"));
+			Assert.Equal("", Player.Execute("type input hello"));
+			Assert.Equal("", Player.Execute("call ChatManagerUGUI.EndEdit"));
+			Until(() => bot.Got<Common.ChatMessageToC>()?.Message == "hello");
+
+			for (int round = 0; round < 4; round++)
+			{
+				UntilUserTurn(RummyPlayerState.DrawCard);
+				Assert.Equal("", Touch("drawButton"));
+				UntilUserTurn(RummyPlayerState.Discard);
+				Assert.Equal("", Touch("discardButton", Hand._cardsInfo[0]));
+			}
+			Until(() => Player.Show("RummyGameResultController").Contains("resultLine1 \"2. Guest1"));
+			Assert.Equal(RummyPlayerResultType.Burned, bot.Got<RummyGameEndNoti>().PlayerResults.Single(r => r.PlayerID != bot.User.CydazoId).ResultType);
+			// the board goes with the table's reset; the bot, first on points, starts again
+			Until(() => !Player.Show("RummyGameResultController").Contains("resultLine"));
+			bot.Send(new RummyStartGameReq());
+			Until(() => Hand?.GetNumberOfCardsInHand() == 9);
+		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
+	}
 }

@@ -14,7 +14,8 @@ public class MauBinhJobTests
 	const string MySeat = "MBSeatController3";
 
 	// M1-M7, M9: the panel shows each hand's rank; a tap on two cards, the middle-bottom swap and each
-	// sort change them; both submit, and the user's seat shows each chi won or lost and the money.
+	// sort change them; both submit, and the user's seat shows each chi won or lost and the money;
+	// the winner's hand ends: the bot's chips fly to the user and the table clears.
 	[Fact]
 	public void ArrangeChangesTheRanksAndTheChiResultShows()
 	{
@@ -43,6 +44,9 @@ public class MauBinhJobTests
 					&& Digits(Player.Show(MySeat + "/" + chi + "MoneyResult")).Contains("\"" + Money(money) + "\""));
 			}
 			Until(() => Player.Show(MySeat).Contains("_lbMoney \"" + Money(100000 + mine.ChangeAmount) + "\""));
+			Assert.True(mine.ChangeAmount > 0);
+			Until(() => Player.Show("MBChipController").Contains("ChipPrefab(Clone)"));
+			Until(() => !Player.Show(MySeat).Contains("cardPrefab(Clone)"));
 		});
 	}
 

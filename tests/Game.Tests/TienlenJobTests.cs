@@ -6,6 +6,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
+using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using static GameJobTests;
 
 [Collection("Player")]
@@ -97,6 +98,34 @@ public class TienlenJobTests
 			Assert.Equal(TL.ResumedGameToC.Types.eRetCode.RetOk, bot.Got<TL.ResumedGameToC>().RetCode);
 			Until(() => User().ForUserUI._bTurn);
 			Assert.False(Shown(TienlenUserAddUI.ButtonType.Reserve));
+		});
+	}
+
+	// T11 (the tables' chat, as V10 and X10): the bot's line, emoticon and feeling show on the
+	// user's screen and the user's line reaches the bot; T5 by taps: the user taps the third card
+	// of the hand and throws it.
+	[Fact]
+	public void TienlenTableTalkAndTappedCards()
+	{
+		Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			bot.Send(new Common.ChatMessageToS { Message = "hi" });
+			bot.Send(new Common.EmoticonToS { EmoticonType = 3 });
+			bot.Send(new Common.ExpressFeelingToS { ToSeatIndex = 0, FeelingType = 2 });
+			Until(() => Player.Show("_chatMain").Contains("\"[Guest2] hi\"") && Player.Show("_playerPosition1").Contains("_text \"hi\"") && Player.Show("_playerPosition1").Contains("[emoticon_03]") && Player.Show("BubbleManager").Contains("[feel_02]"));
+			Assert.Equal("", Player.Execute("type chatInput hello"));
+			Assert.Equal("", Player.Execute("call TienlenInputManager.OnSubmitMessage chatInput"));
+			Until(() => bot.Got<Common.ChatMessageToC>()?.Message == "hello");
+
+			PlayAsBot(bot, 1);
+			Deal(bot, "TienlenInputManager", 7);
+			Until(() => User().ForUserUI._bTurn);
+			CardUI third = User()._cardParent.GetComponentsInChildren<CardUI>()[2];
+			Assert.Equal("", Player.Execute("click TienlenPlayerUI/_cardParent/CardUI(Clone)#3"));
+			Player.Wait(0.2f);
+			Assert.Contains("@Tienlen_UserButton_ThrowCard".Translate(), Player.Show("_buttonPref(Clone)#4"));
+			Assert.Equal("", Player.Execute("click _buttonPref(Clone)#4"));
+			Until(() => bot.All<TL.TurnResultToC>().Any(r => r.TurnSeatIndex == 0 && r.ThrowCards.SequenceEqual(new[] { third._data.GetServerData() })));
 		});
 	}
 

@@ -29,11 +29,11 @@ public class XitoJobTests
 			});
 			Until(() => Player.Execute("call XitoInputManager.OnBtnGameStart") == "" && bot.Got<XT.StartGameToC>() != null);
 
-			// The user taps a card of the choice popup.
+			// The user taps the second card of the choice popup.
 			Until(() => PopupUtil.FindPopup<PopupSelectCard>() != null);
-			CardUI tapped = PopupUtil.FindPopup<PopupSelectCard>().GetComponentsInChildren<CardUI>().First(card => card.gameObject.activeSelf);
+			CardUI tapped = PopupUtil.FindPopup<PopupSelectCard>().GetComponentsInChildren<CardUI>().Where(card => card.gameObject.activeSelf).ElementAt(1);
 			int mine = tapped._data.GetServerData();
-			tapped.OnBtn();
+			Assert.Equal("", Player.Execute("click _cardPrefab(Clone)#2"));
 			Until(() => viewer.Got<XT.OpenCardResultToC>() != null && bot.Got<XT.OpenCardResultToC>() != null);
 			Assert.Equal(mine, bot.Got<XT.OpenCardResultToC>().OpenCardInfos.Single(seat => seat.SeatIndex == 0).CardNum);
 			int botCard = bot.Got<XT.OpenCardToC>().Cards.Last();
