@@ -6,8 +6,9 @@ using static Example;
 /// <summary>
 /// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
-/// lists, win streak and mini chat line, the Tai Xiu mini chat popup, and the lobby's Tai Xiu
-/// widget.
+/// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
+/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, and the
+/// lobby's Tai Xiu widget.
 /// </summary>
 public static class GameParts
 {
@@ -32,10 +33,38 @@ public static class GameParts
 		taiXiu._userBettingList.infiniteList = Rows<TaiXiuUserBettingItem>(taiXiu._userBettingList);
 		Part<TaiXiuWinStreakObject>(taiXiu, "winStreak").myBetListUI = taiXiu._myBetList;
 		Part<TaiXiuChatManager>(taiXiu, "chat");
+		// the cover over the dice, ready to be dragged off from where it rests
+		DiaNanTaiXiu cover = Part<DiaNanTaiXiu>(taiXiu, "DiaNanTaiXiu");
+		cover.originPos_DiaNanTaiXiu = Part<Transform>(taiXiu, "originPos_DiaNanTaiXiu");
+		cover.start_NanTaiXiu = cover.can_NanTaiXiu = true;
 		// the mini chat: the chat popup in its Tai Xiu kind
 		PopupChatting chat = Resources.Load<PopupChatting>("PopupChattingTaiXiu");
 		typeof(PopupChatting).GetField("m_chattingType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(chat, ChattingType.TAIXIU);
 		popups.AddPopup(chat);
+
+		// the lucky wheel on its popup; the effects and the reward popup are prefabs it copies
+		LuckyWheel wheel = Resources.Load<LuckyWheel>("PopupVQMM");
+		wheel.highlightEffect = Resources.Load<GameObject>("highlightEffect");
+		wheel.jackpotEffect = Resources.Load<GameObject>("jackpotEffect");
+		wheel.rewardPopup = Resources.Load<UnityEngine.UI.Text>("rewardPopup").gameObject;
+
+		// the toast pool copies the toast prefab (a pool of this start's toasts)
+		Resources.Load<NoticeManager>("Prefabs/Manager/NoticeManager")._noticeToastPool = new RecycleMono.Manager { pref = Resources.Load<NoticeToast>("NoticeToast") };
+		// the safe's row template, hidden; a tap on a row runs that row's OnBtn
+		PopupSafe safe = Resources.Load<PopupSafe>("PopupSafe");
+		safe._itemPrefab = Part<PopupSafe_Item>(safe, "_itemPrefab");
+		safe._itemPrefab.gameObject.SetActive(false);
+		Part<UIButton>(safe, "_itemPrefab").onClick = new List<EventDelegate> { new EventDelegate(() => UIButton.current.GetComponent<PopupSafe_Item>().OnBtn()) };
+		// the drop-down's option prefab: a button with its collider and label; a tap picks its option
+		RidionButtonComponent option = Resources.Load<RidionButtonComponent>("PopupComboBox/buttonPrefab");
+		Resources.Load<BoxCollider>("PopupComboBox/buttonPrefab");
+		option.buttonComponent = Resources.Load<PopupButton>("PopupComboBox/buttonPrefab");
+		option.buttonComponent.onClick = new List<EventDelegate> { new EventDelegate(() => UIEventTrigger.current.GetComponent<RidionButtonComponent>().OnBtnClick()) };
+		option.buttonText = Part<UILabel>(option, "buttonText");
+		Resources.Load<PopupComboBox>("PopupComboBox").buttonPrefab = option.gameObject;
+		// the message's buttons: gold gift, gold request, add friend, block
+		PopupDetailMessage message = Resources.Load<PopupDetailMessage>("PopupDetailMessage");
+		message.buttons = new List<GameButton> { Part<GameButton>(message, "giftButton"), Part<GameButton>(message, "giftRequestButton"), Part<GameButton>(message, "addFriendButton"), Part<GameButton>(message, "blockButton") };
 	}
 
 	/// <summary>

@@ -56,6 +56,8 @@ public static class Example
 				if (typeof(PopupBase).IsAssignableFrom(type) && !type.IsAbstract)
 					popupUtil.AddPopup((PopupBase)Resources.Load(type.Name, type));
 			popupUtil.AddPopup(Resources.Load<PopupMessage>("PopupCongraturation"));
+			popupUtil.AddPopup(Resources.Load<PopupCreateRoom>("PopupCreateRoomDiscardMode"));
+			popupUtil.AddPopup(Resources.Load<PopupBase>("PopupTienlenHelp"));
 			GameParts.Popups(popupUtil);
 			// what the player-info and friend popups carry besides their script
 			PopupPlayerInfo playerInfo = Resources.Load<PopupPlayerInfo>("PopupPlayerInfo");
@@ -112,11 +114,15 @@ public static class Example
 			{
 				shop._featureScrollView = Child<UIScrollViewShop>(shop, "_featureScrollView");
 				shop._normalScrollView = Child<UIScrollViewShop>(shop, "_normalScrollView");
+				// the scratch card's info, shown once a card type is picked
+				shop.infoOnCashs.Add(Child<Transform>(shop, "infoOnCash").gameObject);
+				shop.infoOnCashs[0].SetActive(false);
 				foreach (UIScrollViewShop list in new[] { shop._featureScrollView, shop._normalScrollView })
 					typeof(BaseDynamicScrollView).GetField("_originalItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, Child<ShopItem>(list, "_originalItem").gameObject);
 			}
 			Add<Indicator>();
-			Add<SoundManager>();
+			// the sound categories, each with its saved volume
+			Add<SoundManager>()._categoryList.Add(SoundManager.DefaultCategory);
 			Add<NoticeManager>();
 			Add<GamebaseManager>();
 			Add<LobbyVIP>();
@@ -130,7 +136,12 @@ public static class Example
 			Add<RummyGameManager>();
 			Add<RummyNetwork>();
 		});
-		Player.AddScene("AIO-LoginScene", () => Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>());
+		Player.AddScene("AIO-LoginScene", () =>
+		{
+			Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>();
+			// the language switch, its label naming the other language
+			Add<LoginSwitchLanguageManager>();
+		});
 		Player.AddScene("AIO-LobbyScene", () =>
 		{
 			// the ranking, gift box and channel list each sit in a panel the lobby shows and hides
@@ -154,11 +165,32 @@ public static class Example
 			Child<RutLocIcon>(lobby, "rutLocIcon");
 			// NGUI scenes sit under a UI root
 			lobby.gameObject.AddComponent<UIRoot>();
-			// the room list's rows are the room item prefab
-			lobby.roomListUI = Child<LobbyRoomListUI>(lobby, "roomListUI");
+			// the channel's room list and user list sit under its root, off until the channel shows them
+			lobby.channelRoot = Child<Transform>(lobby, "channelRoot").gameObject;
+			lobby.roomListUI = Child<LobbyRoomListUI>(lobby.channelRoot.transform, "roomListUI");
+			lobby.roomListUI.gameObject.SetActive(false);
 			lobby.roomListUI.infiniteList = Child<InfiniteListPopulator>(lobby.roomListUI, "infiniteList");
-			lobby.roomListUI.infiniteList.itemPrefab = Resources.Load<LobbyRoomListItem>("LobbyRoomListItem").transform;
 			lobby.roomListUI.infiniteList.gameObject.AddComponent<UIPanel>();
+			// a room's player list: a hidden panel of one row a seat
+			LobbyRoomPlayerListUI players = lobby.roomListUI.roomPlayerListUI = Child<LobbyRoomPlayerListUI>(lobby.roomListUI, "roomPlayerListUI");
+			players.panel = Child<UIPanel>(players, "panel");
+			players.panel.gameObject.SetActive(false);
+			for (int i = 0; i < 5; i++)
+				players.roomPlayerItemList.Add(Child<LobbyRoomPlayerItem>(players.panel, "player" + i));
+			// the rows copy a room row kept under an inactive holder: a photo and a VIP sprite a seat, and the player list above
+			GameObject rowHolder = new GameObject("Prefabs");
+			rowHolder.transform.SetParent(lobby.roomListUI.transform, false);
+			rowHolder.SetActive(false);
+			LobbyRoomListItem row = Child<LobbyRoomListItem>(rowHolder.transform, "LobbyRoomListItem");
+			row.profilePhotoList = new List<ProfilePhotoComponent>();
+			row.listVipInfo = new List<UISprite>();
+			for (int i = 0; i < 5; i++)
+			{
+				row.profilePhotoList.Add(Child<ProfilePhotoComponent>(row, "profilePhoto" + i));
+				row.listVipInfo.Add(Child<UISprite>(row, "vip" + i));
+			}
+			row.playerListUI = players;
+			lobby.roomListUI.infiniteList.itemPrefab = row.transform;
 			// per game, in GameType order: its row prefab, its top bar holding its room filter, its bottom bar
 			for (GameType game = GameType.Xito; game <= GameType.Holla; game++)
 			{
@@ -192,6 +224,29 @@ public static class Example
 				Child<ShopItem>(picker.grid, game.ToString()).gameType = game;
 			}
 			lobby._modeSelectUI = picker.gameObject;
+			// the channel's user bubbles, one a user of the list asked for (its parts appear with its root)
+			lobby.channelUserListUI = Child<LobbyChannelUserListUI>(lobby.channelRoot.transform, "channelUserListUI");
+			lobby.channelUserListUI.gameObject.SetActive(false);
+			for (int i = 0; i < 10; i++)
+			{
+				LobbyUserBubble user = Child<LobbyUserBubble>(lobby.channelUserListUI, "userBubble" + i);
+				user.panel = user.gameObject.AddComponent<UIPanel>();
+				Transform root = Child<Transform>(user, "root");
+				user.root = root.gameObject;
+				user.backImage = Child<UISprite>(root, "backImage");
+				user.profilePhoto = Child<ProfilePhotoComponent>(root, "profilePhoto");
+				user.nicknameText = Child<UILabel>(root, "nicknameText");
+				user.levelIcon = Child<UISprite>(root, "levelIcon");
+				user.levelText = Child<UILabel>(root, "levelText");
+				user.VipSprite = Child<UISprite>(root, "VipSprite");
+				lobby.channelUserListUI.userBubbleList.Add(user);
+			}
+			// the user panel's icon effects, hidden until one plays
+			for (int i = 0; i < 3; i++)
+			{
+				lobby.userInfoUI.iconEffectList.Add(Child<UISpriteAnimation>(lobby.userInfoUI, "iconEffect" + i));
+				lobby.userInfoUI.iconEffectList[i].gameObject.SetActive(false);
+			}
 			GameParts.Lobby(lobby);
 		});
 		GameScenes.Register();

@@ -59,8 +59,9 @@ public class LuckyWheel : MonoBehaviour
 
         while (currentRotation < targetAngle)
         {
-            // Speed falls linearly with progress, from maxSpeed down to zero.
-            float speed = Mathf.Lerp(maxSpeed, 0, currentRotation / targetAngle);
+            // Speed falls with the square root of the angle left (a steady deceleration), from
+            // maxSpeed to zero at the target, so the wheel reaches it.
+            float speed = maxSpeed * Mathf.Sqrt(1 - currentRotation / targetAngle);
             currentRotation += speed * Time.deltaTime;
             wheelTransform.Rotate(0, 0, -speed * Time.deltaTime);
             yield return null;

@@ -16,6 +16,7 @@ public class PopupVQMM : SELRATRA.PopupBase, IEscapeSignalReceiver {
   }
 
   public void OnBtnBack() {
+    Hide();
   }
 
   public void OnReceiveEscape() => this.OnBtnBack();

@@ -241,6 +241,12 @@ namespace UnityEngine
 				return Find(s);
 			if (typeof(Component).IsAssignableFrom(t))
 				return Find(s).GetComponent(t) ?? throw new ArgumentException("no " + t.Name + " on " + s);
+			// a Vector2 argument is X,Y (a drag's move)
+			if (t == typeof(Vector2))
+			{
+				string[] xy = s.Split(',');
+				return new Vector2(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture));
+			}
 			return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
 		}
 		static List<string> Split(string s)
