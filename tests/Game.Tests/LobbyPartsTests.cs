@@ -16,18 +16,20 @@ public class LobbyPartsTests
 	[Fact]
 	public void ChannelListsEarlierRoomsAndItsUsers()
 	{
+		// a channel of its own: the server stand-in's channel lists outlive it (earlier tests' users stay listed)
+		const string channel = "TIENLEN:Parts";
 		InLobby(server =>
 		{
-			using Bot locked = new Bot(server, "TIENLEN:FreeAll", "locked");
+			using Bot locked = new Bot(server, channel, "locked");
 			locked.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 5000, MaxUser = 4, Password = "1234", RoomType = 2 });
-			using Bot open = new Bot(server, "TIENLEN:FreeAll", "open");
+			using Bot open = new Bot(server, channel, "open");
 			open.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 1000, MaxUser = 4, RoomType = 2 });
-			using Bot other = new Bot(server, "TIENLEN:FreeAll", "other");
+			using Bot other = new Bot(server, channel, "other");
 			Until(() => Player.Show("userInfoUI").Contains("iconEffect"));
 
-			Assert.Equal("", Player.Execute("click Tienlen"));
-			Until(() => Player.Show("channelFreeAll").Contains("\"Free All\""));
-			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen"));
+			Player.Wait(1);
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqEnterChannel " + channel));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot") && Regex.Matches(Player.Show("roomListUI/infiniteList"), "seedMoneyText").Count == 2);
 			string rows = Player.Show("roomListUI/infiniteList");
 			Assert.Matches("lockImage(?:(?!LobbyRoomListItem).)*seedMoneyText \"5,000\"", rows.Replace("\n", " "));
