@@ -59,12 +59,12 @@ public static class GameParts
 		PopupSafe safe = Resources.Load<PopupSafe>("PopupSafe");
 		safe._itemPrefab = Part<PopupSafe_Item>(safe, "_itemPrefab");
 		safe._itemPrefab.gameObject.SetActive(false);
-		Part<UIButton>(safe, "_itemPrefab").onClick = new List<EventDelegate> { new EventDelegate(() => UIButton.current.GetComponent<PopupSafe_Item>().OnBtn()) };
+		safe._itemPrefab.onClick = new List<EventDelegate> { new EventDelegate(safe._itemPrefab.OnBtn) };
 		// the drop-down's option prefab: a button with its collider and label; a tap picks its option
 		RidionButtonComponent option = Resources.Load<RidionButtonComponent>("PopupComboBox/buttonPrefab");
 		Resources.Load<BoxCollider>("PopupComboBox/buttonPrefab");
 		option.buttonComponent = Resources.Load<PopupButton>("PopupComboBox/buttonPrefab");
-		option.buttonComponent.onClick = new List<EventDelegate> { new EventDelegate(() => UIEventTrigger.current.GetComponent<RidionButtonComponent>().OnBtnClick()) };
+		option.buttonComponent.onClick = new List<EventDelegate> { new EventDelegate(option.OnBtnClick) };
 		option.buttonText = Part<UILabel>(option, "buttonText");
 		Resources.Load<PopupComboBox>("PopupComboBox").buttonPrefab = option.gameObject;
 		// the message's buttons: gold gift, gold request, add friend, block
