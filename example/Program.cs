@@ -138,7 +138,11 @@ public static class Example
 		});
 		Player.AddScene("AIO-LoginScene", () =>
 		{
-			Add<AllInOneLoginManager>().gameObject.AddComponent<Web3Auth>();
+			AllInOneLoginManager login = Add<AllInOneLoginManager>();
+			login.gameObject.AddComponent<Web3Auth>();
+			// the login buttons stay hidden until the login chain shows them
+			login.loginButtons = Child<Transform>(login, "loginButtons").gameObject;
+			login.loginButtons.SetActive(false);
 			// the language switch, its label naming the other language
 			Add<LoginSwitchLanguageManager>();
 		});
