@@ -70,6 +70,10 @@ public static class GameParts
 		// the message's buttons: gold gift, gold request, add friend, block
 		PopupDetailMessage message = Resources.Load<PopupDetailMessage>("PopupDetailMessage");
 		message.buttons = new List<GameButton> { Part<GameButton>(message, "giftButton"), Part<GameButton>(message, "giftRequestButton"), Part<GameButton>(message, "addFriendButton"), Part<GameButton>(message, "blockButton") };
+		// the VIP level-up's icon and outline of each VIP level (none, Silver, Gold)
+		PopupVipLevelUp vip = Resources.Load<PopupVipLevelUp>("PopupVipLevelUp");
+		vip.vipIcon = Parts<UISprite>(vip, "vipIcon", 3).ConvertAll(icon => icon.gameObject).ToArray();
+		vip.outlineIcon = Parts<UISprite>(vip, "outlineIcon", 3).ConvertAll(icon => icon.gameObject).ToArray();
 	}
 
 	/// <summary>

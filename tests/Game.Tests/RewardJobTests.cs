@@ -208,7 +208,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L45, the operator's vip line: the points raise the user to Silver: the level-up notice shows,
+	// L45, the operator's vip line: the points raise the user to Silver: the level-up notice shows with Silver's icon,
 	// closing it shows the VIP reward notice, and the panel's VIP icon becomes Silver's.
 	[Fact]
 	public void VipPointsSetByTheOperatorShowTheLevelChange()
@@ -217,6 +217,9 @@ public class RewardJobTests
 		{
 			Assert.True(GameServer.Rewards.Command(server, "vip Guest1 1500"));
 			Until(() => Shown("PopupVipLevelUp"));
+			// Silver's icon alone
+			string levelUp = Player.Show("PopupVipLevelUp");
+			Assert.True(levelUp.Contains("vipIcon1") && !levelUp.Contains("vipIcon0") && !levelUp.Contains("vipIcon2"), levelUp);
 			Player.Execute("call PopupVipLevelUp.ClosePopup");
 			Until(() => Player.Show().Contains("messageText \"Bạn nhận được thưởng lên cấp VIP\""));
 			Until(() => Player.Show("userInfoUI").Contains("VipIcon [ico_vip1_avatar]"));
