@@ -72,48 +72,12 @@ public class LobbyPartsTests
 		});
 	}
 
-	// L54, L55, L62, L30: a safe deposit of a picked amount moves gold into the safe and a wrong
-	// password shows its toast; the scratch card's type and value are picked from their lists; a
-	// message from another client opens with its buttons and sends him a friend request.
+	// L30: a message from another client opens with its buttons and sends him a friend request.
 	[Fact]
-	public void SafeShopAndMessagePopupsTakeTheirPicks()
+	public void AMessageOpensWithItsButtons()
 	{
 		InLobby(server =>
 		{
-			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSafe"));
-			Until(() => Player.Show().Contains("passwordInput"));
-			Assert.Equal("", Player.Execute("type passwordInput 2468"));
-			Assert.Equal("", Player.Execute("call PopupSafePassword.OnBtnOK"));
-			// the notice of the new password opens the safe when closed
-			Until(() => Player.Show().Contains("btnOK"));
-			Assert.Equal("", Player.Execute("click btnOK"));
-			Until(() => Player.Show().Contains("safeMoneyText"));
-			Assert.Equal("", Player.Execute("click _itemPrefab(Clone)"));
-			Assert.Equal("", Player.Execute("call PopupSafe.OnBtnDeposit"));
-			Until(() => Player.Show("PopupSafe").Contains("safeMoneyText \"10,000\"") && Player.Show("PopupSafe").Contains("myMoneyText \"90,000\""));
-			Assert.Equal("", Player.Execute("call PopupSafe.OnReceiveEscape"));
-			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSafe"));
-			Until(() => Player.Show().Contains("passwordInput"));
-			Assert.Equal("", Player.Execute("type passwordInput 1111"));
-			Assert.Equal("", Player.Execute("call PopupSafePassword.OnBtnOK"));
-			Until(() => Player.Show().Contains("NoticeToast(Clone)") && Player.Show().Contains("_text \"Sai mật khẩu két\""));
-			Assert.Equal("", Player.Execute("call PopupSafePassword.OnReceiveEscape"));
-
-			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnShop"));
-			Assert.Equal("", Player.Execute("call PopupShopAIO.OnBtnGoldCharge"));
-			Assert.Equal("", Player.Execute("call PopupShopAIO.OnBtnCardType"));
-			Assert.Equal("", Player.Execute("call RidioButtonController.OnBtnClick 2"));
-			Assert.Equal("", Player.Execute("call PopupComboBox.OnBtnClose"));
-			Until(() => !Player.Show().Contains("PopupComboBox"));
-			Assert.Equal("", Player.Execute("call PopupShopAIO.OnBtnCardValue"));
-			Assert.Equal("", Player.Execute("call RidioButtonController.OnBtnClick 3"));
-			Assert.Equal("", Player.Execute("call PopupComboBox.OnBtnClose"));
-			string shop = Player.Show("PopupShopAIO");
-			Assert.Contains("infoOnCash", shop);
-			Assert.Contains("cardTypeText \"VIETTEL\"", shop);
-			Assert.Contains("cardValueText \"100.000 VND\"", shop);
-			Assert.Equal("", Player.Execute("call PopupShopAIO.OnBtnBack"));
-
 			GameServer.User me = server.Users.Online(user => user.Nickname == "Guest1").Single();
 			using Bot other = new Bot(server, "AIO:SPACE", "writer");
 			other.Send(new Common.SendMailRequest { ReceiverId = me.CydazoId, MailCategory = (int)Common.MailInfo.Types.eMailCategory.SendMessage, MailMessage = "chao" });

@@ -46,7 +46,7 @@ public class SocialTests
 
 	// L54-L56: the first visit creates the safe's password, a deposit and a withdrawal move gold
 	// between hand and safe, withdrawing more than it holds is refused with the client's message;
-	// after a password change the old password is refused and the new one opens the safe.
+	// after a password change the old password is refused with its toast and the new one opens the safe.
 	[Fact]
 	public void SafeBoxKeepsGoldBehindItsPassword()
 	{
@@ -63,7 +63,8 @@ public class SocialTests
 			Player.Wait(0.25f);
 		}
 
-		Row().OnBtn();
+		// a tap on the first amount's row picks it
+		Player.Execute("click _itemPrefab(Clone)");
 		Player.Execute("call PopupSafe.OnBtnDeposit");
 		Until(() => Gold() == gold - 10000);
 		Assert.Contains("safeMoneyText \"10,000\"", Player.Show("PopupSafe"));
@@ -90,7 +91,7 @@ public class SocialTests
 		Until(() => Shown("PopupSafePassword"));
 		Player.Execute("type passwordInput 2468");
 		Player.Execute("call PopupSafePassword.OnBtnOK");
-		Player.Wait(1f);
+		Until(() => Player.Show().Contains("_text \"Sai mật khẩu két\""));
 		Assert.False(Shown("safeMoneyText"), Player.Show());
 		Player.Execute("type passwordInput 1357");
 		Player.Execute("call PopupSafePassword.OnBtnOK");
@@ -99,8 +100,8 @@ public class SocialTests
 		Player.Execute("call PopupSafe.OnReceiveEscape");
 	}
 
-	// L61, L62: the shop opens, its Oncash tab lists the server's products; a scratch card the
-	// server does not hold is refused with the client's message and the gold stays.
+	// L61, L62: the shop opens, its Oncash tab lists the server's products; a scratch card picked from
+	// the type and value lists that the server does not hold is refused with the client's message and the gold stays.
 	[Fact]
 	public void ShopRefusesAScratchCardTheServerDoesNotHold()
 	{
@@ -110,8 +111,15 @@ public class SocialTests
 		Until(() => Shown("PopupShopAIO"));
 		Player.Execute("call PopupShopAIO.OnBtnGoldCharge");
 		Assert.Contains("nameText \"100000 Gold\"", Player.Show("PopupShopAIO"));
-		Player.Execute("call PopupShopAIO.ChangeCardType 2");
-		Player.Execute("call PopupShopAIO.ChangeCardValue 3");
+		// the card's type and value picked from their drop-downs
+		Player.Execute("call PopupShopAIO.OnBtnCardType");
+		Player.Execute("call RidioButtonController.OnBtnClick 2");
+		Player.Execute("call PopupComboBox.OnBtnClose");
+		Until(() => !Shown("PopupComboBox"));
+		Player.Execute("call PopupShopAIO.OnBtnCardValue");
+		Player.Execute("call RidioButtonController.OnBtnClick 3");
+		Player.Execute("call PopupComboBox.OnBtnClose");
+		Assert.Contains("cardValueText \"100.000 VND\"", Player.Show("PopupShopAIO"));
 		Player.Execute("type serialNumberInput 10001234");
 		Player.Execute("type cardNumberInput 99998888");
 		Player.Execute("call PopupShopAIO.OnBtnBuy");
