@@ -110,7 +110,7 @@ namespace UnityEngine
 	// A blank prefab named after the path's last part, carrying the script of that name where one exists
 	public static class Resources
 	{
-		static readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
+		internal static readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
 		static readonly ConcurrentDictionary<string, Type> scripts = new ConcurrentDictionary<string, Type>();
 
 		public static Object Load(string path) { return Load(path, typeof(Object)); }

@@ -346,6 +346,8 @@ namespace UnityEngine
 			foreach (var g in Live().Where(g => g.transform.parent == null))
 				DestroyNow(g);
 			DG.Tweening.DOTween.KillAll();
+			// assets load afresh (a ScriptableObject keeps what the last run set, such as the language)
+			Resources.loaded.Clear();
 			doomed.Clear();
 			invokes.Clear();
 			coroutines.Clear();
