@@ -7,8 +7,8 @@ using static Example;
 /// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
 /// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
-/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, and the
-/// lobby's Tai Xiu widget.
+/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, the user
+/// lists' rows, and the lobby's Tai Xiu widget.
 /// </summary>
 public static class GameParts
 {
@@ -70,6 +70,11 @@ public static class GameParts
 		// the message's buttons: gold gift, gold request, add friend, block
 		PopupDetailMessage message = Resources.Load<PopupDetailMessage>("PopupDetailMessage");
 		message.buttons = new List<GameButton> { Part<GameButton>(message, "giftButton"), Part<GameButton>(message, "giftRequestButton"), Part<GameButton>(message, "addFriendButton"), Part<GameButton>(message, "blockButton") };
+		// the channel's all-users list and the lobby's user list: rows of their item prefabs
+		PopupUserList users = Resources.Load<PopupUserList>("PopupUserList");
+		users.infiniteList = Rows<PopupUserItem>(users);
+		PopupChannel_UserList lobbyUsers = Resources.Load<PopupChannel_UserList>("PopupChannel_UserList");
+		lobbyUsers.infiniteList = Rows<PopupChannel_UserIem>(lobbyUsers);
 		// the VIP level-up's icon and outline of each VIP level (none, Silver, Gold)
 		PopupVipLevelUp vip = Resources.Load<PopupVipLevelUp>("PopupVipLevelUp");
 		vip.vipIcon = Parts<UISprite>(vip, "vipIcon", 3).ConvertAll(icon => icon.gameObject).ToArray();

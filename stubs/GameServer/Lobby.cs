@@ -1,5 +1,6 @@
-// Stand-in for the game server's lobbies and channels: entering and leaving them, where the user is.
+// Stand-in for the game server's lobbies and channels: entering and leaving them, where the user is, who is there.
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using Google.Protobuf.Reflection;
@@ -40,6 +41,7 @@ namespace GameServer
 					{
 						Channels[request.ChannelId] = users = new List<User>();
 					}
+					Update(users, user, ChannelUserUpdateToC.Types.Type.Add);
 					users.Add(user);
 					EnterChannelToC reply = new EnterChannelToC { RetCode = EnterChannelToC.Types.eRetCode.RetOk, ChannelId = request.ChannelId, ChannelNo = 1 };
 					foreach (long seed in SeedMoney)
@@ -48,9 +50,30 @@ namespace GameServer
 						reply.SeedMoneyViewerList.Add(seed);
 						reply.RoomCreateLimitMoneyList.Add(seed * 10);
 					}
-					users.ForEach(u => reply.UserInfos.Add(new ChannelUserInfo { UserId = u.UserId, CydazoId = u.CydazoId, Nickname = u.Nickname, GameMoney = u.Money, Sex = u.Sex }));
+					users.ForEach(u => reply.UserInfos.Add(Info(u)));
 					return reply;
 				}
+			});
+			// Everyone in the user's channel, tables too (the channel's "all users" button)
+			Session.On<ChannelAllUserListToS>((session, request) =>
+			{
+				ChannelUserListToC reply = new ChannelUserListToC();
+				lock (Channels)
+				{
+					if (Channels.TryGetValue(session.User.Location, out List<User> users))
+					{
+						users.ForEach(u => reply.UserInfos.Add(Info(u)));
+					}
+				}
+				return reply;
+			});
+			// The users online in the user's game (its lobby and channels), up to the size asked for
+			Session.On<LobbyUserListToS>((session, request) =>
+			{
+				string game = session.User.Location.Split(':')[0];
+				LobbyUserListToC reply = new LobbyUserListToC();
+				reply.UserInfos.Add(session.Server.Users.Online(u => u.Location.Split(':')[0] == game).Take(request.Size > 0 ? request.Size : int.MaxValue).Select(Info));
+				return reply;
 			});
 			Session.On<ExitChannelToS>((session, request) =>
 			{
@@ -67,9 +90,25 @@ namespace GameServer
 			{
 				foreach (List<User> users in Channels.Values)
 				{
-					users.Remove(user);
+					if (users.Remove(user))
+					{
+						Update(users, user, ChannelUserUpdateToC.Types.Type.Delete);
+					}
 				}
 			}
+		}
+
+		/// <summary>
+		/// Tells the others of the channel that the user came or went.
+		/// </summary>
+		static void Update(List<User> users, User user, ChannelUserUpdateToC.Types.Type type)
+		{
+			users.FindAll(u => u != user && u.Session != null).ForEach(u => u.Session.Push(new ChannelUserUpdateToC { Type = (int)type, UserInfo = Info(user) }));
+		}
+
+		static ChannelUserInfo Info(User user)
+		{
+			return new ChannelUserInfo { UserId = user.UserId, CydazoId = user.CydazoId, Nickname = user.Nickname, GameMoney = user.Money, Sex = user.Sex, Level = Rewards.Level(user), LocationInfo = new LocationInfo { ChannelId = user.Location } };
 		}
 	}
 }

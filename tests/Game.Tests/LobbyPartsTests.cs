@@ -12,7 +12,8 @@ public class LobbyPartsTests
 	// L9, L14, L18, L20: an icon effect of the user's panel plays; entering the channel lists the
 	// rooms two other clients made before, each with its stake, the locked one with its lock; the
 	// stake filter keeps the 1,000 room; its player list shows who sits there; a client in the
-	// channel at no table shows in its bubbles.
+	// channel at no table shows in its bubbles, as does one coming later until he leaves; the
+	// channel's all-users list and the lobby's user list name him.
 	[Fact]
 	public void ChannelListsEarlierRoomsAndItsUsers()
 	{
@@ -43,6 +44,16 @@ public class LobbyPartsTests
 			Assert.Contains("nicknameText \"" + open.User.Nickname + "\"", Player.Show("roomPlayerListUI"));
 
 			Until(() => Player.Show("channelUserListUI").Contains("nicknameText \"" + other.User.Nickname + "\""));
+
+			using Bot late = new Bot(server, channel, "late");
+			string name = "nicknameText \"" + late.User.Nickname + "\"";
+			Until(() => Player.Show("channelUserListUI").Contains(name));
+			Assert.Equal("", Player.Execute("call LobbyChannelUserListUI.OnBtnAllUsers"));
+			Until(() => Player.Show().Contains("PopupUserList") && Player.Show("PopupUserList").Contains(name));
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnBtnChannelUserList"));
+			Until(() => Player.Show().Contains("PopupChannel_UserList") && Player.Show("PopupChannel_UserList").Contains(name));
+			late.Send(new Common.ExitChannelToS());
+			Until(() => !Player.Show("channelUserListUI").Contains(name));
 		});
 	}
 
