@@ -8,7 +8,7 @@ using static Example;
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
 /// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
 /// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, the user
-/// lists' rows, and the lobby's Tai Xiu widget.
+/// lists' rows, and the lobby's Tai Xiu widget and avatar shop.
 /// </summary>
 public static class GameParts
 {
@@ -95,6 +95,11 @@ public static class GameParts
 		widget.changeMoneyEffect = Child<Transform>(widget, "changeMoneyEffect").gameObject;
 		Child<UILabel>(widget.changeMoneyEffect.transform, "amount");
 		Child<UILabel>(widget.changeMoneyEffect.transform, "sign");
+		// the avatar shop's picture template, hidden; a tap on a picture offers it as the photo
+		LobbyAvaShopUI avaShop = ((LobbySceneManager)lobby).avaShopUI = Child<LobbyAvaShopUI>(lobby, "avaShopUI");
+		avaShop.itemPrefab = Child<AvashopPhotoComponent>(avaShop, "itemPrefab");
+		avaShop.itemPrefab.gameObject.SetActive(false);
+		avaShop.itemPrefab.gameObject.AddComponent<UIButton>().onClick = new List<EventDelegate> { new EventDelegate(avaShop.itemPrefab.OnBtnPlayerInfo) };
 	}
 
 	static List<Dices> Dice(Component prefab)

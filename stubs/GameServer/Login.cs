@@ -130,6 +130,7 @@ namespace GameServer
 				CydazoId = user.CydazoId,
 				Nickname = user.Nickname,
 				Sex = user.Sex,
+				PhotoPath = Social.Of(user).Photo,
 				Level = Rewards.Level(user),
 				CurrencyInfo = Social.Currency(user),
 				Comment = Social.Of(user).Comment,

@@ -1,4 +1,4 @@
-// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts (socket and web API).
+// Stand-in for the game server's social side: profiles, photos, likes, reports, mail, friends, block lists, gifts (socket and web API).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,6 +9,8 @@ namespace GameServer
 	public class Profile
 	{
 		public string Comment = "";
+		// the picture of the avatar shop the user took, as its address on the web host
+		public string Photo = "";
 		public readonly HashSet<string> LikedBy = new HashSet<string>();
 		public readonly Dictionary<string, ReportUserRequest.Types.report_type> Reported = new Dictionary<string, ReportUserRequest.Types.report_type>();
 		public readonly HashSet<string> Friends = new HashSet<string>();
@@ -19,6 +21,8 @@ namespace GameServer
 	public static class Social
 	{
 		static readonly Dictionary<User, Profile> Profiles = new Dictionary<User, Profile>();
+		// The avatar shop: its categories and the pictures of each
+		static readonly Dictionary<string, string[]> Avatars = new Dictionary<string, string[]> { ["man"] = new[] { "1", "2", "3" }, ["woman"] = new[] { "1", "2", "3" } };
 		static long _mailSid;
 
 		public static Profile Of(User user)
@@ -55,6 +59,16 @@ namespace GameServer
 					}
 				}
 				return new UpdateFriendLikeStateReply { RetCode = friend != null ? UpdateFriendLikeStateReply.Types.eRetCode.RetOk : UpdateFriendLikeStateReply.Types.eRetCode.RetFail, FriendCydazoId = request.FriendCydazoId, IsLike = request.IsLike };
+			});
+			Session.On<UpdatePhotoToS>((session, request) =>
+			{
+				// "CATEGORY.NAME", a picture of the shop
+				if (!Avatars.Any(category => category.Value.Any(name => category.Key + "." + name == request.Name)))
+				{
+					return new UpdatePhotoToC { RetCode = UpdatePhotoToC.Types.eRetCode.RetFail };
+				}
+				Of(session.User).Photo = "http://" + session.Server.Host + ":" + session.Server.HttpPort + "/avatar/" + request.Name + ".png";
+				return new UpdatePhotoToC { RetCode = UpdatePhotoToC.Types.eRetCode.RetOk, UserInfo = Login.UserInfo(session.User) };
 			});
 			Session.On<ReportUserRequest>((session, request) =>
 			{
@@ -152,6 +166,7 @@ namespace GameServer
 				return reply;
 			});
 
+			Web.Api["/api/client/AvatarListCategory"] = (server, form) => Avatars.Select(category => new { category = category.Key, fullListImage = category.Value }).ToList();
 			Web.Api["/api/client/GetUserInfo"] = (server, form) => Detail(server, server.Users.FindByCydazoId(form.GetValueOrDefault("targetId")));
 			Web.Api["/api/client/FindFriend"] = (server, form) => Detail(server, server.Users.All().FirstOrDefault(u => u.Nickname == form.GetValueOrDefault("friend_username")));
 			Web.Api["/api/client/CheckUserFriend"] = (server, form) =>
@@ -223,7 +238,7 @@ namespace GameServer
 			{
 				["zgameId"] = user.CydazoId,
 				["nickName"] = user.Nickname,
-				["photoUrl"] = "",
+				["photoUrl"] = Of(user).Photo,
 				["stateMessage"] = Of(user).Comment,
 				["lastLoginDate"] = "",
 				["lastGiftDate"] = "",

@@ -108,7 +108,8 @@ namespace GameServer
 					["eventPhatLoc"] = true,
 					["eventEnable1"] = false,
 					["theEnableGame"] = true,
-					["avatarDefault"] = true,
+					// the users' own photos, not the default avatars
+					["avatarDefault"] = false,
 					["viewRoom"] = true,
 					["viewPlayerInfo"] = true,
 					["s"] = true,

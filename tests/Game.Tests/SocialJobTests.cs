@@ -75,6 +75,27 @@ public class SocialJobTests
 		});
 	}
 
+	// L26: the avatar shop lists the server's pictures; the one picked shows on my panel and in my
+	// profile as the web API gives it to others.
+	[Fact]
+	public void APickedAvatarShowsOnMyPanelAndProfile()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnBtnShopAvaTab"));
+			GameJobTests.Until(() => Player.Show("avaShopUI").Contains("photoImage [woman.3]"));
+			Assert.Equal("", Player.Execute("click itemPrefab(Clone)#2"));
+			Assert.Equal("", Player.Execute("call PopupSetAva.OnBtnOK"));
+			GameJobTests.Until(() => Player.Show().Contains("Bạn đã đổi avatar mới thành công"));
+			string photo = "http://" + server.Host + ":" + server.HttpPort + "/avatar/man.2.png";
+			Assert.Equal(photo, Object.FindObjectOfType<LobbyUserInfoUI>().profilePhoto.photoURL);
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnPlayerInfo"));
+			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"Guest1\""));
+			Assert.Equal(photo, Object.FindObjectOfType<PopupPlayerInfo>()._profilePhoto.photoURL);
+		});
+	}
+
 	// The app ends (its socket with it) and starts again on the same saved data.
 	static void Restart(GameServer.Server server)
 	{
