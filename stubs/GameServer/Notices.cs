@@ -1,4 +1,4 @@
-// Stand-in for the game server's account settings, password change, broadcast notices, mail alarms and dropped sessions.
+// Stand-in for the game server's account settings, password change, broadcast notices, mail, gift and like alarms and dropped sessions.
 using System;
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
@@ -15,6 +15,9 @@ namespace GameServer
 
 		public static void Register()
 		{
+			// Gold given and a like tell the receiver too: 3, 4 (as a mail does below).
+			Alarm<SendGoldGiftRequest>(request => request.ReceiverId, (request, reply) => ((SendGoldGiftReply)reply).RetCode == SendGoldGiftReply.Types.eRetCode.RetOk ? 3 : 0);
+			Alarm<UpdateFriendLikeStateRequest>(request => request.FriendCydazoId, (request, reply) => request.IsLike && ((UpdateFriendLikeStateReply)reply).RetCode == UpdateFriendLikeStateReply.Types.eRetCode.RetOk ? 4 : 0);
 			Session.On<SettingUpdateToS>((session, request) =>
 			{
 				lock (Settings)
@@ -61,6 +64,26 @@ namespace GameServer
 					Passwords[user.UserId] = form.GetValueOrDefault("newPassword");
 					return new { };
 				}
+			};
+		}
+
+		/// <summary>
+		/// After the answer to T, the alarm of its type (0: none) to the receiver when online.
+		/// </summary>
+		static void Alarm<T>(Func<T, string> receiver, Func<T, IMessage, int> type) where T : IMessage, new()
+		{
+			Func<Session, Packet, IMessage> answer = Session.Messages[typeof(T).Name];
+			Session.Messages[typeof(T).Name] = (session, packet) =>
+			{
+				IMessage reply = answer(session, packet);
+				T request = new T();
+				request.MergeFrom(packet.GetBytes());
+				int kind = type(request, reply);
+				if (kind > 0)
+				{
+					session.Server.Users.Online(user => user.CydazoId == receiver(request)).ForEach(user => user.Session.Push(new NewMailAlarmToC { SenderId = session.User.CydazoId, SenderNickname = session.User.Nickname, ReceiverId = receiver(request), NotificationType = kind }));
+				}
+				return reply;
 			};
 		}
 

@@ -47,18 +47,20 @@ namespace GameServer
 			Session.On<UpdateFriendLikeStateRequest>((session, request) =>
 			{
 				User friend = session.Server.Users.FindByCydazoId(request.FriendCydazoId);
+				// a player is liked once by each
+				bool again = false;
 				if (friend != null)
 				{
 					if (request.IsLike)
 					{
-						Of(friend).LikedBy.Add(session.User.CydazoId);
+						again = !Of(friend).LikedBy.Add(session.User.CydazoId);
 					}
 					else
 					{
 						Of(friend).LikedBy.Remove(session.User.CydazoId);
 					}
 				}
-				return new UpdateFriendLikeStateReply { RetCode = friend != null ? UpdateFriendLikeStateReply.Types.eRetCode.RetOk : UpdateFriendLikeStateReply.Types.eRetCode.RetFail, FriendCydazoId = request.FriendCydazoId, IsLike = request.IsLike };
+				return new UpdateFriendLikeStateReply { RetCode = friend == null ? UpdateFriendLikeStateReply.Types.eRetCode.RetFail : again ? UpdateFriendLikeStateReply.Types.eRetCode.RetAlreadyLike : UpdateFriendLikeStateReply.Types.eRetCode.RetOk, FriendCydazoId = request.FriendCydazoId, IsLike = request.IsLike };
 			});
 			Session.On<UpdatePhotoToS>((session, request) =>
 			{

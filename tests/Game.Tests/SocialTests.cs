@@ -130,13 +130,15 @@ public class SocialTests
 		Player.Execute("call PopupShopAIO.OnBtnBack");
 	}
 
-	// L27, L28, L32: a player found by nickname shows his profile, is liked and gets a gold
-	// gift (my gold goes down, his gift box holds it).
+	// L27, L28, L32, L71: a player found by nickname shows his profile, is liked once (a second
+	// like is refused) and gets a gold gift (my gold goes down, his gift box holds it); his like
+	// and gift back show their notices.
 	[Fact]
 	public void AFoundPlayerIsLikedAndGivenGold()
 	{
 		LogIn();
 		GameServer.User friend = server.Users.Guest("friend-device");
+		using GameJobTests.Bot client = LobbyTests.Client(server, friend);
 		long gold = Gold();
 		Player.Execute("call LobbyTopBottomUI.OnBtnFriends");
 		Until(() => Shown("PopupFriend"));
@@ -147,6 +149,11 @@ public class SocialTests
 		Assert.True(Shown("_lbNickName \"" + friend.Nickname + "\""), Player.Show());
 
 		Player.Execute("call PopupPlayerInfo.OnBtnUpdateUserLike");
+		Until(() => Shown("_lbLikeCount \"1\""));
+		Player.Execute("call PopupPlayerInfo.OnBtnUpdateUserLike");
+		Until(() => Shown("messageText \"Không thể thích\""));
+		Player.Execute("click btnOK");
+		Assert.True(Shown("_lbLikeCount \"1\""), Player.Show("PopupPlayerInfo"));
 		Player.Execute("call PopupPlayerInfo.OnBtnGift");
 		Until(() => Shown("PopupSendGold"));
 		Player.Execute("type goldInput 3000");
@@ -156,6 +163,11 @@ public class SocialTests
 		GameServer.Profile profile = GameServer.Social.Of(friend);
 		Assert.Contains(Me().CydazoId, profile.LikedBy);
 		Assert.Equal(3000, profile.Mails.Find(m => m.ItemInfo.Quantity > 0).ItemInfo.Quantity);
+
+		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.UpdateFriendLikeStateRequest { FriendCydazoId = Me().CydazoId, IsLike = true });
+		Until(() => Shown("_text \"" + friend.Nickname + " thích bạn\""));
+		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.SendGoldGiftRequest { ReceiverId = Me().CydazoId, GiftGold = 100 });
+		Until(() => Shown("_text \"" + friend.Nickname + " tặng bạn vàng\""));
 	}
 
 	// L50 input check: lucky money under 100,000,000 (here: more than the hand holds) is refused
