@@ -55,9 +55,9 @@ namespace GameServer
 						new Thread(() => serve(client)) { IsBackground = true }.Start();
 					}
 				}
-				catch (SocketException)
+				catch (Exception e) when (e is SocketException || e is InvalidOperationException)
 				{
-					// stopped
+					// stopped (while waiting, or between two clients)
 				}
 			}) { IsBackground = true }.Start();
 			return ((IPEndPoint)listener.LocalEndpoint).Port;
