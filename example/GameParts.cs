@@ -7,8 +7,8 @@ using static Example;
 /// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
 /// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
-/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, and the
-/// lobby's Tai Xiu widget.
+/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, the chip
+/// gift's amount buttons, and the lobby's Tai Xiu widget.
 /// </summary>
 public static class GameParts
 {
@@ -74,6 +74,9 @@ public static class GameParts
 		PopupVipLevelUp vip = Resources.Load<PopupVipLevelUp>("PopupVipLevelUp");
 		vip.vipIcon = Parts<UISprite>(vip, "vipIcon", 3).ConvertAll(icon => icon.gameObject).ToArray();
 		vip.outlineIcon = Parts<UISprite>(vip, "outlineIcon", 3).ConvertAll(icon => icon.gameObject).ToArray();
+		// the chip gift's amount buttons (+1, +10, typed)
+		PopupSendChip chip = Resources.Load<PopupSendChip>("PopupSendChip");
+		chip.goldButtonList = Parts<PopupButton>(chip, "goldButton", 3);
 	}
 
 	/// <summary>

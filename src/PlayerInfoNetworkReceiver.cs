@@ -104,7 +104,7 @@ public class PlayerInfoNetworkReceiver : MonoBehaviour
             SELRATRANetworkSender.Send(new SendChipGiftRequest
             {
                 GiftType = (int)SendChipGiftRequest.Types.eGiftType.GiftTypeLobby,
-                ReceiverId = currentGiftReceiver.nickName,
+                ReceiverId = currentGiftReceiver.zgameId,
                 GiftChip = chip
             });
         }

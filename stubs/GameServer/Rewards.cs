@@ -120,8 +120,11 @@ namespace GameServer
 					push = level > old ? new UpGradeVipReply { NewVipLevel = level } : level < old ? new DownGradeVipReply { NewVipLevel = level } : null;
 					break;
 				case "chip":
-					// the client shows no chip balance of its own
-					user.Chip = value;
+					lock (server.Users)
+					{
+						user.Chip = value;
+					}
+					push = new UserCurrencyInfoReply { UserCurrencyInfo = Social.Currency(user) };
 					break;
 				default:
 					return false;

@@ -133,6 +133,33 @@ namespace GameServer
 				reply.CurrencyInfo = Currency(sender);
 				return reply;
 			});
+			Session.On<SendChipGiftRequest>((session, request) =>
+			{
+				User sender = session.User;
+				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
+				SendChipGiftReply reply = new SendChipGiftReply { GiftType = request.GiftType, GiftChip = request.GiftChip };
+				lock (session.Server.Users)
+				{
+					if (receiver == null || receiver == sender || request.GiftChip <= 0)
+					{
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetFail;
+					}
+					else if (request.GiftChip > sender.Chip)
+					{
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetNoGold;
+					}
+					else
+					{
+						// the chips go straight to the receiver's balance, and his client is told
+						sender.Chip -= request.GiftChip;
+						receiver.Chip += request.GiftChip;
+						receiver.Session?.Push(new UserCurrencyInfoReply { UserCurrencyInfo = Currency(receiver) });
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetOk;
+					}
+				}
+				reply.CurrencyInfo = Currency(sender);
+				return reply;
+			});
 			Session.On<ReceiveMailItemRequest>((session, request) =>
 			{
 				ReceiveMailItemReply reply = new ReceiveMailItemReply();
@@ -166,7 +193,7 @@ namespace GameServer
 
 		public static UserCurrencyInfo Currency(User user)
 		{
-			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money };
+			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money, Oncash = user.Chip };
 		}
 
 		static void Mail(User receiver, User sender, int category, string text, long gold)
@@ -232,6 +259,7 @@ namespace GameServer
 				["level"] = Rewards.Level(user),
 				["likeCnt"] = Of(user).LikedBy.Count,
 				["gold"] = user.Money,
+				["chips"] = user.Chip,
 				["vipType"] = 0,
 			};
 		}

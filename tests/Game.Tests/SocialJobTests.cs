@@ -1,4 +1,4 @@
-// My profile, a found player's profile (report, message, gold over my gold) and an admin's ban under the player, against the server stand-in.
+// My profile, a found player's profile (report, message, gold over my gold, chips) and an admin's ban under the player, against the server stand-in.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -72,6 +72,27 @@ public class SocialJobTests
 			Player.Wait(0.5f);
 			Assert.Equal(100000, me.Money);
 			Assert.DoesNotContain(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity > 0);
+		});
+	}
+
+	// L32: chips given from a found player's profile leave my balance and reach his, and his
+	// client is told.
+	[Fact]
+	public void ChipsGivenReachTheFoundPlayer()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User friend = server.Users.Guest("friend-device");
+			using GameJobTests.Bot client = LobbyTests.Client(server, friend);
+			GameServer.Rewards.Command(server, "chip Guest1 50");
+			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"50\""));
+			Find(friend);
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnSendChipRequest"));
+			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnChip goldButton1"));
+			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnSend"));
+			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"40\""));
+			GameJobTests.Until(() => client.All<Common.UserCurrencyInfoReply>().Any(info => info.UserCurrencyInfo.Oncash == 10));
+			Assert.Equal(10, friend.Chip);
 		});
 	}
 
