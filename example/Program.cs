@@ -154,7 +154,9 @@ public static class Example
 			// its rows: the send-gold image sits on its button, which the own row hides
 			lobby.goldRankingUI.infiniteList = Rows<LobbyGoldRankingItem>(lobby.goldRankingUI);
 			LobbyGoldRankingItem rank = lobby.goldRankingUI.infiniteList.itemPrefab.GetComponent<LobbyGoldRankingItem>();
-			rank.sendGoldImage = Child<UISprite>(Child<GameButton>(rank, "sendGoldButton"), "sendGoldImage");
+			GameButton sendGold = Child<GameButton>(rank, "sendGoldButton");
+			sendGold.onClick.Add(new EventDelegate(rank.OnBtnSendGold));
+			rank.sendGoldImage = Child<UISprite>(sendGold, "sendGoldImage");
 			lobby.goldRankingUI.newGiftBoxCountText = InPanel<UILabel>(lobby.goldRankingUI, "giftBoxBadge");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.giftBoxUI.infiniteList = Rows<LobbyGiftBoxItem>(lobby.giftBoxUI);

@@ -14,12 +14,16 @@ namespace GameServer
 		public readonly HashSet<string> Friends = new HashSet<string>();
 		public readonly HashSet<string> Blocked = new HashSet<string>();
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
+		// the ranking's daily gifts sent (day, receiver id)
+		public readonly HashSet<(DateTime, string)> DailyGifts = new HashSet<(DateTime, string)>();
 	}
 
 	public static class Social
 	{
 		static readonly Dictionary<User, Profile> Profiles = new Dictionary<User, Profile>();
 		static long _mailSid;
+		// the ranking's daily gift: the amount its notice announces
+		const long DailyGift = 1000;
 
 		public static Profile Of(User user)
 		{
@@ -115,18 +119,24 @@ namespace GameServer
 			{
 				User sender = session.User;
 				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
-				SendGoldGiftReply reply = new SendGoldGiftReply { GiftType = request.GiftType, GiftGold = request.GiftGold };
+				// the ranking's gift names no amount: the daily one, once a day to each player
+				long gold = request.GiftGold == 0 ? DailyGift : request.GiftGold;
+				SendGoldGiftReply reply = new SendGoldGiftReply { GiftType = request.GiftType, GiftGold = gold };
 				lock (session.Server.Users)
 				{
-					if (receiver == null || receiver == sender || request.GiftGold <= 0 || request.GiftGold > sender.Money)
+					if (receiver == null || receiver == sender || gold <= 0 || gold > sender.Money)
 					{
 						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetFail;
+					}
+					else if (request.GiftGold == 0 && !Of(sender).DailyGifts.Add((DateTime.UtcNow.Date, receiver.CydazoId)))
+					{
+						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetAlreadyGift;
 					}
 					else
 					{
 						// the gold waits in the receiver's gift box
-						sender.Money -= request.GiftGold;
-						Mail(receiver, sender, (int)MailInfo.Types.eMailCategory.GoldPresent, "", request.GiftGold);
+						sender.Money -= gold;
+						Mail(receiver, sender, (int)MailInfo.Types.eMailCategory.GoldPresent, "", gold);
 						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetOk;
 					}
 				}

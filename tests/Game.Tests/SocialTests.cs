@@ -1,4 +1,4 @@
-// The reward, safe-box and shop jobs of the lobby, driven as a user would, against the server stand-in.
+// The reward, safe-box, shop and gift jobs of the lobby, driven as a user would, against the server stand-in.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -254,6 +254,34 @@ public class SocialTests
 		string ranking = Player.Show("LobbyGoldRankingUI");
 		int richAt = ranking.IndexOf("\"" + rich.Nickname + "\""), meAt = ranking.IndexOf("\"Guest1\""), poorAt = ranking.IndexOf("\"" + poor.Nickname + "\"");
 		Assert.True(richAt >= 0 && richAt < meAt && meAt < poorAt, ranking);
+		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
+		Player.Wait(0.5f);
+	}
+
+	// L33: the ranking's daily gift reaches the friend's gift box once; a repeat the same day gets
+	// the client's already-sent notice.
+	[Fact]
+	public void TheRankingsDailyGiftReachesTheFriendOnce()
+	{
+		LogIn();
+		GameServer.User friend = server.Users.Guest("daily-device");
+		// richer than me: his row and its button come first
+		friend.Money = 9000000;
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(friend.CydazoId);
+		Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen");
+		Until(() => Shown("goldRankingPanel"));
+		foreach (string notice in new[] { "Đã gửi 1,000 vàng", "Hôm nay bạn đã tặng rồi" })
+		{
+			Player.Execute("call AllInOneLobbySceneManager.OnBtnGoldRankingTab");
+			// the list fetched again: his button is on
+			Until(() => Player.Show().Contains("\"" + friend.Nickname + "\"") && Player.Show().Contains("[Icon_SendGold_N]"));
+			Player.Execute("click sendGoldButton");
+			Until(() => Player.Show().Contains(notice));
+			Player.Execute("click btnOK");
+		}
+		Assert.Single(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity == 1000);
 		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
 		Player.Wait(0.5f);
 	}
