@@ -158,6 +158,10 @@ public static class Example
 			sendGold.onClick.Add(new EventDelegate(rank.OnBtnSendGold));
 			rank.sendGoldImage = Child<UISprite>(sendGold, "sendGoldImage");
 			lobby.goldRankingUI.newGiftBoxCountText = InPanel<UILabel>(lobby.goldRankingUI, "giftBoxBadge");
+			// the referral list: the ranking's rows, and its own gift-box badge
+			lobby.refUI = InPanel<LobbyGoldRankingUI>(lobby, "refPanel");
+			lobby.refUI.infiniteList = Rows<LobbyGoldRankingItem>(lobby.refUI);
+			lobby.refUI.newGiftBoxCountText = InPanel<UILabel>(lobby.refUI, "giftBoxBadge");
 			lobby.giftBoxUI = InPanel<LobbyGiftBoxUI>(lobby, "giftBoxPanel");
 			lobby.giftBoxUI.infiniteList = Rows<LobbyGiftBoxItem>(lobby.giftBoxUI);
 			lobby.channelListUI = InPanel<LobbyChannelListUI>(lobby, "channelListPanel");

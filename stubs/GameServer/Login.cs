@@ -112,6 +112,12 @@ namespace GameServer
 				{
 					user.Nickname = request.Nickname;
 					user.Sex = request.Sex;
+					// the referrer it names (a nickname) lists the new player
+					User referrer = session.Server.Users.All().Find(other => other.Nickname == request.RefNickname && other != user);
+					if (request.RefNickname != "" && referrer != null)
+					{
+						Social.Of(referrer).Referred[user.CydazoId] = System.DateTime.UtcNow.Date;
+					}
 				}
 			}
 			return reply;
@@ -135,6 +141,7 @@ namespace GameServer
 				Comment = Social.Of(user).Comment,
 				LikeCount = Social.Of(user).LikedBy.Count,
 				IsAdmin = Moderation.IsAdmin(user),
+				LinkRefer = Social.Link(user),
 			};
 		}
 	}

@@ -1,4 +1,4 @@
-// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts (socket and web API).
+// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts, referrals (socket and web API).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +14,9 @@ namespace GameServer
 		public readonly HashSet<string> Friends = new HashSet<string>();
 		public readonly HashSet<string> Blocked = new HashSet<string>();
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
-		// the ranking's daily gifts sent (day, receiver id)
+		// the players this one referred (id -> the day of their profile), the ranking's daily gifts sent
+		// (day, receiver id)
+		public readonly Dictionary<string, DateTime> Referred = new Dictionary<string, DateTime>();
 		public readonly HashSet<(DateTime, string)> DailyGifts = new HashSet<(DateTime, string)>();
 	}
 
@@ -198,12 +200,21 @@ namespace GameServer
 			};
 			Web.Api["/api/client/GetFriendList"] = (server, form) => List(server, form, profile => profile.Friends);
 			Web.Api["/api/client/GetBlockList"] = (server, form) => List(server, form, profile => profile.Blocked);
-			Web.Api["/api/client/GetReferList"] = (server, form) => List(server, form, profile => new HashSet<string>());
+			Web.Api["/api/client/GetReferList"] = (server, form) => List(server, form, profile => new HashSet<string>(profile.Referred.Keys));
 		}
 
 		public static UserCurrencyInfo Currency(User user)
 		{
 			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money, Oncash = user.Chip };
+		}
+
+		/// <summary>
+		/// The referral link a player shares: the web host with his nickname, the referrer a new profile names.
+		/// </summary>
+		public static string Link(User user)
+		{
+			// an account not logged in has no web host (only the console's level line asks then)
+			return user.Session == null ? "" : "http://" + user.Session.Server.Host + ":" + user.Session.Server.HttpPort + "/ref/" + Uri.EscapeDataString(user.Nickname);
 		}
 
 		static void Mail(User receiver, User sender, int category, string text, long gold)

@@ -1,4 +1,4 @@
-// The reward, safe-box, shop and gift jobs of the lobby, driven as a user would, against the server stand-in.
+// The reward, safe-box, shop, gift and referral jobs of the lobby, driven as a user would, against the server stand-in.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -286,7 +286,31 @@ public class SocialTests
 		Player.Wait(0.5f);
 	}
 
+	// L38: a player whose new profile names me as referrer shows in my referral list, and my
+	// referral link is copied.
+	[Fact]
+	public void AReferredPlayerIsListedAndMyLinkCopied()
+	{
+		LogIn();
+		Referred("Newbie1");
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnRefTab");
+		Until(() => Player.Show("refPanel").Contains("\"Newbie1\""));
+		Player.Execute("call LobbyTopBottomUI.OnBtnSetting");
+		Player.Execute("call PopupOption.OnBtnShowRef");
+		Until(() => Player.Show().Contains("Sao chép liên kết giới thiệu thành công"));
+		Assert.Contains("_lbRef \"http://127.0.0.1:" + server.HttpPort + "/ref/Guest1\"", Player.Show("PopupOption"));
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupOption.OnReceiveEscape");
+	}
+
 	static GameServer.Server server;
+
+	// A new account whose first profile names me as its referrer.
+	static void Referred(string name)
+	{
+		using GameJobTests.Bot client = LobbyTests.Client(server, server.Users.Register(name + "-account", "secret99"));
+		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.UpdateUserInfoToS { Nickname = name, RefNickname = "Guest1" });
+	}
 
 	// One guest in the lobby for the class. The gift code asks for level 20.
 	static void LogIn()
