@@ -8,7 +8,7 @@ using static Example;
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
 /// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
 /// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, the chip
-/// gift's amount buttons, and the lobby's Tai Xiu widget.
+/// gift's amount buttons, the invitation rewards' rows, and the lobby's Tai Xiu widget.
 /// </summary>
 public static class GameParts
 {
@@ -77,6 +77,14 @@ public static class GameParts
 		// the chip gift's amount buttons (+1, +10, typed)
 		PopupSendChip chip = Resources.Load<PopupSendChip>("PopupSendChip");
 		chip.goldButtonList = Parts<PopupButton>(chip, "goldButton", 3);
+		// the invitation rewards' rows, a tap on a row's button claims its reward
+		PopupInviteFacebookFriends invite = Resources.Load<PopupInviteFacebookFriends>("PopupInviteFacebookFriends");
+		invite.inviteFriendsList = Parts<InviteFacebookItem>(invite, "row", 3);
+		foreach (InviteFacebookItem row in invite.inviteFriendsList)
+		{
+			row.gameButton = Part<GameButton>(row, "gameButton");
+			row.gameButton.onClick = new List<EventDelegate> { new EventDelegate(row.OnBtnGetReward) };
+		}
 	}
 
 	/// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts, referrals (socket and web API).
+// Stand-in for the game server's social side: profiles, likes, reports, mail, friends, block lists, gifts, referrals, invitation rewards (socket and web API).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,9 +15,10 @@ namespace GameServer
 		public readonly HashSet<string> Blocked = new HashSet<string>();
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
 		// the players this one referred (id -> the day of their profile), the ranking's daily gifts sent
-		// (day, receiver id)
+		// (day, receiver id), the invitation rewards taken (day, invitations)
 		public readonly Dictionary<string, DateTime> Referred = new Dictionary<string, DateTime>();
 		public readonly HashSet<(DateTime, string)> DailyGifts = new HashSet<(DateTime, string)>();
+		public readonly HashSet<(DateTime, int)> InvitationRewards = new HashSet<(DateTime, int)>();
 	}
 
 	public static class Social
@@ -26,6 +27,8 @@ namespace GameServer
 		static long _mailSid;
 		// the ranking's daily gift: the amount its notice announces
 		const long DailyGift = 1000;
+		// Setting: the invitation rewards (invitations today: the players who named this one as referrer today, gold)
+		public static readonly List<(int Count, long Gold)> InvitationRewards = new List<(int Count, long Gold)> { (1, 10000), (3, 30000), (5, 50000) };
 
 		public static Profile Of(User user)
 		{
@@ -172,6 +175,37 @@ namespace GameServer
 				reply.CurrencyInfo = Currency(sender);
 				return reply;
 			});
+			Session.On<EnterFacebookFriendInvitationRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				FacebookFriendInvitationStateInfo info = new FacebookFriendInvitationStateInfo { DailyMaxGoldReward = InvitationRewards.Sum(reward => reward.Gold) };
+				info.State.Add(InvitationRewards.Select(reward => new FacebookFriendInvitationRewardInfo { InvitationCount = reward.Count, GoldReward = reward.Gold, IsRewardComplete = profile.InvitationRewards.Contains((DateTime.UtcNow.Date, reward.Count)) }));
+				return new EnterFacebookFriendInvitationReply { Result = EnterFacebookFriendInvitationReply.Types.eResult.Success, Info = info, TodayInvitationCount = Invited(profile) };
+			});
+			Session.On<RecvFacebookFriendInvitationRewardRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				(int Count, long Gold) reward = InvitationRewards.Find(r => r.Count == request.InvitationCount);
+				RecvFacebookFriendInvitationRewardReply reply = new RecvFacebookFriendInvitationRewardReply();
+				lock (session.Server.Users)
+				{
+					if (reward.Count == 0 || reward.Count > Invited(profile))
+					{
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.Error;
+					}
+					else if (!profile.InvitationRewards.Add((DateTime.UtcNow.Date, reward.Count)))
+					{
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.AlreadyRecvComplete;
+					}
+					else
+					{
+						session.User.Money += reward.Gold;
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.Success;
+					}
+				}
+				reply.CurrencyInfo = Currency(session.User);
+				return reply;
+			});
 			Session.On<ReceiveMailItemRequest>((session, request) =>
 			{
 				ReceiveMailItemReply reply = new ReceiveMailItemReply();
@@ -206,6 +240,14 @@ namespace GameServer
 		public static UserCurrencyInfo Currency(User user)
 		{
 			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money, Oncash = user.Chip };
+		}
+
+		/// <summary>
+		/// The invitations of today: the players whose new profile named this one as referrer today.
+		/// </summary>
+		static int Invited(Profile profile)
+		{
+			return profile.Referred.Values.Count(day => day == DateTime.UtcNow.Date);
 		}
 
 		/// <summary>

@@ -1,4 +1,4 @@
-// The reward, safe-box, shop, gift and referral jobs of the lobby, driven as a user would, against the server stand-in.
+// The reward, safe-box, shop, gift, referral and invitation jobs of the lobby, driven as a user would, against the server stand-in.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -301,6 +301,23 @@ public class SocialTests
 		Assert.Contains("_lbRef \"http://127.0.0.1:" + server.HttpPort + "/ref/Guest1\"", Player.Show("PopupOption"));
 		Player.Execute("click btnOK");
 		Player.Execute("call PopupOption.OnReceiveEscape");
+	}
+
+	// L39: the invitation popup opens with today's invitations (players who named me as referrer
+	// today), and the reward of one invitation is claimed.
+	[Fact]
+	public void AnInvitationRewardIsClaimed()
+	{
+		LogIn();
+		Referred("Newbie2");
+		long gold = Gold();
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnInviteFacebookFriend");
+		Until(() => Shown("PopupInviteFacebookFriends"));
+		Player.Execute("click row0/gameButton");
+		Until(() => Gold() == gold + 10000);
+		Assert.Contains("Đã nhận thưởng mời bạn", Player.Show());
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupInviteFacebookFriends.OnReceiveEscape");
 	}
 
 	static GameServer.Server server;
