@@ -1,4 +1,4 @@
-// Stand-in for the game server's social side: profiles, photos, likes, reports, mail, friends, block lists, gifts (socket and web API).
+// Stand-in for the game server's social side: profiles, photos, likes, reports, mail, friends, block lists, gifts, referrals, invitation rewards (socket and web API).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,6 +16,11 @@ namespace GameServer
 		public readonly HashSet<string> Friends = new HashSet<string>();
 		public readonly HashSet<string> Blocked = new HashSet<string>();
 		public readonly List<MailInfo> Mails = new List<MailInfo>();
+		// the players this one referred (id -> the day of their profile), the ranking's daily gifts sent
+		// (day, receiver id), the invitation rewards taken (day, invitations)
+		public readonly Dictionary<string, DateTime> Referred = new Dictionary<string, DateTime>();
+		public readonly HashSet<(DateTime, string)> DailyGifts = new HashSet<(DateTime, string)>();
+		public readonly HashSet<(DateTime, int)> InvitationRewards = new HashSet<(DateTime, int)>();
 	}
 
 	public static class Social
@@ -24,6 +29,10 @@ namespace GameServer
 		// The avatar shop: its categories and the pictures of each
 		static readonly Dictionary<string, string[]> Avatars = new Dictionary<string, string[]> { ["man"] = new[] { "1", "2", "3" }, ["woman"] = new[] { "1", "2", "3" } };
 		static long _mailSid;
+		// the ranking's daily gift: the amount its notice announces
+		const long DailyGift = 1000;
+		// Setting: the invitation rewards (invitations today: the players who named this one as referrer today, gold)
+		public static readonly List<(int Count, long Gold)> InvitationRewards = new List<(int Count, long Gold)> { (1, 10000), (3, 30000), (5, 50000) };
 
 		public static Profile Of(User user)
 		{
@@ -131,22 +140,86 @@ namespace GameServer
 			{
 				User sender = session.User;
 				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
-				SendGoldGiftReply reply = new SendGoldGiftReply { GiftType = request.GiftType, GiftGold = request.GiftGold };
+				// the ranking's gift names no amount: the daily one, once a day to each player
+				long gold = request.GiftGold == 0 ? DailyGift : request.GiftGold;
+				SendGoldGiftReply reply = new SendGoldGiftReply { GiftType = request.GiftType, GiftGold = gold };
 				lock (session.Server.Users)
 				{
-					if (receiver == null || receiver == sender || request.GiftGold <= 0 || request.GiftGold > sender.Money)
+					if (receiver == null || receiver == sender || gold <= 0 || gold > sender.Money)
 					{
 						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetFail;
+					}
+					else if (request.GiftGold == 0 && !Of(sender).DailyGifts.Add((DateTime.UtcNow.Date, receiver.CydazoId)))
+					{
+						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetAlreadyGift;
 					}
 					else
 					{
 						// the gold waits in the receiver's gift box
-						sender.Money -= request.GiftGold;
-						Mail(receiver, sender, (int)MailInfo.Types.eMailCategory.GoldPresent, "", request.GiftGold);
+						sender.Money -= gold;
+						Mail(receiver, sender, (int)MailInfo.Types.eMailCategory.GoldPresent, "", gold);
 						reply.RetCode = SendGoldGiftReply.Types.eRetCode.RetOk;
 					}
 				}
 				reply.CurrencyInfo = Currency(sender);
+				return reply;
+			});
+			Session.On<SendChipGiftRequest>((session, request) =>
+			{
+				User sender = session.User;
+				User receiver = session.Server.Users.FindByCydazoId(request.ReceiverId);
+				SendChipGiftReply reply = new SendChipGiftReply { GiftType = request.GiftType, GiftChip = request.GiftChip };
+				lock (session.Server.Users)
+				{
+					if (receiver == null || receiver == sender || request.GiftChip <= 0)
+					{
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetFail;
+					}
+					else if (request.GiftChip > sender.Chip)
+					{
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetNoGold;
+					}
+					else
+					{
+						// the chips go straight to the receiver's balance, and his client is told
+						sender.Chip -= request.GiftChip;
+						receiver.Chip += request.GiftChip;
+						receiver.Session?.Push(new UserCurrencyInfoReply { UserCurrencyInfo = Currency(receiver) });
+						reply.RetCode = SendChipGiftReply.Types.eRetCode.RetOk;
+					}
+				}
+				reply.CurrencyInfo = Currency(sender);
+				return reply;
+			});
+			Session.On<EnterFacebookFriendInvitationRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				FacebookFriendInvitationStateInfo info = new FacebookFriendInvitationStateInfo { DailyMaxGoldReward = InvitationRewards.Sum(reward => reward.Gold) };
+				info.State.Add(InvitationRewards.Select(reward => new FacebookFriendInvitationRewardInfo { InvitationCount = reward.Count, GoldReward = reward.Gold, IsRewardComplete = profile.InvitationRewards.Contains((DateTime.UtcNow.Date, reward.Count)) }));
+				return new EnterFacebookFriendInvitationReply { Result = EnterFacebookFriendInvitationReply.Types.eResult.Success, Info = info, TodayInvitationCount = Invited(profile) };
+			});
+			Session.On<RecvFacebookFriendInvitationRewardRequest>((session, request) =>
+			{
+				Profile profile = Of(session.User);
+				(int Count, long Gold) reward = InvitationRewards.Find(r => r.Count == request.InvitationCount);
+				RecvFacebookFriendInvitationRewardReply reply = new RecvFacebookFriendInvitationRewardReply();
+				lock (session.Server.Users)
+				{
+					if (reward.Count == 0 || reward.Count > Invited(profile))
+					{
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.Error;
+					}
+					else if (!profile.InvitationRewards.Add((DateTime.UtcNow.Date, reward.Count)))
+					{
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.AlreadyRecvComplete;
+					}
+					else
+					{
+						session.User.Money += reward.Gold;
+						reply.Result = RecvFacebookFriendInvitationRewardReply.Types.eResult.Success;
+					}
+				}
+				reply.CurrencyInfo = Currency(session.User);
 				return reply;
 			});
 			Session.On<ReceiveMailItemRequest>((session, request) =>
@@ -178,12 +251,29 @@ namespace GameServer
 			};
 			Web.Api["/api/client/GetFriendList"] = (server, form) => List(server, form, profile => profile.Friends);
 			Web.Api["/api/client/GetBlockList"] = (server, form) => List(server, form, profile => profile.Blocked);
-			Web.Api["/api/client/GetReferList"] = (server, form) => List(server, form, profile => new HashSet<string>());
+			Web.Api["/api/client/GetReferList"] = (server, form) => List(server, form, profile => new HashSet<string>(profile.Referred.Keys));
 		}
 
 		public static UserCurrencyInfo Currency(User user)
 		{
-			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money };
+			return new UserCurrencyInfo { GameMoney = user.Money, SafeMoney = Safe.Of(user).Money, Oncash = user.Chip };
+		}
+
+		/// <summary>
+		/// The invitations of today: the players whose new profile named this one as referrer today.
+		/// </summary>
+		static int Invited(Profile profile)
+		{
+			return profile.Referred.Values.Count(day => day == DateTime.UtcNow.Date);
+		}
+
+		/// <summary>
+		/// The referral link a player shares: the web host with his nickname, the referrer a new profile names.
+		/// </summary>
+		public static string Link(User user)
+		{
+			// an account not logged in has no web host (only the console's level line asks then)
+			return user.Session == null ? "" : "http://" + user.Session.Server.Host + ":" + user.Session.Server.HttpPort + "/ref/" + Uri.EscapeDataString(user.Nickname);
 		}
 
 		static void Mail(User receiver, User sender, int category, string text, long gold)
@@ -249,6 +339,7 @@ namespace GameServer
 				["level"] = Rewards.Level(user),
 				["likeCnt"] = Of(user).LikedBy.Count,
 				["gold"] = user.Money,
+				["chips"] = user.Chip,
 				["vipType"] = 0,
 			};
 		}

@@ -1,4 +1,4 @@
-// My profile, a found player's profile (report, message, gold over my gold) and an admin's ban under the player, against the server stand-in.
+// My profile, a found player's profile (report, message, gold over my gold, chips) and an admin's ban under the player, against the server stand-in.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -93,6 +93,27 @@ public class SocialJobTests
 			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnPlayerInfo"));
 			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"Guest1\""));
 			Assert.Equal(photo, Object.FindObjectOfType<PopupPlayerInfo>()._profilePhoto.photoURL);
+		});
+	}
+
+	// L32: chips given from a found player's profile leave my balance and reach his, and his
+	// client is told.
+	[Fact]
+	public void ChipsGivenReachTheFoundPlayer()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User friend = server.Users.Guest("friend-device");
+			using GameJobTests.Bot client = LobbyTests.Client(server, friend);
+			GameServer.Rewards.Command(server, "chip Guest1 50");
+			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"50\""));
+			Find(friend);
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnSendChipRequest"));
+			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnChip goldButton1"));
+			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnSend"));
+			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"40\""));
+			GameJobTests.Until(() => client.All<Common.UserCurrencyInfoReply>().Any(info => info.UserCurrencyInfo.Oncash == 10));
+			Assert.Equal(10, friend.Chip);
 		});
 	}
 

@@ -1,4 +1,4 @@
-// The reward, safe-box and shop jobs of the lobby, driven as a user would, against the server stand-in.
+// The reward, safe-box, shop, gift, referral and invitation jobs of the lobby, driven as a user would, against the server stand-in.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -270,7 +270,76 @@ public class SocialTests
 		Player.Wait(0.5f);
 	}
 
+	// L33: the ranking's daily gift reaches the friend's gift box once; a repeat the same day gets
+	// the client's already-sent notice.
+	[Fact]
+	public void TheRankingsDailyGiftReachesTheFriendOnce()
+	{
+		LogIn();
+		GameServer.User friend = server.Users.Guest("daily-device");
+		// richer than me: his row and its button come first
+		friend.Money = 9000000;
+		GameServer.Profile mine = GameServer.Social.Of(Me());
+		mine.Friends.Clear();
+		mine.Friends.Add(friend.CydazoId);
+		Player.Execute("call AllInOneLobbySceneManager.ReqEnterLobby Tienlen");
+		Until(() => Shown("goldRankingPanel"));
+		foreach (string notice in new[] { "Đã gửi 1,000 vàng", "Hôm nay bạn đã tặng rồi" })
+		{
+			Player.Execute("call AllInOneLobbySceneManager.OnBtnGoldRankingTab");
+			// the list fetched again: his button is on
+			Until(() => Player.Show().Contains("\"" + friend.Nickname + "\"") && Player.Show().Contains("[Icon_SendGold_N]"));
+			Player.Execute("click sendGoldButton");
+			Until(() => Player.Show().Contains(notice));
+			Player.Execute("click btnOK");
+		}
+		Assert.Single(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity == 1000);
+		Player.Execute("call AllInOneLobbySceneManager.ReqLeaveLobby");
+		Player.Wait(0.5f);
+	}
+
+	// L38: a player whose new profile names me as referrer shows in my referral list, and my
+	// referral link is copied.
+	[Fact]
+	public void AReferredPlayerIsListedAndMyLinkCopied()
+	{
+		LogIn();
+		Referred("Newbie1");
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnRefTab");
+		Until(() => Player.Show("refPanel").Contains("\"Newbie1\""));
+		Player.Execute("call LobbyTopBottomUI.OnBtnSetting");
+		Player.Execute("call PopupOption.OnBtnShowRef");
+		Until(() => Player.Show().Contains("Sao chép liên kết giới thiệu thành công"));
+		Assert.Contains("_lbRef \"http://127.0.0.1:" + server.HttpPort + "/ref/Guest1\"", Player.Show("PopupOption"));
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupOption.OnReceiveEscape");
+	}
+
+	// L39: the invitation popup opens with today's invitations (players who named me as referrer
+	// today), and the reward of one invitation is claimed.
+	[Fact]
+	public void AnInvitationRewardIsClaimed()
+	{
+		LogIn();
+		Referred("Newbie2");
+		long gold = Gold();
+		Player.Execute("call AllInOneLobbySceneManager.OnBtnInviteFacebookFriend");
+		Until(() => Shown("PopupInviteFacebookFriends"));
+		Player.Execute("click row0/gameButton");
+		Until(() => Gold() == gold + 10000);
+		Assert.Contains("Đã nhận thưởng mời bạn", Player.Show());
+		Player.Execute("click btnOK");
+		Player.Execute("call PopupInviteFacebookFriends.OnReceiveEscape");
+	}
+
 	static GameServer.Server server;
+
+	// A new account whose first profile names me as its referrer.
+	static void Referred(string name)
+	{
+		using GameJobTests.Bot client = LobbyTests.Client(server, server.Users.Register(name + "-account", "secret99"));
+		client.Send(new Com.Evlerel.Cydazo.Protocol.Common.UpdateUserInfoToS { Nickname = name, RefNickname = "Guest1" });
+	}
 
 	// One guest in the lobby for the class. The gift code asks for level 20.
 	static void LogIn()
