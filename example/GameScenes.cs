@@ -248,6 +248,10 @@ public static class GameScenes
 		Add<CardManager>()._cardObjectPool = CardPool();
 		P procedure = Add<P>();
 		procedure.TableManagerInst = Add<T>();
+		// the exit button (its collider takes the taps) shows the exit or the reserved exit
+		BoxCollider exit = Child<BoxCollider>(procedure.TableManagerInst, "exitButton");
+		procedure.TableManagerInst._exitSprite = Child<UISprite>(exit, "_exitSprite");
+		procedure.TableManagerInst._exitReserveSprite = Child<UISprite>(exit, "_exitReserveSprite");
 		procedure.PlayerManagerInst = players;
 		procedure.InputManagerInst = Add<I>();
 		procedure.EffectManagerInst = Add<E>();
@@ -303,6 +307,10 @@ public static class GameScenes
 		U seat = Add<U>();
 		seat._forUserUI = seat.gameObject.AddComponent<A>();
 		seat._forUserUI._playerUI = seat;
+		// the avatar is the seat's button: a tap opens the player's profile
+		seat._avatar = Child<RoomAvatar>(seat, "_avatar");
+		seat._avatar._player = seat;
+		seat._avatar.onClick.Add(new EventDelegate(seat._avatar.OnBtn));
 		return seat;
 	}
 

@@ -135,6 +135,7 @@ namespace GameServer
 				Comment = Social.Of(user).Comment,
 				LikeCount = Social.Of(user).LikedBy.Count,
 				IsAdmin = Moderation.IsAdmin(user),
+				CurentVipLevel = Rewards.VipLevel(user),
 			};
 		}
 	}

@@ -133,9 +133,12 @@ namespace GameServer
 			return true;
 		}
 
-		static int VipLevel(User user)
+		/// <summary>
+		/// The level the VIP points reach; an account of the --vips setting is at least Silver.
+		/// </summary>
+		public static int VipLevel(User user)
 		{
-			return VipLevelPoints.Count(p => Of(user).VipPoint >= p) - 1;
+			return Math.Max(VipLevelPoints.Count(p => Of(user).VipPoint >= p) - 1, user.Session?.Server.Users.Vips.Contains(user.UserId) == true ? 1 : 0);
 		}
 
 		static List<LuckyMoney> Running(Server server)

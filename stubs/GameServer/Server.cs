@@ -72,17 +72,19 @@ namespace GameServer
 	static class Program
 	{
 		/// <summary>
-		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port), --admins USERID,... (L41 moderation)
+		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port), --admins USERID,... (L41 moderation),
+		/// --vips USERID,... (L40 VIP accounts)
 		/// </summary>
 		static void Main(string[] args)
 		{
-			Dictionary<string, string> settings = new Dictionary<string, string> { ["--host"] = "127.0.0.1", ["--http-port"] = "18080", ["--game-port"] = "18081", ["--admins"] = "" };
+			Dictionary<string, string> settings = new Dictionary<string, string> { ["--host"] = "127.0.0.1", ["--http-port"] = "18080", ["--game-port"] = "18081", ["--admins"] = "", ["--vips"] = "" };
 			for (int i = 0; i + 1 < args.Length; i += 2)
 			{
 				settings[args[i]] = args[i + 1];
 			}
 			Server server = Server.Start(settings["--host"], int.Parse(settings["--http-port"]), int.Parse(settings["--game-port"]));
 			server.Users.Admins.UnionWith(settings["--admins"].Split(',', StringSplitOptions.RemoveEmptyEntries));
+			server.Users.Vips.UnionWith(settings["--vips"].Split(',', StringSplitOptions.RemoveEmptyEntries));
 			// --version VERSION, --maintenance FROM,TO: what the config tells the login (L8)
 			if (settings.TryGetValue("--version", out string version))
 				server.Version = version;

@@ -256,6 +256,27 @@ namespace GameServer
 				table.Push(new ExpressFeelingToC { FromSeatIndex = seat, ToSeatIndex = request.ToSeatIndex, FeelingType = request.FeelingType, IsViewer = seat < 0 });
 				return null;
 			});
+			// L40: a VIP (or an admin) puts a player of the table out: the player is told and leaves now,
+			// or at the hand's end (exit reserved); 4: put out.
+			On<AIOKickOutToS>((session, table, request) =>
+			{
+				int seat = Array.FindIndex(table.Seats, user => user != null && user != session.User && user.CydazoId == request.CydazoIdTarget);
+				if (seat < 0 || Rewards.VipLevel(session.User) == 0 && !Moderation.IsAdmin(session.User))
+				{
+					return null;
+				}
+				table.PushTo(seat, new AIOKickOutToC());
+				if (table.Playing && table.InHand.Contains(seat))
+				{
+					table.ExitReserved.Add(seat);
+					table.Push(new ExitRoomToC { SeatIndex = seat, ExitType = 2, RoomOwnerSeatIndex = table.Owner, BossSeatIndex = table.Boss });
+				}
+				else
+				{
+					Remove(table, seat, 4);
+				}
+				return null;
+			});
 			// The table's time left in 1/60 s, as RemainTimeView reads it (shown as mm:ss).
 			On<AIOGetTimeRemainRequest>((session, table, request) => new AIOGetTimeRemainReply { RemainTime = Math.Max(0, (long)(table.TurnEnds - DateTime.UtcNow).TotalSeconds) * 60 });
 			Session.On<ChannelUserListToS>((session, request) =>
@@ -422,7 +443,7 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// A player leaves the seat (exitType 1 left, 4 no money); the owner passes on; an empty table closes.
+		/// A player leaves the seat (exitType 1 left, 4 put out: no money, a kick); the owner passes on; an empty table closes.
 		/// </summary>
 		public static void Remove(Table table, int seat, int exitType)
 		{

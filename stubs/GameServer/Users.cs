@@ -23,6 +23,8 @@ namespace GameServer
 		public long StartMoney = 100000;
 		// Setting: the user ids of the admins (L41 moderation)
 		public readonly HashSet<string> Admins = new HashSet<string>();
+		// Setting: the user ids of the VIP accounts (L40, at least Silver)
+		public readonly HashSet<string> Vips = new HashSet<string>();
 		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
 		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();
 		readonly Dictionary<string, string> _passwords = new Dictionary<string, string>();

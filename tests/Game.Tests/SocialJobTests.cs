@@ -1,4 +1,4 @@
-// My profile, a found player's profile (report, message, gold over my gold) and an admin's ban under the player, against the server stand-in.
+// My profile, a found player's profile (report, message, gold over my gold), an admin's ban and a VIP's kick under the player, against the server stand-in.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -72,6 +72,30 @@ public class SocialJobTests
 			Player.Wait(0.5f);
 			Assert.Equal(100000, me.Money);
 			Assert.DoesNotContain(GameServer.Social.Of(friend).Mails, mail => mail.ItemInfo.Quantity > 0);
+		});
+	}
+
+	// L40: my kick from the table, no VIP, is refused on my client, the bot's on the server; once
+	// the settings name the bot VIP, its kick puts me out of the room, and the channel tells me so.
+	[Fact]
+	public void AVipKicksAPlayerOutOfTheRoomAndANonVipIsRefused()
+	{
+		GameJobTests.Run("Tienlen", "TIENLEN:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 2 0 4 \"\" 0 False True", bot =>
+		{
+			GameServer.Table table = GameServer.Tables.ById.Values.Single();
+			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"Guest2\""));
+			Assert.Equal("", Player.Execute("click _playerPosition1/TienlenPlayerUI(Clone)/_avatar"));
+			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnKickPlayer"));
+			Assert.Contains("Chỉ dành cho VIP", Player.Show());
+			bot.Send(new Com.Evlerel.Cydazo.Protocol.Aiocommon.AIOKickOutToS { CydazoIdTarget = table.Seats[0].CydazoId });
+			Player.Wait(0.5f);
+			Assert.Equal(2, table.Seated().Count);
+
+			bot.Server.Users.Vips.Add(bot.User.UserId);
+			bot.Send(new Com.Evlerel.Cydazo.Protocol.Aiocommon.AIOKickOutToS { CydazoIdTarget = table.Seats[0].CydazoId });
+			GameJobTests.Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene" && Player.Show().Contains("channelRoot"));
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.OnReceiveEscape"));
+			GameJobTests.Until(() => Player.Show().Contains("Bạn đã bị mời ra khỏi phòng"));
 		});
 	}
 
