@@ -64,6 +64,8 @@ namespace GameServer
 			}
 			if (Moderation.Banned.Contains(user))
 			{
+				// the session lets go of the user: nothing more is answered on it
+				session.User = null;
 				result.RetCode = LoginResult.Types.eRetCode.RetBanned;
 				return Reply(frame, UserCommands.Login, result);
 			}

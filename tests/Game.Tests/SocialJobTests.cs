@@ -75,6 +75,27 @@ public class SocialJobTests
 		});
 	}
 
+	// L41: an admin's ban drops me; the client's reconnect is refused and ends at the login with the
+	// ban notice, and a new guest login is refused too.
+	[Fact]
+	public void ABannedUserStaysOut()
+	{
+		GameJobTests.InLobby(server =>
+		{
+			GameServer.User me = server.Users.All().Single(u => u.Nickname == "Guest1");
+			using GameJobTests.Bot admin = LobbyTests.Client(server);
+			server.Users.Admins.Add(admin.User.UserId);
+			admin.Send(new Common.BanUserRequest { UserId = me.CydazoId });
+			GameJobTests.Until(() => Player.Show().Contains("Tài khoản bị khóa") && !Player.Show().Contains("userInfoUI"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			GameJobTests.Until(() => Player.Show().Contains("loginButtons"));
+			Assert.Equal("", Player.Execute("call AllInOneLoginManager.loginGuest"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			GameJobTests.Until(() => Player.Show().Contains("Tài khoản bị khóa"));
+			Assert.Null(me.Session);
+		});
+	}
+
 	// L40: my kick from the table, no VIP, is refused on my client, the bot's on the server; once
 	// the settings name the bot VIP, its kick puts me out of the room, and the channel tells me so.
 	[Fact]
