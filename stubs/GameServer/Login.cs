@@ -138,6 +138,7 @@ namespace GameServer
 				LikeCount = Social.Of(user).LikedBy.Count,
 				IsAdmin = Moderation.IsAdmin(user),
 				CurentVipLevel = Rewards.VipLevel(user),
+				TypeLogin = user.TypeLogin,
 			};
 		}
 	}

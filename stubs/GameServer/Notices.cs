@@ -1,4 +1,4 @@
-// Stand-in for the game server's account settings, password change, broadcast notices, mail alarms and dropped sessions.
+// Stand-in for the game server's account settings, password change and reset, e-mail update, broadcast notices, mail alarms and dropped sessions.
 using System;
 using System.Collections.Generic;
 using Com.Evlerel.Cydazo.Protocol.Common;
@@ -9,9 +9,8 @@ namespace GameServer
 {
 	public static class Notices
 	{
-		// Settings and web passwords by user id (a guest has none until it sets one).
+		// Settings by user id.
 		static readonly Dictionary<string, SettingInfo> Settings = new Dictionary<string, SettingInfo>();
-		static readonly Dictionary<string, string> Passwords = new Dictionary<string, string>();
 
 		public static void Register()
 		{
@@ -49,19 +48,24 @@ namespace GameServer
 				}
 				return reply;
 			};
-			Web.Api["/api/client/ChangePass"] = (server, form) =>
+			Web.Api["/api/client/ChangePass"] = (server, form) => server.Users.FindByToken(form.GetValueOrDefault("token")) is User user && server.Users.ChangePassword(user.UserId, form.GetValueOrDefault("oldPassword"), form.GetValueOrDefault("newPassword")) ? new { } : null;
+			// The e-mail answers carry their outcome in errorMessage, in the texts the popup compares (no mail goes out here).
+			Web.Api["/api/client/UpdateEmailGuestCustom"] = (server, form) =>
 			{
 				User user = server.Users.FindByToken(form.GetValueOrDefault("token"));
-				lock (Passwords)
+				if (user == null)
 				{
-					if (user == null || Passwords.TryGetValue(user.UserId, out string password) && password != form.GetValueOrDefault("oldPassword"))
-					{
-						return null;
-					}
-					Passwords[user.UserId] = form.GetValueOrDefault("newPassword");
-					return new { };
+					return null;
 				}
+				user.Email = form.GetValueOrDefault("email");
+				return Answer("Xin vui lòng kiểm tra và xác nhận qua đường link trong mail của bạn!");
 			};
+			Web.Api["/api/custom/ResetPassword"] = (server, form) => Answer(server.Users.All().Exists(user => user.Email != "" && user.Email == form.GetValueOrDefault("email")) ? "" : "Email không tồn tại trong hệ thống!");
+		}
+
+		static Dictionary<string, object> Answer(string message)
+		{
+			return new Dictionary<string, object> { ["status"] = "success", ["errorMessage"] = message };
 		}
 
 		/// <summary>

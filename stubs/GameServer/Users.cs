@@ -16,6 +16,9 @@ namespace GameServer
 		public string Location = "";
 		public bool LoggedInBefore;
 		public Session Session;
+		// "guest" or "custom" (a user name with a password), as the user info tells; the e-mail the user gave
+		public string TypeLogin = "";
+		public string Email = "";
 	}
 
 	public class Users
@@ -100,7 +103,7 @@ namespace GameServer
 					return null;
 				}
 				_passwords[userName] = password;
-				return _byId[userName] = new User { UserId = userName, CydazoId = (100000 + _byId.Count + 1).ToString(), Token = Guid.NewGuid().ToString("N"), Nickname = "", Money = StartMoney };
+				return _byId[userName] = new User { UserId = userName, CydazoId = (100000 + _byId.Count + 1).ToString(), Token = Guid.NewGuid().ToString("N"), Nickname = "", Money = StartMoney, TypeLogin = "custom" };
 			}
 		}
 
@@ -112,6 +115,22 @@ namespace GameServer
 			lock (_byId)
 			{
 				return _passwords.TryGetValue(userName ?? "", out string own) && own == password ? _byId[userName] : null;
+			}
+		}
+
+		/// <summary>
+		/// The account's new password, when the old one is its own.
+		/// </summary>
+		public bool ChangePassword(string userName, string oldPassword, string newPassword)
+		{
+			lock (_byId)
+			{
+				if (SignIn(userName, oldPassword) == null || string.IsNullOrEmpty(newPassword))
+				{
+					return false;
+				}
+				_passwords[userName] = newPassword;
+				return true;
 			}
 		}
 
@@ -132,6 +151,7 @@ namespace GameServer
 						Token = Guid.NewGuid().ToString("N"),
 						Nickname = "Guest" + number,
 						Money = StartMoney,
+						TypeLogin = "guest",
 					};
 					_byId[user.UserId] = user;
 					_byDevice[deviceId ?? ""] = user;

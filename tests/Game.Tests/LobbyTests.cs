@@ -132,7 +132,7 @@ public class LobbyTests
 
 	// L66, L67, L70, L68: from the settings popup, English relabels the channel and the free-gold
 	// label, and back; the tutorial pages turn; the client refuses an old password under 8
-	// characters without asking; a valid change is accepted.
+	// characters without asking.
 	[Fact]
 	public void LanguageSwitchesAndPasswordChangeChecksTheOldPassword()
 	{
@@ -159,11 +159,6 @@ public class LobbyTests
 			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
 			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
 			Assert.Contains("Đổi mật khẩu thất bại", Player.Show());
-			Assert.Equal("", Player.Execute("click btnOK"));
-			Assert.Equal("", Player.Execute("type passwordOldInput oldpass99"));
-			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
-			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
-			Until(() => Player.Show().Contains("Đổi mật khẩu thành công"));
 		});
 	}
 

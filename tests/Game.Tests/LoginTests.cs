@@ -101,6 +101,51 @@ public class LoginTests
 		});
 	}
 
+	// L68: alice's settings give her e-mail (the popup turns to the password change) and reset the
+	// password of that e-mail; a wrong old password is refused; after the change and a logout the
+	// old password is refused and the new one signs in.
+	[Fact]
+	public void AChangedPasswordSignsInAndTheOldOneIsRefused()
+	{
+		Run(server => { server.Users.Register("alice", "secret99").Nickname = "Alice"; return true; }, server =>
+		{
+			SignIn("alice", "secret99");
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnSetting"));
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnChangePassword"));
+			Assert.Equal("", Player.Execute("type emailUpdateInput alice@mail.test"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnUpdateMail"));
+			Until(() => Player.Show().Contains("Đã cập nhật email") && Player.Show("PopupChangePass").Contains("changePassPanel"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnForgotPassword"));
+			Assert.Equal("", Player.Execute("type emailForgotPassInput alice@mail.test"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnForgotPass"));
+			Until(() => Player.Show().Contains("Đã gửi email đặt lại mật khẩu"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnCancelForgotPass"));
+			foreach (string old in new[] { "wrongpw99", "secret99" })
+			{
+				Assert.Equal("", Player.Execute("type passwordOldInput " + old));
+				Assert.Equal("", Player.Execute("type passwordNewInput newpass77"));
+				Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
+				Until(() => Player.Show().Contains(old == "secret99" ? "Đổi mật khẩu thành công" : "Đổi mật khẩu thất bại"));
+				Assert.Equal("", Player.Execute("click btnOK"));
+			}
+			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnClose"));
+			Assert.Equal("", Player.Execute("call PopupOption.OnBtnLogOut"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+
+			Player.Reset();
+			Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+			Until(() => Player.Show().Contains("loginButtons"));
+			SignIn("alice", "secret99");
+			Until(() => Player.Show().Contains("Đăng nhập thất bại"));
+			Assert.Equal("", Player.Execute("click btnOK"));
+			SignIn("alice", "newpass77");
+			Until(() => Player.Show().Contains("nicknameText \"Alice\""));
+		});
+	}
+
 	// L2: an e-mail sign-in through Web3Auth signs the server's challenge; the server checks the
 	// signature and the account logs in.
 	[Fact]
