@@ -350,6 +350,7 @@ namespace UnityEngine
 			invokes.Clear();
 			coroutines.Clear();
 			while (posted.TryDequeue(out _)) { }
+			SceneManagement.SceneManager.Reset();
 		}
 
 		internal static void Broadcast(string name, object value)

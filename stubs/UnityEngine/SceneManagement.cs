@@ -22,6 +22,8 @@ namespace UnityEngine.SceneManagement
 
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 		public static event UnityAction<Scene> sceneUnloaded;
+		// a fresh start: no handler of the scripts of the run before
+		internal static void Reset() { sceneLoaded = null; sceneUnloaded = null; }
 
 		public static int sceneCountInBuildSettings { get { return builders.Count; } }
 		public static Scene GetActiveScene() { return active; }
