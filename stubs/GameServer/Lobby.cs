@@ -21,6 +21,12 @@ namespace GameServer
 				// The lobby of a game: its protocol name (XITO, TIENLEN_1_1, ...)
 				string game = request.GameType.GetType().GetField(request.GameType.ToString()).GetCustomAttribute<OriginalNameAttribute>().Name;
 				session.User.Location = game + ":LOBBY";
+				// A relogin to the lobby asks for the lobby before the user info, which the lobby reads (the money): the info goes first.
+				if (!session.Informed)
+				{
+					session.Informed = true;
+					session.Push(new UserInfoReply { UserInfo = Login.UserInfo(session.User) });
+				}
 				return new EnterLobbyRes { Result = 0, LobbyId = session.User.Location };
 			});
 			Session.On<ExitLobbyReq>((session, request) =>

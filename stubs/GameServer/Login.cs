@@ -14,7 +14,11 @@ namespace GameServer
 			Session.Commands[SessionCommands.Authenticate.ToString()] = Authenticate;
 			Session.Commands[UserCommands.Login.ToString()] = LoginToChannel;
 			Session.On<EnterAppReq>((session, request) => new EnterAppRes { Result = 0 });
-			Session.On<UserInfoRequest>((session, request) => new UserInfoReply { UserInfo = UserInfo(session.User) });
+			Session.On<UserInfoRequest>((session, request) =>
+			{
+				session.Informed = true;
+				return new UserInfoReply { UserInfo = UserInfo(session.User) };
+			});
 			Session.On<UpdateUserInfoToS>(UpdateUserInfo);
 		}
 

@@ -32,6 +32,8 @@ namespace GameServer
 
 		public readonly Server Server;
 		public User User;
+		// The user info went out on this session.
+		public bool Informed;
 		readonly TcpClient _client;
 		readonly object _writeLock = new object();
 

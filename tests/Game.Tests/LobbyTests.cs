@@ -162,6 +162,34 @@ public class LobbyTests
 		});
 	}
 
+	// L1: a start with the stored token after quitting in a channel (a relogin to the lobby) shows
+	// the game's lobby with no exception: the user info comes before the lobby, which reads it.
+	[Fact]
+	public void AStoredTokenStartAfterQuittingInAChannelShowsTheLobby()
+	{
+		InChannel((server, other) =>
+		{
+			string data = Application.persistentDataPath;
+			Player.Quit();
+			Connector.CloseSocket();
+			Player.Reset();
+			Application.persistentDataPath = data;
+			System.IO.StringWriter output = new System.IO.StringWriter();
+			System.IO.TextWriter console = Console.Out;
+			Console.SetOut(output);
+			try
+			{
+				Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+				Until(() => Player.Show().Contains("\"Free All\"") && Player.Show().Contains("nicknameText \"Guest1\""));
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			Assert.DoesNotContain("Exception:", output.ToString());
+		});
+	}
+
 	// L71, L73: a broadcast notice and a message's toast show; the same account logging in
 	// elsewhere shows the forced-logout notice.
 	[Fact]
