@@ -14,7 +14,11 @@ namespace GameServer
 			Session.Commands[SessionCommands.Authenticate.ToString()] = Authenticate;
 			Session.Commands[UserCommands.Login.ToString()] = LoginToChannel;
 			Session.On<EnterAppReq>((session, request) => new EnterAppRes { Result = 0 });
-			Session.On<UserInfoRequest>((session, request) => new UserInfoReply { UserInfo = UserInfo(session.User) });
+			Session.On<UserInfoRequest>((session, request) =>
+			{
+				session.Informed = true;
+				return new UserInfoReply { UserInfo = UserInfo(session.User) };
+			});
 			Session.On<UpdateUserInfoToS>(UpdateUserInfo);
 		}
 
@@ -64,6 +68,8 @@ namespace GameServer
 			}
 			if (Moderation.Banned.Contains(user))
 			{
+				// the session lets go of the user: nothing more is answered on it
+				session.User = null;
 				result.RetCode = LoginResult.Types.eRetCode.RetBanned;
 				return Reply(frame, UserCommands.Login, result);
 			}
@@ -143,6 +149,8 @@ namespace GameServer
 				LikeCount = Social.Of(user).LikedBy.Count,
 				IsAdmin = Moderation.IsAdmin(user),
 				LinkRefer = Social.Link(user),
+				CurentVipLevel = Rewards.VipLevel(user),
+				TypeLogin = user.TypeLogin,
 			};
 		}
 	}

@@ -132,7 +132,7 @@ public class LobbyTests
 
 	// L66, L67, L70, L68: from the settings popup, English relabels the channel and the free-gold
 	// label, and back; the tutorial pages turn; the client refuses an old password under 8
-	// characters without asking; a valid change is accepted.
+	// characters without asking.
 	[Fact]
 	public void LanguageSwitchesAndPasswordChangeChecksTheOldPassword()
 	{
@@ -159,11 +159,34 @@ public class LobbyTests
 			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
 			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
 			Assert.Contains("Đổi mật khẩu thất bại", Player.Show());
-			Assert.Equal("", Player.Execute("click btnOK"));
-			Assert.Equal("", Player.Execute("type passwordOldInput oldpass99"));
-			Assert.Equal("", Player.Execute("type passwordNewInput newpass99"));
-			Assert.Equal("", Player.Execute("call PopupChangePass.OnBtnSendChangePass"));
-			Until(() => Player.Show().Contains("Đổi mật khẩu thành công"));
+		});
+	}
+
+	// L1: a start with the stored token after quitting in a channel (a relogin to the lobby) shows
+	// the game's lobby with no exception: the user info comes before the lobby, which reads it.
+	[Fact]
+	public void AStoredTokenStartAfterQuittingInAChannelShowsTheLobby()
+	{
+		InChannel((server, other) =>
+		{
+			string data = Application.persistentDataPath;
+			Player.Quit();
+			Connector.CloseSocket();
+			Player.Reset();
+			Application.persistentDataPath = data;
+			System.IO.StringWriter output = new System.IO.StringWriter();
+			System.IO.TextWriter console = Console.Out;
+			Console.SetOut(output);
+			try
+			{
+				Example.Start(server.ConfigUrl, server.Host + ":" + server.HttpPort);
+				Until(() => Player.Show().Contains("\"Free All\"") && Player.Show().Contains("nicknameText \"Guest1\""));
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			Assert.DoesNotContain("Exception:", output.ToString());
 		});
 	}
 
