@@ -7,7 +7,7 @@ using Google.Protobuf.Reflection;
 
 namespace GameServer
 {
-	static class Lobby
+	public static class Lobby
 	{
 		/// <summary>
 		/// The stakes of every channel, and the money a room of each stake asks of its creator.

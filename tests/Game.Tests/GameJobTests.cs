@@ -74,6 +74,8 @@ public class GameJobTests
 	{
 		GameServer.Server server = GameServer.Server.Start();
 		GameServer.Tables.ById.Clear();
+		// the stand-in's lists are static: no channel keeps the users of an earlier server (their ids repeat)
+		GameServer.Lobby.Channels.Clear();
 		try
 		{
 			Player.Reset();
