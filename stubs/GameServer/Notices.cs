@@ -39,18 +39,7 @@ namespace GameServer
 				return enterApp(session, packet);
 			};
 			// A friend request, a message or gold tells the receiver: 1, 2, 3.
-			Func<Session, Packet, IMessage> sendMail = Session.Messages[nameof(SendMailRequest)];
-			Session.Messages[nameof(SendMailRequest)] = (session, packet) =>
-			{
-				IMessage reply = sendMail(session, packet);
-				SendMailRequest request = SendMailRequest.Parser.ParseFrom(packet.GetBytes());
-				int type = request.MailCategory == (int)MailInfo.Types.eMailCategory.FriendRequest ? 1 : request.MailCategory == (int)MailInfo.Types.eMailCategory.SendMessage ? 2 : 3;
-				if (reply is SendMailReply sent && sent.RetCode == SendMailReply.Types.eRetCode.RetOk)
-				{
-					session.Server.Users.Online(user => user.CydazoId == request.ReceiverId).ForEach(user => user.Session.Push(new NewMailAlarmToC { SenderId = session.User.CydazoId, SenderNickname = session.User.Nickname, ReceiverId = request.ReceiverId, NotificationType = type }));
-				}
-				return reply;
-			};
+			Alarm<SendMailRequest>(request => request.ReceiverId, (request, reply) => !(reply is SendMailReply sent && sent.RetCode == SendMailReply.Types.eRetCode.RetOk) ? 0 : request.MailCategory == (int)MailInfo.Types.eMailCategory.FriendRequest ? 1 : request.MailCategory == (int)MailInfo.Types.eMailCategory.SendMessage ? 2 : 3);
 			Web.Api["/api/client/ChangePass"] = (server, form) => server.Users.FindByToken(form.GetValueOrDefault("token")) is User user && server.Users.ChangePassword(user.UserId, form.GetValueOrDefault("oldPassword"), form.GetValueOrDefault("newPassword")) ? new { } : null;
 			// The e-mail answers carry their outcome in errorMessage, in the texts the popup compares (no mail goes out here).
 			Web.Api["/api/client/UpdateEmailGuestCustom"] = (server, form) =>

@@ -24,9 +24,15 @@ namespace GameServer
 			Host = host;
 		}
 
+		// The web host's address: the web API, the config and the pages and pictures it names
+		public string WebUrl
+		{
+			get { return "http://" + Host + ":" + HttpPort; }
+		}
+
 		public string ConfigUrl
 		{
-			get { return "http://" + Host + ":" + HttpPort + "/config"; }
+			get { return WebUrl + "/config"; }
 		}
 
 		/// <summary>
@@ -95,7 +101,7 @@ namespace GameServer
 				server.MaintenanceTo = window.Split(',')[1];
 			}
 			Console.WriteLine("config " + server.ConfigUrl);
-			Console.WriteLine("web api http://" + server.Host + ":" + server.HttpPort);
+			Console.WriteLine("web api " + server.WebUrl);
 			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
 			// Typed lines: "broadcast TEXT" to everyone, "drop NICKNAME" closes that user's session.
 			for (string line; (line = Console.ReadLine()) != null;)

@@ -78,7 +78,7 @@ namespace GameServer
 				{
 					return new UpdatePhotoToC { RetCode = UpdatePhotoToC.Types.eRetCode.RetFail };
 				}
-				Of(session.User).Photo = "http://" + session.Server.Host + ":" + session.Server.HttpPort + "/avatar/" + request.Name + ".png";
+				Of(session.User).Photo = session.Server.WebUrl + "/avatar/" + request.Name + ".png";
 				return new UpdatePhotoToC { RetCode = UpdatePhotoToC.Types.eRetCode.RetOk, UserInfo = Login.UserInfo(session.User) };
 			});
 			Session.On<ReportUserRequest>((session, request) =>
@@ -273,7 +273,7 @@ namespace GameServer
 		public static string Link(User user)
 		{
 			// an account not logged in has no web host (only the console's level line asks then)
-			return user.Session == null ? "" : "http://" + user.Session.Server.Host + ":" + user.Session.Server.HttpPort + "/ref/" + Uri.EscapeDataString(user.Nickname);
+			return user.Session == null ? "" : user.Session.Server.WebUrl + "/ref/" + Uri.EscapeDataString(user.Nickname);
 		}
 
 		static void Mail(User receiver, User sender, int category, string text, long gold)

@@ -119,7 +119,7 @@ namespace GameServer
 					["shopBonusGold"] = "",
 					["supportURL"] = "",
 					["groupURL"] = "",
-					["shopWepURL"] = "http://" + _server.Host + ":" + _server.HttpPort + "/shop",
+					["shopWepURL"] = _server.WebUrl + "/shop",
 					["monthlyeventWepURL"] = "",
 				},
 			});

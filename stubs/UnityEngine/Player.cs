@@ -126,7 +126,6 @@ namespace UnityEngine
 			fresh.Unload();
 		}
 
-
 		// Reads commands one a line until quit or the end, printing what each answers
 		public static void Run(TextReader input)
 		{

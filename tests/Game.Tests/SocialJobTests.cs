@@ -87,7 +87,7 @@ public class SocialJobTests
 			Assert.Equal("", Player.Execute("click itemPrefab(Clone)#2"));
 			Assert.Equal("", Player.Execute("call PopupSetAva.OnBtnOK"));
 			GameJobTests.Until(() => Player.Show().Contains("Bạn đã đổi avatar mới thành công"));
-			string photo = "http://" + server.Host + ":" + server.HttpPort + "/avatar/man.2.png";
+			string photo = server.WebUrl + "/avatar/man.2.png";
 			Assert.Equal(photo, Object.FindObjectOfType<LobbyUserInfoUI>().profilePhoto.photoURL);
 			Assert.Equal("", Player.Execute("click btnOK"));
 			Assert.Equal("", Player.Execute("call LobbyUserInfoUI.OnBtnPlayerInfo"));
