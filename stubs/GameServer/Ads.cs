@@ -11,10 +11,21 @@ namespace GameServer
 		public static long Gold = 1000;
 		/// <summary>
 		/// Setting: the top popups the login shows (a banner, or a link to the shop or a page); none by default.
+		/// The operator adds one with "toppopup ID DESTINATION" (Add).
 		/// </summary>
 		public static readonly List<ToppopupItemData> TopPopups = new List<ToppopupItemData>();
 
 		static readonly Dictionary<User, int> Views = new Dictionary<User, int>();
+
+		/// <summary>
+		/// A top popup of the home window from now on, with its "not today" box: its image is a blank page of
+		/// the web host, a tap on it leads to DESTINATION (a page's URL, or INCASHSHOP for the shop). A later
+		/// one weighs more (the client shows the heaviest first).
+		/// </summary>
+		public static void Add(Server server, string id, string destination)
+		{
+			TopPopups.Add(new ToppopupItemData { objectId = id, active = 1, showAgain = 1, heavy = TopPopups.Count, startDate = System.DateTime.Now.ToString("s"), endDate = System.DateTime.MaxValue.ToString("s"), imageURL = server.WebUrl + "/toppopup/" + id + ".png", destinationURL = destination });
+		}
 
 		public static void Register()
 		{

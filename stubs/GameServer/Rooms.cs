@@ -33,7 +33,7 @@ namespace GameServer
 			}
 			if (session.User.Money < info.SeedMoney)
 			{
-				return Created(frame.Command, false, "", CreateRoomResult.Types.eRetCode.RetLimitMoney);
+				return Created(frame.Command, false, "", CreateRoomResult.Types.eRetCode.RetLimitMoney, info.SeedMoney);
 			}
 			Table table = Tables.Create(session.User, info);
 			return Enter(session, table, Created(frame.Command, true, table.RoomId, CreateRoomResult.Types.eRetCode.RetOk));
@@ -61,9 +61,9 @@ namespace GameServer
 			return null;
 		}
 
-		static Frame Created(string command, bool ok, string roomId, CreateRoomResult.Types.eRetCode code)
+		static Frame Created(string command, bool ok, string roomId, CreateRoomResult.Types.eRetCode code, long minMoney = 0)
 		{
-			return new Frame(command, ok.ToString(), roomId).With(new Payload().add(new Packet(new CreateRoomResult { RetCode = code })));
+			return new Frame(command, ok.ToString(), roomId).With(new Payload().add(new Packet(new CreateRoomResult { RetCode = code, MinMoney = minMoney })));
 		}
 
 		static Frame Join(Session session, Frame frame)
@@ -95,7 +95,7 @@ namespace GameServer
 			{
 				code = JoinRoomResult.Types.eRetCode.RetRoomFull;
 			}
-			JoinRoomResult result = new JoinRoomResult { RetCode = code, IsViewer = info.IsViewer };
+			JoinRoomResult result = new JoinRoomResult { RetCode = code, IsViewer = info.IsViewer, MinMoney = table?.Info.SeedMoney ?? 0 };
 			Frame reply = new Frame(frame.Command, (code == JoinRoomResult.Types.eRetCode.RetOk).ToString(), frame.Arg(0)).With(new Payload().add(new Packet(result)));
 			return code == JoinRoomResult.Types.eRetCode.RetOk ? Enter(session, table, reply) : reply;
 		}

@@ -103,7 +103,7 @@ namespace GameServer
 			Console.WriteLine("config " + server.ConfigUrl);
 			Console.WriteLine("web api " + server.WebUrl);
 			Console.WriteLine("session " + server.Host + ":" + server.GamePort);
-			// Typed lines: "broadcast TEXT" to everyone, "drop NICKNAME" closes that user's session.
+			// Typed lines: "broadcast TEXT" to everyone, "drop NICKNAME" closes that user's session, "toppopup ID DESTINATION".
 			for (string line; (line = Console.ReadLine()) != null;)
 			{
 				string[] words = line.Split(' ', 2);
@@ -114,6 +114,10 @@ namespace GameServer
 				else if (words.Length == 2 && words[0] == "drop")
 				{
 					server.Users.Online(user => user.Nickname == words[1]).ForEach(Notices.Drop);
+				}
+				else if (words.Length == 2 && words[0] == "toppopup" && words[1].Split(' ') is { Length: 2 } popup)
+				{
+					Ads.Add(server, popup[0], popup[1]);
 				}
 				else
 				{

@@ -99,12 +99,17 @@ public class LobbyTests
 	}
 
 	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
-	// (AllInOneLobbySceneManager.ReqCreateRoom).
+	// (AllInOneLobbySceneManager.ReqCreateRoom); a stake over the user's gold is refused with the least
+	// gold that room needs.
 	[Fact]
 	public void SmallStakesMakeOpenFiveSeatRooms()
 	{
 		InChannel((server, other) =>
 		{
+			Assert.True(GameServer.Rewards.Command(server, "gold Guest1 8000"));
+			Until(() => MyInfo.Instance.GameMoney == 8000);
+			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqCreateRoom 10000 2 0 4 \"\" 0 False True"));
+			Until(() => Player.Show().Contains("Cần ít nhất 10,000 vàng để tạo phòng"));
 			Assert.Equal("", Player.Execute("call AllInOneLobbySceneManager.ReqCreateRoom 100 2 0 4 secret 0 False True"));
 			Until(() => GameServer.Tables.ById.Count == 1);
 			Common.JoinRoomInfo made = GameServer.Tables.ById.Values.Single().Info;
