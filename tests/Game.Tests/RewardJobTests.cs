@@ -249,16 +249,24 @@ public class RewardJobTests
 		});
 	}
 
-	// L60, L63: the login's top popup (one leading to the shop) opens the shop, whose web button
-	// opens the shop address the config gives, on this server's web host.
+	// L60, L63: the top popups the operator adds (one leading to the shop, one to a page) show at the
+	// next login; "not today" keeps the page's from showing again; a tap on the shop's opens the shop,
+	// whose web button opens the shop address the config gives, on this server's web host.
 	[Fact]
 	public void ATopPopupOpensTheShopWhoseWebButtonOpensTheConfiguredAddress()
 	{
-		GameServer.Ads.TopPopups.Add(new ToppopupItemData { objectId = "1", active = 1, startDate = System.DateTime.Now.AddDays(-1).ToString("s"), endDate = System.DateTime.Now.AddDays(1).ToString("s"), destinationURL = TopPopupManager.inCashShop });
 		try
 		{
 			InLobby(server =>
 			{
+				GameServer.Ads.Add(server, "7", TopPopupManager.inCashShop);
+				GameServer.Ads.Add(server, "8", server.WebUrl + "/news");
+				SocialJobTests.Restart(server);
+				Until(() => System.Text.RegularExpressions.Regex.Matches(Player.Show("PopupManager"), "PopupTopPopup").Count == 2);
+				Assert.Equal("8", Object.FindObjectOfType<PopupTopPopup>().id);
+				Assert.Equal("", Player.Execute("call PopupTopPopup.OnClickCheckBox"));
+				Until(() => System.Text.RegularExpressions.Regex.Matches(Player.Show("PopupManager"), "PopupTopPopup").Count == 1);
+				Assert.Equal("", Player.Execute("call PopupTopPopup.OnClickPopup"));
 				Until(() => Shown("PopupShopAIO"));
 				System.IO.StringWriter output = new System.IO.StringWriter();
 				System.IO.TextWriter console = System.Console.Out;
@@ -266,6 +274,11 @@ public class RewardJobTests
 				Player.Execute("call PopupShopAIO.OnBtnOpenWeb");
 				System.Console.SetOut(console);
 				Assert.Contains("OpenURL: http://" + server.Host + ":" + server.HttpPort + "/shop", output.ToString());
+				SocialJobTests.Restart(server);
+				Until(() => Shown("PopupTopPopup"));
+				Assert.Equal("7", Object.FindObjectOfType<PopupTopPopup>().id);
+				Player.Wait(1);
+				Assert.Single(Object.FindObjectsOfType<PopupTopPopup>());
 			});
 		}
 		finally

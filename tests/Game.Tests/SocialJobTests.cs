@@ -163,7 +163,7 @@ public class SocialJobTests
 	}
 
 	// The app ends (its socket with it) and starts again on the same saved data.
-	static void Restart(GameServer.Server server)
+	internal static void Restart(GameServer.Server server)
 	{
 		string data = Application.persistentDataPath;
 		Player.Quit();
