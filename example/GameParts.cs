@@ -68,6 +68,11 @@ public static class GameParts
 		option.buttonComponent.onClick = new List<EventDelegate> { new EventDelegate(option.OnBtnClick) };
 		option.buttonText = Part<UILabel>(option, "buttonText");
 		Resources.Load<PopupComboBox>("PopupComboBox").buttonPrefab = option.gameObject;
+		// the stake drop-down: the same option, in a scroll view on its panel
+		PopupComboBoxScrollView stakes = Resources.Load<PopupComboBoxScrollView>("PopupComboBoxScrollView");
+		stakes.buttonPrefab = option.gameObject;
+		typeof(PopupComboBoxScrollView).GetField("scrollViewPanel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(stakes, Part<UIScrollView>(stakes, "scrollViewPanel"));
+		Resources.Load<UIPanel>("PopupComboBoxScrollView/scrollViewPanel");
 		// the message's buttons: gold gift, gold request, add friend, block
 		PopupDetailMessage message = Resources.Load<PopupDetailMessage>("PopupDetailMessage");
 		message.buttons = new List<GameButton> { Part<GameButton>(message, "giftButton"), Part<GameButton>(message, "giftRequestButton"), Part<GameButton>(message, "addFriendButton"), Part<GameButton>(message, "blockButton") };
