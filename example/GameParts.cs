@@ -73,6 +73,9 @@ public static class GameParts
 		stakes.buttonPrefab = option.gameObject;
 		typeof(PopupComboBoxScrollView).GetField("scrollViewPanel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(stakes, Part<UIScrollView>(stakes, "scrollViewPanel"));
 		Resources.Load<UIPanel>("PopupComboBoxScrollView/scrollViewPanel");
+		// the 1-vs-1 form's tip sits in a box of its own, which the form hides
+		PopupCreateRoom_Tienlen1vs1 vsForm = Resources.Load<PopupCreateRoom_Tienlen1vs1>("PopupCreateRoom_Tienlen1vs1");
+		vsForm.tipText = Part<UILabel>(Part<Transform>(vsForm, "tipBox"), "tipText");
 		// the message's buttons: gold gift, gold request, add friend, block
 		PopupDetailMessage message = Resources.Load<PopupDetailMessage>("PopupDetailMessage");
 		message.buttons = new List<GameButton> { Part<GameButton>(message, "giftButton"), Part<GameButton>(message, "giftRequestButton"), Part<GameButton>(message, "addFriendButton"), Part<GameButton>(message, "blockButton") };
