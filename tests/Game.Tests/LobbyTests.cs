@@ -63,15 +63,19 @@ public class LobbyTests
 		});
 	}
 
-	// L16: after the quick-play settings, quick play joins the open room another client made.
+	// L16: after the quick-play settings (5,000 tapped in the stake drop-down by a player whose
+	// 8,000 gold keeps that pick), quick play joins the open room of that stake another client made.
 	[Fact]
 	public void QuickPlayJoinsAnOpenRoom()
 	{
 		InChannel((server, other) =>
 		{
-			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 1000, MaxUser = 4, RoomType = 2 });
-			Until(() => Player.Show("roomListUI").Contains("1,000"));
+			GameServer.Rewards.Command(server, "gold Guest1 8000");
+			other.Create(new Common.JoinRoomInfo { GameType = Common.GameType.Tienlen, SeedMoney = 5000, MaxUser = 4, RoomType = 2 });
+			Until(() => Player.Show("roomListUI").Contains("5,000") && MyInfo.Instance.GameMoney == 8000);
 			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnRoomOptionSetting"));
+			Assert.Equal("", Player.Execute("call PopupQuickPlaySetting_Tienlen.OnBtnSeedMoney"));
+			Assert.Equal("", Player.Execute("click buttonPrefab(Clone)#2"));
 			Assert.Equal("", Player.Execute("call PopupQuickPlaySetting_Tienlen.OnBtnOK"));
 			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnQuickPlay"));
 			Until(() => SceneManager.GetActiveScene().name == PKUtil.ConvertGameTypeToName(GameType.Tienlen));
