@@ -39,10 +39,9 @@ public static class GameParts
 		taiXiu._userBettingList.infiniteList = Rows<TaiXiuUserBettingItem>(taiXiu._userBettingList);
 		Part<TaiXiuWinStreakObject>(taiXiu, "winStreak").myBetListUI = taiXiu._myBetList;
 		Part<TaiXiuChatManager>(taiXiu, "chat");
-		// the cover over the dice, ready to be dragged off from where it rests
-		DiaNanTaiXiu cover = Part<DiaNanTaiXiu>(taiXiu, "DiaNanTaiXiu");
-		cover.originPos_DiaNanTaiXiu = Part<Transform>(taiXiu, "originPos_DiaNanTaiXiu");
-		cover.start_NanTaiXiu = cover.can_NanTaiXiu = true;
+		// the cover over the dice and the place it rests at, from which it is dragged off
+		taiXiu._cover = Part<DiaNanTaiXiu>(taiXiu, "_cover");
+		taiXiu._cover.originPos_DiaNanTaiXiu = Part<Transform>(taiXiu, "originPos_DiaNanTaiXiu");
 		// the mini chat: the chat popup in its Tai Xiu kind
 		PopupChatting chat = Resources.Load<PopupChatting>("PopupChattingTaiXiu");
 		typeof(PopupChatting).GetField("m_chattingType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(chat, ChattingType.TAIXIU);

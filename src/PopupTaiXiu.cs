@@ -5,8 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// The Tai Xiu game popup: the round (bet phase 400, reveal 300), the totals of each side, the
-/// user's stake and bets, the dice result, histories, ranking. TaiXiuNetworkReceiver on the same
-/// object hands it each reply.
+/// user's stake and bets, the dice result under the cover the user drags off, histories, ranking.
+/// TaiXiuNetworkReceiver on the same object hands it each reply.
 /// </summary>
 public class PopupTaiXiu : SELRATRA.PopupBase
 {
@@ -28,6 +28,7 @@ public class PopupTaiXiu : SELRATRA.PopupBase
     public UILabel _lbDelta;
     public UISprite _resultIcon;
     public List<Dices> _dices = new List<Dices>();
+    public DiaNanTaiXiu _cover;
     public TaiXiuMyBetListUI _myBetList;
     public TaiXiuUserBettingListUI _userBettingList;
     public List<TaiXiuHistoryItem> _historyItems = new List<TaiXiuHistoryItem>();
@@ -45,6 +46,7 @@ public class PopupTaiXiu : SELRATRA.PopupBase
         if (null == GetComponent<TaiXiuNetworkReceiver>())
             gameObject.AddComponent<TaiXiuNetworkReceiver>();
         ShowStake();
+        _cover.action_ShowKetQua = () => _resultIcon.gameObject.SetActive(true);
     }
 
     public long Stake { get { return StakeSteps[_stakeIndex]; } }
@@ -60,10 +62,11 @@ public class PopupTaiXiu : SELRATRA.PopupBase
             ShowMyBet();
             _resultIcon.gameObject.SetActive(false);
             _lbResultMoney.gameObject.SetActive(false);
+            _cover.StartMove_NanTaiXiu(false);
         }
-        _state = info.CurrentState;
-        if (STATE_REVEAL == _state)
+        if (STATE_REVEAL == info.CurrentState && STATE_REVEAL != _state)
             ShowDices(info.Dice1, info.Dice2, info.Dice3);
+        _state = info.CurrentState;
         StartCoroutine(CountDown(info.TimeCount));
     }
 
@@ -101,7 +104,9 @@ public class PopupTaiXiu : SELRATRA.PopupBase
             _dices[i].gameObject.SetActive(true);
             _dices[i].SetDiceUI(values[i]);
         }
-        _resultIcon.gameObject.SetActive(true);
+        // the side's icon shows once the cover dropping over the dice is dragged off
+        _resultIcon.gameObject.SetActive(false);
+        _cover.StartMove_NanTaiXiu();
         _resultIcon.spriteName = dice1 + dice2 + dice3 >= NUMBER_TAIXIU ? "icon_tai" : "icon_xiu";
     }
 

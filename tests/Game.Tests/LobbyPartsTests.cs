@@ -125,22 +125,12 @@ public class LobbyPartsTests
 		});
 	}
 
-	// D5, S4, S5: the Tai Xiu cover dragged away from the dice flies off; the lucky wheel spins to
-	// a segment and shows its reward; back closes its popup.
+	// S4, S5: the lucky wheel spins to a segment and shows its reward; back closes its popup.
 	[Fact]
-	public void TaiXiuCoverIsDraggedOffAndTheLuckyWheelSpins()
+	public void TheLuckyWheelSpins()
 	{
 		InLobby(server =>
 		{
-			Assert.Equal("", Player.Execute("call TaiXiuObject.OnBtnTaixiuPopup"));
-			DiaNanTaiXiu cover = Object.FindObjectOfType<DiaNanTaiXiu>();
-			Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDragStart DiaNanTaiXiu"));
-			Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDrag DiaNanTaiXiu 0,300"));
-			Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDragEnd DiaNanTaiXiu"));
-			Until(() => cover.transform.localPosition.y == 5000);
-			Assert.False(cover.can_NanTaiXiu);
-			Assert.Equal("", Player.Execute("call PopupTaiXiu.OnBtnClose"));
-
 			Assert.Equal("", Player.Execute("call LobbyTopBottomUI.OnBtnEventAndGiftCode"));
 			Assert.Equal("", Player.Execute("call LuckyWheel.SpinWheel"));
 			Until(() => Player.Show().Contains("rewardPopup(Clone) \"You Won: "));

@@ -12,8 +12,9 @@ public class TaiXiuJobTests
 	// D1-D7, D11: the lobby widget counts the round down; from it the user opens the popup, raises
 	// the stake and bets over while the bot bets under; betting under too is refused with its
 	// message; the bet is raised and lowered; at the reveal the dice show and each one's money
-	// changes as the server computed; my bet history and the game history show the round; the
-	// bot's mini chat line shows and the user's reaches the bot.
+	// changes as the server computed, the cover drops over the dice and the side's icon shows once
+	// the user drags it off; my bet history and the game history show the round; the bot's mini
+	// chat line shows and the user's reaches the bot; the next round starts without the cover.
 	[Fact]
 	public void TaiXiuRoundFromTheLobbyWidgetToTheHistories()
 	{
@@ -57,6 +58,13 @@ public class TaiXiuJobTests
 				Until(() => Player.Show("PopupTaiXiu").Contains("_lbResultMoney \"" + shown + "\""));
 				string popup = Player.Show("PopupTaiXiu");
 				Assert.All(new[] { reveal.Dice1, reveal.Dice2, reveal.Dice3 }, die => Assert.Contains("[icon_dice_" + die + "]", popup));
+				DiaNanTaiXiu cover = Object.FindObjectOfType<DiaNanTaiXiu>();
+				Until(() => cover.can_NanTaiXiu && cover.transform.localPosition.y == 0);
+				Assert.DoesNotContain("_resultIcon", Player.Show("PopupTaiXiu"));
+				Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDragStart _cover"));
+				Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDrag _cover 0,300"));
+				Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDragEnd _cover"));
+				Until(() => Player.Show("PopupTaiXiu").Contains("_resultIcon [icon_" + (sum >= 11 ? "tai" : "xiu") + "]"));
 
 				Assert.Equal("", Player.Execute("call PopupTaiXiu.OnBtnMyHistory"));
 				Until(() => Regex.IsMatch(Player.Show("_myBetList"), "_lbGameNo \"#" + game + "\"[^#]*_lbChangeMoney \"" + shown + "\""));
@@ -73,6 +81,8 @@ public class TaiXiuJobTests
 				// The lobby widget shows the side that won, and the gold the server holds after the round.
 				Until(() => Player.Show("TaiXiuObject").Contains("[icon_lobby_" + (sum >= 11 ? "tai" : "xiu") + "]"));
 				Until(() => Player.Show("userInfoUI").Contains("goldText \"" + (100000 + mine).ToMoneyString() + "\""));
+				Until(() => bot.All<Common.GameInfoToC>().Any(info => info.GameNo == game + 1));
+				Until(() => !Player.Show("PopupTaiXiu").Contains("_resultIcon") && cover.transform.localPosition.y == 5000);
 			});
 		}
 		finally
