@@ -5,6 +5,7 @@ using Com.Evlerel.Cydazo.Protocol.Aiocommon;
 using Com.Evlerel.Cydazo.Protocol.Common;
 using Google.Protobuf;
 using Tardis;
+using Tardis.Transport;
 
 namespace GameServer
 {
@@ -223,6 +224,7 @@ namespace GameServer
 				if (seat < 0)
 				{
 					table.Viewers.Remove(session.User);
+					PutOut(table, session.User);
 				}
 				else if (table.Playing && table.InHand.Contains(seat))
 				{
@@ -443,7 +445,15 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// A player leaves the seat (exitType 1 left, 4 put out: no money, a kick); the owner passes on; an empty table closes.
+		/// A viewer leaves the table: the session's forced leave takes him back to the lobby.
+		/// </summary>
+		static void PutOut(Table table, User viewer)
+		{
+			viewer.Session?.Write(new Frame(UserCommands.ForceLeaveRoom.ToString(), table.RoomId).With(new Payload()));
+		}
+
+		/// <summary>
+		/// A player leaves the seat (exitType 1 left, 4 put out: no money, a kick); the owner passes on; an empty table closes and puts its viewers out.
 		/// </summary>
 		public static void Remove(Table table, int seat, int exitType)
 		{
@@ -467,6 +477,7 @@ namespace GameServer
 			table.InHand.Remove(seat);
 			if (table.Seated().Count == 0)
 			{
+				table.Viewers.ForEach(viewer => PutOut(table, viewer));
 				lock (ById)
 				{
 					ById.Remove(table.RoomId);
