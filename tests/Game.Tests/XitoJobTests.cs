@@ -1,6 +1,7 @@
 // The Xito jobs from the lobby under the player, against the server stand-in: the bot holds the other seat and a second bot watches.
 using System.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 using Common = Com.Evlerel.Cydazo.Protocol.Common;
 using XT = Com.Evlerel.Cydazo.Protocol.Xito;
@@ -11,7 +12,8 @@ public class XitoJobTests
 {
 	// X1-X9, S2: the owner starts, each opens a card the others see (the viewer without a hand),
 	// the user raises, the bot calls, a further card comes, the bot dies and the pot makes the
-	// user's money; the hand-rank help opens; a luck draw at the table answers.
+	// user's money; the hand-rank help opens; a luck draw at the table answers. T13: back at the
+	// table as a viewer, the user is taken to the lobby by his leave and by the last player's.
 	[Fact]
 	public void XitoHandFromTheOpenCardToThePot()
 	{
@@ -76,6 +78,18 @@ public class XitoJobTests
 			bot.Send(new Common.TanLocRequest { Money = 10000, Num = 2 });
 			Assert.Equal("", Player.Execute("call XitoTableUIManager.requestRutLoc"));
 			Until(() => Player.Show().Contains("txtMoney \"5,000\""));
+
+			Assert.Equal("", Player.Execute("call XitoTableUIManager.OnBtnLeaveRoom"));
+			for (int i = 0; i < 2; i++)
+			{
+				Until(() => Player.Execute("call LobbyRoomListItem.OnBtnViewRoom") == "");
+				Until(() => SceneManager.GetActiveScene().name == "XitoScene" && MyInfo.Instance.isViewer);
+				if (i == 0)
+					Assert.Equal("", Player.Execute("call XitoTableUIManager.OnBtnLeaveRoom"));
+				else
+					bot.Send(new Common.ExitRoomToS());
+				Until(() => SceneManager.GetActiveScene().name == "AIO-LobbyScene");
+			}
 		});
 	}
 
