@@ -307,8 +307,14 @@ public static class GameScenes
 		U seat = Add<U>();
 		seat._forUserUI = seat.gameObject.AddComponent<A>();
 		seat._forUserUI._playerUI = seat;
+		// the player group holds the avatar and the name, level and money labels: an emptied seat hides it (PlayerUI.Reset)
+		seat._playerGroupPos = new GameObject("_playerGroupPos").transform;
+		seat._playerGroupPos.SetParent(seat.transform, false);
+		seat._lbNickName = Child<UILabel>(seat._playerGroupPos, "_lbNickName");
+		seat._lbLevel = Child<UILabel>(seat._playerGroupPos, "_lbLevel");
+		seat._lbMoney = Child<UILabel>(seat._playerGroupPos, "_lbMoney");
 		// the avatar is the seat's button: a tap opens the player's profile
-		seat._avatar = Child<RoomAvatar>(seat, "_avatar");
+		seat._avatar = Child<RoomAvatar>(seat._playerGroupPos, "_avatar");
 		seat._avatar._player = seat;
 		seat._avatar.onClick.Add(new EventDelegate(seat._avatar.OnBtn));
 		return seat;
