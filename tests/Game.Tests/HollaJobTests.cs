@@ -51,7 +51,7 @@ public class HollaJobTests
 	// the bot's 3h into a set, discards and draws; laying down before the last round and discarding
 	// before drawing are refused; in the last round the user lays down three melds, lays off Qd and
 	// declares Holla with an empty hand; the result shows the money; the hand sorts by rank and by
-	// suit; leaving returns to the lobby.
+	// suit; the bot leaves and its seat shows no one; leaving returns to the lobby.
 	[Fact]
 	public void HollaStealLayDownLayOffAndHolla()
 	{
@@ -119,6 +119,9 @@ public class HollaJobTests
 			Until(() => Player.Show().Contains("resultLine0 \"1. Guest1  Ù  +1,000\"") && Player.Show().Contains("resultLine1 \"2. Guest2  Móm  -1,000\""));
 			Assert.Contains("goldText \"102K\"", Player.Show("RummySeatController0"));
 			Assert.Equal(102000, GameServer.Tables.ById.Values.First().Seats[1].Money);
+			// the bot leaves: its emptied seat shows no name
+			bot.Send(new Common.ExitRoomToS());
+			Until(() => !Player.Show().Contains("\"" + bot.User.Nickname + "\""));
 
 			Assert.Equal("", Player.Execute("call RummyMenuPanel.OnTouchExitRoomButton"));
 			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");

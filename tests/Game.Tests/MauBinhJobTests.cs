@@ -15,7 +15,8 @@ public class MauBinhJobTests
 
 	// M1-M7, M9: the panel shows each hand's rank; a tap on two cards, the middle-bottom swap and each
 	// sort change them; both submit, and the user's seat shows each chi won or lost and the money;
-	// the winner's hand ends: the bot's chips fly to the user and the table clears.
+	// the winner's hand ends: the bot's chips fly to the user and the table clears; the bot leaves
+	// and its seat shows no one.
 	[Fact]
 	public void ArrangeChangesTheRanksAndTheChiResultShows()
 	{
@@ -47,6 +48,9 @@ public class MauBinhJobTests
 			Assert.True(mine.ChangeAmount > 0);
 			Until(() => Player.Show("MBChipController").Contains("ChipPrefab(Clone)"));
 			Until(() => !Player.Show(MySeat).Contains("cardPrefab(Clone)"));
+			// the bot leaves: its emptied seat shows no name
+			bot.Send(new Common.ExitRoomToS());
+			Until(() => !Player.Show().Contains("\"" + bot.User.Nickname + "\""));
 		});
 	}
 

@@ -147,7 +147,7 @@ public class SocialJobTests
 		{
 			GameServer.Table table = GameServer.Tables.ById.Values.Single();
 			GameJobTests.Until(() => Player.Show().Contains("_lbNickName \"Guest2\""));
-			Assert.Equal("", Player.Execute("click _playerPosition1/TienlenPlayerUI(Clone)/_avatar"));
+			Assert.Equal("", Player.Execute("click _playerPosition1/TienlenPlayerUI(Clone)/_playerGroupPos/_avatar"));
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnKickPlayer"));
 			Assert.Contains("Chỉ dành cho VIP", Player.Show());
 			bot.Send(new Com.Evlerel.Cydazo.Protocol.Aiocommon.AIOKickOutToS { CydazoIdTarget = table.Seats[0].CydazoId });

@@ -16,7 +16,8 @@ public class TienlenJobTests
 	// orders them by suit, the hand's mission (one card, x3) shows; the user leads a card the bot
 	// sees, which takes the mission, a lower card on the bot's answer is refused by the client's own
 	// check, the user passes to the end, the bot's last single holds the mission and is paid for it,
-	// the money shown is what the server computed, the user is ready again, and leaves to the lobby.
+	// the money shown is what the server computed, the user is ready again; the bot leaves, its seat
+	// shows no one, and the user leaves to the lobby.
 	[Fact]
 	public void TienlenHandPlaysToItsResult()
 	{
@@ -51,6 +52,9 @@ public class TienlenJobTests
 			Until(() => User()._lbMoney.text == money.ToMoneyString());
 			Until(() => GameServer.Tables.ById.Values.First().Ready.Contains(0));
 
+			// the bot leaves: its emptied seat shows no name (the shared seat of Tienlen, 1-vs-1 and Xito)
+			bot.Send(new Common.ExitRoomToS());
+			Until(() => !Player.Show().Contains("\"" + bot.User.Nickname + "\""));
 			Assert.Equal("", Player.Execute("call TienlenTableUIManager.OnBtnLeaveRoom"));
 			Until(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "AIO-LobbyScene");
 		});
