@@ -262,8 +262,9 @@ namespace GameServer
 		/// <summary>
 		/// The first out wins from each other player; the rest rank by cards left. A loser who threw
 		/// nothing is penalised for the 13 cards, else for each 2 left (x2 each). At a 4-seat table
-		/// each loser pays the seed; 1-vs-1 the loser pays the seed times the multipliers: the cards
-		/// left (13 for the 13), times each penalty's.
+		/// each loser pays the seed; 1-vs-1 the loser pays the seed times the multipliers, as his penalty
+		/// panel counts them: the cards left (13 for the 13), times each penalty's, times the mission's
+		/// when the winner holds it (a loser's mission counts nothing there).
 		/// </summary>
 		static void End(Table table, int winner)
 		{
@@ -285,11 +286,11 @@ namespace GameServer
 				{
 					list.AddRange(left.Where(c => new CardData(c)._number == CardNumber.CARD_2).Select(c => new PenaltyInfo { PenaltyScore = 2, Cards = { c } }));
 				}
-				changes[seat] = table.Game == GameType.Tienlen11 ? -seed * left.Count * list.Aggregate(1, (m, p) => m * p.PenaltyScore) : -seed;
+				changes[seat] = table.Game == GameType.Tienlen11 ? -seed * left.Count * list.Aggregate(hand.MissionSeat == winner ? hand.Mission.Multiple : 1, (m, p) => m * p.PenaltyScore) : -seed;
 				changes[winner] -= changes[seat];
 			}
-			// The mission's holder takes the seed times its multiple from each other player.
-			foreach (int seat in table.InHand.Where(s => table.InHand.Contains(hand.MissionSeat) && s != hand.MissionSeat))
+			// At a 4-seat table the mission's holder takes the seed times its multiple from each other player.
+			foreach (int seat in table.InHand.Where(s => table.Game == GameType.Tienlen && table.InHand.Contains(hand.MissionSeat) && s != hand.MissionSeat))
 			{
 				changes[seat] -= seed * hand.Mission.Multiple;
 				changes[hand.MissionSeat] += seed * hand.Mission.Multiple;

@@ -57,21 +57,21 @@ public class TienlenJobTests
 	}
 
 	// V1-V6, V8, V11: a 1-vs-1 table from its own lobby plays the same hand; the loser's money is
-	// the seed times the multipliers the client compounds (12 cards left, two 2s at x2 each); the
-	// user leaves to the lobby.
+	// the seed times the multipliers the client compounds (12 cards left, one 2 at x2, the winning
+	// bot's mission, Win x3); the user leaves to the lobby.
 	[Fact]
 	public void TienlenVSResultShowsThePenaltyMultiplier()
 	{
 		Run("TienlenVS", "TIENLEN_1_1:FreeAll", "call AllInOneLobbySceneManager.ReqCreateRoom 1000 3 0 2 \"\" 0 False True", bot =>
 		{
 			PlayAsBot(bot, 1);
-			Deal(bot, "TienlenVSInputManager", 7);
+			Deal(bot, "TienlenVSInputManager", 152);
 			LeadLowest(bot);
 			PassToTheEnd(bot);
 			long change = bot.Got<TL.GameResultToC>().GameResultInfos.Single(r => r.SeatIndex == 0).ChangeMoney;
-			Assert.Equal(-48000, change);
+			Assert.Equal(-72000, change);
 			TienlenVSPenaltyManager penalty = UnityEngine.Object.FindObjectOfType<TienlenVSPenaltyManager>();
-			Until(() => penalty._lbMultiple.text == "48");
+			Until(() => penalty._lbMultiple.text == "72");
 			Assert.Equal(PKUtil.ToCommaString(change), penalty._lbLoserMoney.text);
 			Until(() => User()._lbMoney.text == (100000 + change).ToMoneyString());
 			Assert.Equal("", Player.Execute("call TienlenVSTableUIManager.OnBtnLeaveRoom"));
@@ -137,7 +137,7 @@ public class TienlenJobTests
 
 	/// <summary>
 	/// Seeds the deal, the owner starts, the user taps the first card of the draw, and each gets
-	/// 13 cards. With seed 7 or 74 at a table of two the user's draw is the higher, and the bot holds
+	/// 13 cards. With seed 7, 74 or 152 at a table of two the user's draw is the higher, and the bot holds
 	/// no 2.
 	/// </summary>
 	static void Deal(Bot bot, string input, int seed)
