@@ -7,9 +7,9 @@ using static Example;
 /// What the game popups' prefab files and the lobby scene hold besides the scripts: the Xito card
 /// choice and hand-rank help, the Tai Xiu popup with its dice, history marks, ranking rows, bet
 /// lists, win streak, mini chat line and cover, the Tai Xiu mini chat popup, the lucky wheel, the
-/// toast pool, the safe's rows, the drop-down's option, the message popup's buttons, the user
-/// lists' rows, the chip gift's amount buttons, the invitation rewards' rows, and the lobby's Tai
-/// Xiu widget and avatar shop.
+/// toast pool, the safe's rows, the drop-downs' option and the stake drop-down's panel, the 1-vs-1
+/// create form's tip box, the message popup's buttons, the user lists' rows, the chip gift's amount
+/// buttons, the invitation rewards' rows, and the lobby's Tai Xiu widget and avatar shop.
 /// </summary>
 public static class GameParts
 {
