@@ -87,8 +87,11 @@ namespace Lobby
             if (bigMessageList.Count >= maxMessages)
             {
                 Destroy(bigMessageList[0].TextObject.gameObject);
-                Destroy(smallMessageList[0].TextObject.gameObject);
                 bigMessageList.Remove(bigMessageList[0]);
+            }
+            if (smallMessageList.Count >= maxMessages)
+            {
+                Destroy(smallMessageList[0].TextObject.gameObject);
                 smallMessageList.Remove(smallMessageList[0]);
             }
             Message newMessage = new Message();
