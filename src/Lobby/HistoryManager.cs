@@ -27,6 +27,11 @@ namespace Lobby
             get => m_Page;
             set
             {
+                // With no pages there is nothing to show, matching Start.
+                if (Pages.Length == 0)
+                {
+                    return;
+                }
                 m_Page = value;
                 if (Page < 0)
                 {
