@@ -87,8 +87,10 @@ public class LobbyGiftBoxUI : MonoBehaviour
 
     public void Show()
     {
-        // Redraws from the stored list; after Hide has set it to null, list.Count in
-        // MakeGiftBoxList would throw until SetInfo assigns a list again.
+        // Redraws from the stored list; after Hide has set it to null, an empty list is
+        // used until SetInfo assigns a list again.
+        if (giftBoxItemList == null)
+            giftBoxItemList = new List<GiftBoxItemInfo>();
         MakeGiftBoxList(giftBoxItemList);
 
         gameObject.SetActive(true);
