@@ -118,7 +118,7 @@ public class LobbyRoomOptionFilter : MonoBehaviour
     /// </summary>
     private void SetNextButton(ref int index, int count)
     {
-        if (++index == count)
+        if (++index >= count)
             index = 0;
     }
 
