@@ -590,7 +590,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             {
                 Com.Evlerel.Cydazo.Protocol.Xito.JoinRoomInfo req = new Com.Evlerel.Cydazo.Protocol.Xito.JoinRoomInfo();
                 req.Password = password;
-                req.IsViewer = true;
+                req.IsViewer = isViewer;
                 joinInfo.add(new Packet(req));
 
             }
@@ -598,7 +598,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             {
                 Com.Evlerel.Cydazo.Protocol.Common.JoinRoomInfo req = new Com.Evlerel.Cydazo.Protocol.Common.JoinRoomInfo();
                 req.Password = password;
-                req.IsViewer = true;
+                req.IsViewer = isViewer;
                 joinInfo.add(new Packet(req));
             }
 
