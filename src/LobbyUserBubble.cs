@@ -471,7 +471,7 @@ public class LobbyUserBubble : MonoBehaviour
 
             deltaTime += Time.smoothDeltaTime;
 
-            trans.localPosition = Vector3.Slerp(from, to, deltaTime / time);
+            trans.localPosition = Vector3.Lerp(from, to, deltaTime / time);
 
             yield return null;
 
