@@ -23,14 +23,14 @@ public class LocalizingAtlasManager : MonoBehaviour
 	private static LocalizingAtlasManager _instance = null;
 
 	/// <summary>
-	/// Loads the prefab from Resources without instantiating it and caches its component.
+	/// Loads the prefab from Resources, instantiates it and caches its component.
 	/// </summary>
 	public static LocalizingAtlasManager GetInstance()
 	{
 		if (_instance == null)
 		{
 			GameObject prefab = Resources.Load<GameObject>("LocalizingAtlasManager");
-			_instance = prefab.GetComponent<LocalizingAtlasManager>();
+			_instance = Instantiate(prefab).GetComponent<LocalizingAtlasManager>();
 		}
 		return _instance;
 	}
