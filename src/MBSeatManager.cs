@@ -228,7 +228,11 @@ public class MBSeatManager : Singleton<MBSeatManager>, IChatSeat
         Singleton<MBUIController>.Instance.UpdateJackpotEndGame(data);
         foreach (MBPlayerResult result in data.PlayerResult.ToList())
         {
-            GetSeatByID(result.CydazoId).SetEndgameResultData(result);
+            MBSeatController resultSeat = GetSeatByID(result.CydazoId);
+            if (resultSeat != null)
+            {
+                resultSeat.SetEndgameResultData(result);
+            }
         }
 
         // The row-by-row reveal is only worthwhile when at least two seats have no natural hand to
@@ -241,9 +245,15 @@ public class MBSeatManager : Singleton<MBSeatManager>, IChatSeat
         List<MBSeatController> listplayingSeat = new List<MBSeatController>();
         foreach (MBPlayerResult item in data.PlayerResult.ToList())
         {
+            MBSeatController itemSeat = GetSeatByID(item.CydazoId);
+            if (itemSeat == null)
+            {
+                continue;
+            }
+
             // If the local player has no result, the round is watched: neutral frames and no chip
             // animation.
-            if (GetSeatByID(item.CydazoId).IsMySeat())
+            if (itemSeat.IsMySeat())
             {
                 isWatching = false;
                 if (item.ChangeAmount > 0)
@@ -257,7 +267,7 @@ public class MBSeatManager : Singleton<MBSeatManager>, IChatSeat
                 }
             }
 
-            listplayingSeat.Add(GetSeatByID(item.CydazoId));
+            listplayingSeat.Add(itemSeat);
         }
 
         yield return new WaitForSeconds(1);
