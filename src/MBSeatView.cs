@@ -30,9 +30,9 @@ public class MBSeatView : MonoBehaviour
         for (var i = 0; i < listCardTransform.Count; i++)
         {
             var listCardView = listCardTransform[i].GetChild(0).GetComponent<MBCardView>();
-            listCardView = myListCards[i];
-            listCardView.SetSpriteCard(listCardView.CardID);
-            SELRATRA.Logger.Log($"index: {i}--card: {listCardView.Model.ToString()}-- model: {listCardView.CardID.ToString()}", "UnityConsole", LogType.Error);
+            var arrangedCard = myListCards[i];
+            listCardView.SetSpriteCard(arrangedCard.CardID);
+            SELRATRA.Logger.Log($"index: {i}--card: {arrangedCard.Model.ToString()}-- model: {arrangedCard.CardID.ToString()}", "UnityConsole", LogType.Error);
         }
     }
     /// <summary>
