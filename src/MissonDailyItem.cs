@@ -94,9 +94,9 @@ public class MissonDailyItem : InfiniteItemBehavior
     void ShowInfoMission(CydazoMissionInfo data)
     {
         _idMission = data.Id;
-        // Missions with two or more parameters get text only when the category is HOLLA; for other
-        // categories the label keeps whatever text it had before.
-        if (data.Parameters != null && data.Parameters.Count >= 2)
+        // HOLLA missions with two or more parameters get both parameters in the text; every other
+        // mission gets the requirement value.
+        if (data.Parameters != null && data.Parameters.Count >= 2 && data.Category == (int)ServerGameId.MISSION_CATEGORY_HOLLA)
         {
             if (data.Category == (int)ServerGameId.MISSION_CATEGORY_HOLLA)
             {
@@ -105,8 +105,7 @@ public class MissonDailyItem : InfiniteItemBehavior
         }
         else
         {
-            // With fewer than two parameters the text gets the requirement value in money format
-            // as its only argument.
+            // Otherwise the text gets the requirement value in money format as its only argument.
             ContentMisstion.text = string.Format(CompactExtend.Translate(_idMissionContent[data.RequirementType]), PKUtil.ToMoneyString(data.RequirementValue));
         }
         RewardMisson.text = PKUtil.ToMoneyString(data.RewardGold);
