@@ -103,6 +103,7 @@ public class PlayerManager : MonoBehaviour
     {
         StopAllCoroutines();
         ResetPlayers();
+        _playerSeatIndex.Clear();
 
         _userUI.gameObject.SetActive(true);
         MaxPlayerCount = playerMaxCount;
@@ -348,8 +349,8 @@ public class PlayerManager : MonoBehaviour
 
     private void MakePlayerUI(RoomType roomType, int index)
     {
-        // A slot that already exists is skipped and is not added to _playerSeatIndex again.
-        if(_playersUI.ContainsKey(index))
+        // A slot already placed in this seat order is skipped and is not added to _playerSeatIndex again.
+        if(_playerSeatIndex.Contains(index))
         {
             return;
         }
@@ -359,7 +360,11 @@ public class PlayerManager : MonoBehaviour
         // _playerPref under _playerPosition[index].
         var _bUser = 0 == index;
 
-        if (_bUser)
+        if (_playersUI.ContainsKey(index))
+        {
+            // An existing seat UI is reused and only its layout is set again below.
+        }
+        else if (_bUser)
         {
             _playersUI.Add(index, _userUI);
         }
