@@ -104,6 +104,7 @@ public class PlayerUGUI : MonoBehaviour
 		_level				= playerInfo._level;
 		// Level is shown truncated, e.g. 12.7 shows as 12.
 		_lbLevel.text		= ((int)_level).ToString();
+		_levelIcon.sprite	= SingletonDontDestroy<SpriteLoader>.Instance.GetSprite(LEVEL_ICON_IMAGE_PREFIX + PKUtil.ConvertLevelToGrade(_level).ToString());
 		
 		_mobileMark.gameObject.SetActive(playerInfo._bMobile);
 

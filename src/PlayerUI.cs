@@ -230,6 +230,7 @@ public class PlayerUI : MonoBehaviour
 		_exitReserve.gameObject.SetActive(playerInfo._bExitReserve);
 		_lbNickName.text = _nickName;
 		_lbLevel.text = ((int)playerInfo._level).ToString();
+		_levelIcon.spriteName = LEVEL_ICON_IMAGE_PREFIX + _level.ConvertLevelToGrade();
 		_mobileMark.gameObject.SetActive(playerInfo._bMobile);
 		_hostMark.gameObject.SetActive(false);
 		ShowDisconnect(playerInfo._bDisconnect);
