@@ -238,11 +238,16 @@ public class PopupCreateRoom : PopupBase, IEscapeSignalReceiver
 
     public void OnBtnOK()
     {
+        // The popup stays open when the minimum-money field is empty or not numeric.
+        long minMoneyPlay;
+        if (!long.TryParse(MinMoneyPlayInput.value, out minMoneyPlay))
+        {
+            return;
+        }
+
         Hide();
 
-        // long.Parse throws when the minimum-money field is empty or not numeric; Hide has already
-        // run by then.
-        LobbySceneManager.Instance.ReqCreateRoom(GetSeedMoney(), gameTypeButtons.GetSelectIndex(), bettingTypeButtons.GetSelectIndex(), maxUserData[maxUserIndex], input.value, long.Parse(MinMoneyPlayInput.value) , discardToggle.value, viewerToggle.value);
+        LobbySceneManager.Instance.ReqCreateRoom(GetSeedMoney(), gameTypeButtons.GetSelectIndex(), bettingTypeButtons.GetSelectIndex(), maxUserData[maxUserIndex], input.value, minMoneyPlay , discardToggle.value, viewerToggle.value);
     }
 
     public void OnBtnCancel()

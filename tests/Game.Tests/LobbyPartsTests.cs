@@ -113,6 +113,12 @@ public class LobbyPartsTests
 			Assert.Equal("", Player.Execute("call AIOLobbyChannelItem.OnBtnJoinChannel"));
 			Until(() => Player.Show("AllInOneLobbySceneManager").Contains("channelRoot"));
 			Assert.Equal("", Player.Execute("call LobbyRoomListUI.OnBtnCreateRoom"));
+			// a cleared minimum-money field keeps the form open and makes no room
+			Assert.Equal("", Player.Execute("type MinMoneyPlayInput"));
+			Assert.Equal("", Player.Execute("call PopupCreateRoom.OnBtnOK"));
+			Player.Wait(0.5f);
+			Assert.True(Player.Show().Contains("MinMoneyPlayInput") && GameServer.Tables.ById.Count == 0);
+			Assert.Equal("", Player.Execute("type MinMoneyPlayInput 10000"));
 			Assert.Equal("", Player.Execute("call PopupCreateRoom.OnToggleDiscard"));
 			Assert.Equal("", Player.Execute("call PopupCreateRoom.OnBtnOK"));
 			Until(() => GameServer.Tables.ById.Count == 1 && UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "XitoScene");
