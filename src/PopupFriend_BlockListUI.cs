@@ -64,8 +64,10 @@ public class PopupFriend_BlockListUI : MonoBehaviour
 	/// </summary>
 	public void RcvGameFriendList(Tardis.UserAgent user, Com.Evlerel.Cydazo.Protocol.Common.FriendListReply msg)
 	{
-		// blockList stays null until SetInfo runs, so a reply that arrives before then throws
-		// here.
+		// blockList stays null until SetInfo runs, so a reply that arrives before then is
+		// ignored here.
+		if (blockList == null)
+			return;
 		for (int i = 0; i < blockList.Count; ++i)
 		{
 			for (int j = 0; j < msg.CydazoIds.Count; ++j)

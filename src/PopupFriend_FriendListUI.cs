@@ -93,7 +93,11 @@ public class PopupFriend_FriendListUI : MonoBehaviour
     /// </summary>
     public void RcvGameFriendList(UserAgent user, FriendListReply msg)
     {
-        // Throws if this arrives before SetInfo has filled the list.
+        // Ignored if this arrives before SetInfo has filled the list.
+        if (friendItemList == null)
+        {
+            return;
+        }
         for (Int32 i = 0; i < friendItemList.Count; i++)
         {
             for (Int32 j = 0; j < msg.CydazoIds.Count; j++)
