@@ -49,7 +49,7 @@ public class PopupHelpJackpotTx : global::SELRATRA.PopupBase, IEscapeSignalRecei
 
     public void OnReceiveEscape()
     {
-        Hide();
+        OnBtnBack();
     }
 
     [System.Serializable]
