@@ -308,6 +308,8 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 
 	public void OnReceiveEscape()
 	{
+		SingletonDontDestroy<LobbyMission>.Instance.PopupMission = null;
+		CheckNumberMissionComplete();
 		Hide();
 	}
 }

@@ -44,6 +44,12 @@ public class RewardJobTests
 			long gold = Gold();
 			Player.Execute("call LobbyTopBottomUI.OnBtnMissionInfo");
 			Until(() => Shown("PopupMission") && Player.Show("PopupMission").Contains("[Btn_Orange_P]"));
+			// back closes the popup, and the lobby's mission badge shows that some are left to claim
+			Assert.Equal("", Player.Execute("call PopupMission.OnReceiveEscape"));
+			Player.Wait(0.5f);
+			Assert.Contains("missionSprite", Player.Show("topBottomUI"));
+			Player.Execute("call LobbyTopBottomUI.OnBtnMissionInfo");
+			Until(() => Shown("PopupMission") && Player.Show("PopupMission").Contains("[Btn_Orange_P]"));
 			// claimable rows come first
 			Assert.Equal("", Player.Execute("call MissonDailyItem.BtnClaim"));
 			Until(() => Gold() == gold + 1000);
