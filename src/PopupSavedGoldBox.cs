@@ -160,16 +160,16 @@ public class PopupSavedGoldBox : SELRATRA.PopupBase, IEscapeSignalReceiver
 
         if (packet.Res == ConsumeReply.Types.eRes.Success)
         {	
-            // This log dereferences UserCurrencyInfo before the null check below, so a null there
-            // throws first.
-            SELRATRA.Logger.Log("============================================consume success " + packet.UserCurrencyInfo.GameMoney.ToString());
+            // This log reads UserCurrencyInfo only when it is present, since it runs before the
+            // null check below.
+            SELRATRA.Logger.Log("============================================consume success " + (null != packet.UserCurrencyInfo ? packet.UserCurrencyInfo.GameMoney.ToString() : "null"));
 
             if (null != packet.UserCurrencyInfo)
             {
                 LobbySceneManager.Instance.UpdateUserCurrencyInfo(packet.UserCurrencyInfo);
             }
 
-            SELRATRA.Logger.Log("============================================ShowMessagePopup " + packet.UserCurrencyInfo.GameMoney.ToString());
+            SELRATRA.Logger.Log("============================================ShowMessagePopup " + (null != packet.UserCurrencyInfo ? packet.UserCurrencyInfo.GameMoney.ToString() : "null"));
             PopupUtil.ShowMessagePopup(CompactExtend.Translate("@Popup_Notice"), CompactExtend.Translate("@PopupBuyGold_BuySuccess"), ""); 
 
 			Util.Singleton<MyInfo>.Instance.SavedGold = 0;
