@@ -53,8 +53,9 @@ public class PopupSendChipInput : PopupBase, IEscapeSignalReceiver
     public void OnBtnCancel()
     {
         _InputGold.value = string.Empty;
-        // Cancel still pushes the last parsed value, so an amount typed before cancelling is
-        // applied.
+        goldValueChange = 0;
+        // Cancel clears the entry and reports zero, so an amount typed before cancelling is
+        // not applied.
         PopupSendChip.Instance.UpdateChangeGold(goldValueChange);
 
         Hide();

@@ -109,6 +109,12 @@ public class SocialJobTests
 			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"50\""));
 			Find(friend);
 			Assert.Equal("", Player.Execute("call PopupPlayerInfo.OnBtnSendChipRequest"));
+			// an amount typed and then cancelled is not taken
+			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnChip goldButton2"));
+			Assert.Equal("", Player.Execute("type _InputGold 30"));
+			Assert.Equal("", Player.Execute("call PopupSendChipInput.ChangeValueInput"));
+			Assert.Equal("", Player.Execute("call PopupSendChipInput.OnBtnCancel"));
+			Assert.Contains("sendGoldText \"0\"", Player.Show("PopupSendChip"));
 			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnChip goldButton1"));
 			Assert.Equal("", Player.Execute("call PopupSendChip.OnBtnSend"));
 			GameJobTests.Until(() => Player.Show("userInfoUI").Contains("cashText \"40\""));
