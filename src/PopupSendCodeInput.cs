@@ -58,15 +58,15 @@ public class PopupSendCodeInput : SELRATRA.PopupBase, IEscapeSignalReceiver
 
         if (RedeemReply.Types.eRes.Success == packet.Res)
         {
-            // This log dereferences UserCurrencyInfo before the null check.
-            SELRATRA.Logger.Log("============================================Redeem success " + packet.UserCurrencyInfo.GameMoney.ToString());
+            // UserCurrencyInfo may be absent from the reply, so this log checks it first.
+            SELRATRA.Logger.Log("============================================Redeem success " + (null != packet.UserCurrencyInfo ? packet.UserCurrencyInfo.GameMoney.ToString() : ""));
 
             if (null != packet.UserCurrencyInfo)
             {
                 LobbySceneManager.Instance.UpdateUserCurrencyInfo(packet.UserCurrencyInfo);
             }
 
-            SELRATRA.Logger.Log("============================================ShowMessagePopup " + packet.UserCurrencyInfo.GameMoney.ToString());
+            SELRATRA.Logger.Log("============================================ShowMessagePopup " + (null != packet.UserCurrencyInfo ? packet.UserCurrencyInfo.GameMoney.ToString() : ""));
 			PopupUtil.ShowPopup<PopupClaimVideoReward>(null, false).SetData(packet.GoldReward, 0, 0, ()=>{}, ()=>{});
         }
         else
