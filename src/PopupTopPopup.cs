@@ -61,6 +61,7 @@ public class PopupTopPopup : SELRATRA.PopupBase, IEscapeSignalReceiver
 		if (this == null)
 		{
 			SELRATRA.Logger.Log(" Download Image NULL", "UnityConsole", LogType.Log);
+			Indicator.Instance.Hide("DownloadComplete");
 			return;
 		}
 		Indicator.Instance.Hide("DownloadComplete");
