@@ -45,6 +45,7 @@ public class PopupTopRankItem : InfiniteItemBehavior
         if (info.Index <= 2)
         {
             winGoldImage.mainTexture = this.GetCupTexture(info.Index);
+            winGoldImage.enabled = true;
             thecaoImage.mainTexture = this.GetTheCaoTexture(info.Index);
             // thecaoImage is turned off for every type, so the prize texture assigned just above
             // never shows.
@@ -70,19 +71,22 @@ public class PopupTopRankItem : InfiniteItemBehavior
                     goldImage.enabled = true;
                     break;
                 case 3: //level
-                    // Case 3 never re-enables levelImage after a reuse that disabled it, and case
-                    // 4 does the same with richGoldImage.
+                    // Case 3 re-enables levelImage after a reuse that disabled it, and cases
+                    // 4 and 5 do the same with richGoldImage.
                     this.levelImage.mainTexture = this.GetIndexTexture(info.Index, info.Type);
+                    this.levelImage.enabled = true;
                     this.richGoldImage.enabled = false;
                     goldImage.enabled = false;
                     break;
                 case 4:
                     this.richGoldImage.mainTexture = this.GetIndexTexture(info.Index, info.Type);
+                    this.richGoldImage.enabled = true;
                     this.levelImage.enabled = false;
                     goldImage.enabled = true;
                     break;
                 case 5:
                     this.richGoldImage.mainTexture = this.GetIndexTexture(info.Index, info.Type);
+                    this.richGoldImage.enabled = true;
                     this.levelImage.enabled = false;
                     goldImage.enabled = true;
                     break;
@@ -124,8 +128,7 @@ public class PopupTopRankItem : InfiniteItemBehavior
     }
 
     /// <summary>
-    /// Type 5 returns null because it has no case here, so a top-three row of type 5 gets no wealth
-    /// texture.
+    /// Types 4, 5 and 6 share the wealth textures; other unlisted types return null.
     /// </summary>
     protected Texture2D GetIndexTexture(int indexID, int type)
     {
@@ -174,6 +177,7 @@ public class PopupTopRankItem : InfiniteItemBehavior
                 texture = richGoldTextures[indexID];
                 break;
             
+            case 5:
             case 6:
                 if (richGoldTextures == null)
                 {
