@@ -141,7 +141,8 @@ public class PopupUtil : MonoBehaviour
 
     void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
     }
 
 
