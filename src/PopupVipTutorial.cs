@@ -79,7 +79,7 @@ public class PopupVipTutorial : SELRATRA.PopupBase, IEscapeSignalReceiver
 
     public void OnReceiveEscape()
     {
-        Hide();
+        OnBtnBack();
     }
     #endregion
 }

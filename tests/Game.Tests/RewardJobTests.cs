@@ -75,6 +75,11 @@ public class RewardJobTests
 			Assert.Contains("TxtCurrentVIP \"Bạc\"", vip);
 			Assert.Contains("TxtVIPPoint \"1,500\"", vip);
 			Assert.Contains("TxtProcess \"30%\"", vip);
+			// back from its help returns to it
+			Assert.Equal("", Player.Execute("call PopupVipInfo.BtnHelp"));
+			Until(() => Shown("PopupVipTutorial") && !Shown("PopupVipInfo"));
+			Assert.Equal("", Player.Execute("call PopupVipTutorial.OnReceiveEscape"));
+			Until(() => Shown("PopupVipInfo") && !Shown("PopupVipTutorial"));
 			Player.Execute("call PopupVipInfo.BtnCloseVIPPopup");
 
 			GameServer.User rich = server.Users.Guest("rich-device");
