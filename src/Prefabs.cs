@@ -50,7 +50,7 @@ public class Prefabs : MonoBehaviour
         // like any other scene's.
         if(!string.IsNullOrEmpty(sceneName) && prefabs.Count > 0)
         {
-            mapping.Add(sceneName, prefabs);
+            mapping.Add(sceneName, new List<GameObject>(prefabs));
         }
     }
 
