@@ -239,7 +239,7 @@ public class ProfilePhotoComponent : MonoBehaviour
 
 	string FixUrl(string imageURL)
 	{
-		if (imageURL.IndexOf("//", 7) > -1)
+		if (imageURL.Length >= 7 && imageURL.IndexOf("//", 7) > -1)
 		{
 			imageURL = imageURL.Substring(0, imageURL.IndexOf("//", 7)) + imageURL.Substring(imageURL.IndexOf("//", 7) + 1);
 			imageURL = imageURL.Replace("http://", "https://");
