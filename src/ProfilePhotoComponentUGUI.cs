@@ -111,7 +111,7 @@ public class ProfilePhotoComponentUGUI : ProfilePhotoComponent
 
 	public override Texture GetTextureIsC()
 	{
-		if (isCCom.isActiveAndEnabled)
+		if (isCCom && isCCom.isActiveAndEnabled)
 		{
 			return isCCom.mainTexture;
 		}
