@@ -292,7 +292,8 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
         }
         else
         {
-            _networkState = NetworkState.Stop;
+            if (_networkState != NetworkState.Connect)
+                _networkState = NetworkState.Stop;
             Logger.Error("Restore Fail Error : " + commands.ToString());
         }
     }
@@ -324,7 +325,8 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
                 }
                 else
                 {
-                    _networkState = NetworkState.Stop;
+                    if (_networkState != NetworkState.Connect)
+                        _networkState = NetworkState.Stop;
                     Logger.Error("Restore Fail Error : " + command.ToString());
                 }
                 break;
@@ -340,7 +342,8 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
         }
         else
         {
-            _networkState = NetworkState.Stop;
+            if (_networkState != NetworkState.Connect)
+                _networkState = NetworkState.Stop;
             Logger.Error("Restore Fail Error : " + command);
         }
     }
@@ -579,12 +582,12 @@ public class ReconnectManager : SingletonDontDestroy<ReconnectManager>
 
         Logger.Error("Relogin-onLoginListeners Faild: " + logMsg);
 		Logger.Log($"Relogin---LastStep{_lastStep.ToString()}");
-        // If the login recheck fails, a full connect-and-auth restore follows; the state is still
-        // Connect, so the guard passes. A failure after auth re-enters the app. Otherwise the
-        // attempt is marked failed for the coroutine.
+        // If the login recheck fails, a full connect-and-auth restore follows; the coroutine is
+        // started directly because the socket is still connected. A failure after auth re-enters
+        // the app. Otherwise the attempt is marked failed for the coroutine.
         if (_lastStep == LastRestoreStep.CheckLogin)
         {
-            StartRestoreConnect();
+            StartCoroutine(RestoreConnect());
         }
         else if (_lastStep == LastRestoreStep.Login)
         {
