@@ -173,7 +173,7 @@ public class RecycleList : ScrollRect
         {
             if (vector.y <= 0 && _canLoadMore)
             {
-                OnEndOfScrollView();
+                OnEndOfScrollView?.Invoke();
                 _canLoadMore = false;
             }
         }
@@ -181,7 +181,7 @@ public class RecycleList : ScrollRect
         {
             if (vector.x >= 1 && _canLoadMore)
             {
-                OnEndOfScrollView();
+                OnEndOfScrollView?.Invoke();
                 _canLoadMore = false;
             }
         }
@@ -542,7 +542,7 @@ public class RecycleList : ScrollRect
 
         if (vertical)
         {
-            offset.y = _cellHeight * index + (GetComponent<RectTransform>().GetHeight() / 2 - _cellHeight / 2);
+            offset.y = _cellHeight * index - (GetComponent<RectTransform>().GetHeight() / 2 - _cellHeight / 2);
         }
         else
         {
@@ -572,11 +572,14 @@ public class RecycleList : ScrollRect
         Vector3 itemPosition = item.transform.localPosition;
         EnqueueAvailableCell(item);
         _cells.Remove(item);
-        this._cells[index].transform.DOLocalMove(itemPosition, this._timeAnimateDeleteInsert).SetEase(Ease.InOutQuart);
+        if (index < _cells.Count)
+            this._cells[index].transform.DOLocalMove(itemPosition, this._timeAnimateDeleteInsert).SetEase(Ease.InOutQuart);
+        if (index >= _cells.Count - 1)
+            _isDeleteAnimating = false;
         int counter = 0;
-        // Every remaining row from the end back to index 1 tweens into the position of the row
+        // Every remaining row from the end back to index + 1 tweens into the position of the row
         // before it.
-        for (int i = _cells.Count - 1; i > 0; i--)
+        for (int i = _cells.Count - 1; i > index; i--)
         {
             this._cells[i].transform.DOLocalMove(_cells[i - 1].transform.localPosition, this._timeAnimateDeleteInsert).SetEase(Ease.InOutQuart).OnComplete(() => {
                 counter++;
