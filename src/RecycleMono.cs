@@ -36,9 +36,9 @@ public class RecycleMono : MonoBehaviour
 				{
 					add_obj = (T)_list[a];
 					add_obj.StartUse();
-					// A reused object is moved under the new parent; it is made active again in
-					// StartUse only if an override does that.
+					// A reused object is moved under the new parent and made active again.
 					add_obj.transform.SetParent(parent);
+					add_obj.gameObject.SetActive(true);
 					break;
 				}
 			}
