@@ -727,6 +727,11 @@ public class RoomNetworkManager : MonoBehaviour
 			InputCheckTime = 30; //받을때마다 리셋
 			_bSendTimeOut30Sec = false; //이것으로 unpause 결정.
 			SendNoInput(false);
+			foreach (var cancelobj in _cancelCollider30sec)
+			{
+				cancelobj.enabled = true;
+			}
+			_bCheckingInputTime = true;
 		}
 	}
 
