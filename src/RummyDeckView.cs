@@ -92,7 +92,7 @@ public class RummyDeckView : BaseView
 
         result += ">";
 
-        return numberStr;
+        return result;
     }
 
     public void SetGlowEffect(bool flag)
