@@ -8,7 +8,7 @@ using Vexe.Runtime.Extensions;
 using Vexe.Runtime.Types;
 
 /// <summary>
-/// Discarded cards are keyed by their slot index in cardTransforms.
+/// Discarded cards are keyed in add order; the slot in cardTransforms is the key modulo its length.
 /// </summary>
 public class RummyDiscardZoneCardsUI : BaseBehaviour
 {
@@ -30,7 +30,7 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
 
     public RummyCardUI GetLastCard()
     {
-        return _cardMap.Values.ToList().Last();
+        return _cardMap[_cardMap.Keys.Max()];
     }
 
     public bool IsContainsThisCardInfo(RummyCard cardInfo)
@@ -41,12 +41,12 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
     public void AddCard(RummyCardUI cardUI, bool isHaveAnimate = true, System.Action callback = null)
     {
         // The slot wraps around by modulo. With 5 slots, the sixth card goes to slot 0.
-        AddCardToIndex(cardUI, _cardMap.Count % cardTransforms.Length, isHaveAnimate, callback);
+        AddCardToIndex(cardUI, _cardMap.Count == 0 ? 0 : _cardMap.Keys.Max() + 1, isHaveAnimate, callback);
     }
 
     private void AddCardToIndex(RummyCardUI cardUI, int index, bool isHaveAnimate = true, System.Action callback = null)
     {
-        if (cardTransforms.Length <= index)
+        if (cardTransforms.Length == 0)
         {
             return;
         }
@@ -66,7 +66,7 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
             // path never invokes it.
             Singleton<RummyAnimationsManager>.Instance
                 .GetChangeObjectPositionAnimate(cardChangePositionStyle)(cardUI.transform, 
-                                                                                      cardTransforms[index].localPosition,
+                                                                                      cardTransforms[index % cardTransforms.Length].localPosition,
                                                                                       RummyConstant.TIME_CARD_MOVE, 
                                                                                       () =>
                                                                                       {
@@ -79,7 +79,7 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
         {
             // The instant path sets size and discarded state directly, since no animation will
             // settle them.
-            cardUI.transform.localPosition = cardTransforms[index].localPosition;
+            cardUI.transform.localPosition = cardTransforms[index % cardTransforms.Length].localPosition;
             cardUI.SetCardSizeType(RummyCardSizeType.TINY);
             cardUI.SetCardState(RummyCardState.DISCARDED);
             cardUI.DoRestoreScaleAnimation(true);
@@ -95,7 +95,7 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
 
     public RummyCardUI RemoveLastCard()
     {
-        return RemoveCardAtIndex(_cardMap.Count - 1);
+        return _cardMap.Count == 0 ? null : RemoveCardAtIndex(_cardMap.Keys.Max());
     }
 
     public RummyCardUI RemoveCardUI(RummyCardUI cardUI)
@@ -105,7 +105,7 @@ public class RummyDiscardZoneCardsUI : BaseBehaviour
             return null;
         }
         
-        return RemoveCardAtIndex(_cardMap.Values.ToList().IndexOf(cardUI));
+        return RemoveCardAtIndex(_cardMap.First(pair => pair.Value == cardUI).Key);
     }
 
     public RummyCardUI RemoveCardAtIndex(int index)
