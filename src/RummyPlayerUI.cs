@@ -57,14 +57,15 @@ public class RummyPlayerUI : Vexe.Runtime.Types.BaseBehaviour
             _progressBar.ShowLevelGauge(_level, newLevel, isShowAnimation);
         }
 
-        // Only an increase in the whole-number level updates the label and icon; a drop or
-        // fractional change returns false.
-        if ((int)_level < (int)newLevel)
+        // Any change in the whole-number level updates the label and icon; only an increase
+        // returns true, so a drop or fractional change returns false.
+        if ((int)_level != (int)newLevel)
         {
+            bool isLevelUp = (int)_level < (int)newLevel;
             _level = newLevel;
             levelText.text = ((int)_level).ToString();
             levelImage.sprite = SingletonDontDestroy<SpriteLoader>.Instance.GetSprite(LEVEL_ICON_IMAGE_PREFIX + PKUtil.ConvertLevelToGrade(_level).ToString());
-            return true;
+            return isLevelUp;
         }
 
         return false;
