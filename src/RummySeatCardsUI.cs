@@ -284,10 +284,9 @@ public class RummySeatCardsUI : BaseBehaviour
         {
             var tmpMeld = IsCardInAMeld(card.info);
             
-            RemoveEffectWhenRemoveMeld(tmpMeld);
-            
             if (tmpMeld != null)
             {
+                RemoveEffectWhenRemoveMeld(tmpMeld);
                 cardMelds.Remove(tmpMeld);
             }
         }
@@ -301,6 +300,7 @@ public class RummySeatCardsUI : BaseBehaviour
         if (cardsToBeMeld.Count <= 0)
         {
             var tmpUnmeldCards = GetUnmeldCardlist();
+            tmpUnmeldCards.RemoveAll(c => c.GetCardId().Equals(card.info.GetCardId()));
 
             if (tmpUnmeldCards.Count <= 1) return false;
             
@@ -727,6 +727,11 @@ public class RummySeatCardsUI : BaseBehaviour
         _cardUIMap.Clear();
         _cardsInfo.Clear();
         cardMelds.Clear();
+        _pickedCardsUIs.Clear();
+        _draggingCard = null;
+        RemoveCheckFunction(CheckDraggingCard);
+        _dragCardChangList.Clear();
+        _borderMeldAnimatesMap.Clear();
     }
 
     private void OnChangePickedCards()

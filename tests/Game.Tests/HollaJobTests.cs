@@ -130,7 +130,8 @@ public class HollaJobTests
 
 	// H12, H11 on points: the bot's chat line, emoticon and feeling show on the user's screen
 	// amid the hand and the user's line reaches the bot; both draw and throw for the four
-	// rounds, the hand ends on points and its board shows; the next hand deals the user's cards.
+	// rounds, the hand ends on points and its board shows; the next hand deals the user's cards,
+	// and a card tapped as the last hand ended is let go: the user draws and discards one card.
 	[Fact]
 	public void HollaChatThenAHandEndsOnPoints()
 	{
@@ -167,10 +168,24 @@ public class HollaJobTests
 			}
 			Until(() => Player.Show("RummyGameResultController").Contains("resultLine1 \"2. Guest1"));
 			Assert.Equal(RummyPlayerResultType.Burned, bot.Got<RummyGameEndNoti>().PlayerResults.Single(r => r.PlayerID != bot.User.CydazoId).ResultType);
+			// a card tapped as the hand ends goes with the hand
+			RummyCardUI tapped = Hand._cardUIMap[Hand._cardsInfo[0]];
+			for (int i = 0; i < 80 && !tapped.IsBeingTouched; i++)
+			{
+				Assert.Equal("", Player.Execute("click " + tapped.cardId));
+				Player.Wait(0.1f);
+			}
+			Assert.True(tapped.IsBeingTouched);
 			// the board goes with the table's reset; the bot, first on points, starts again
 			Until(() => !Player.Show("RummyGameResultController").Contains("resultLine"));
+			bot.On<RummyGameStartedNoti>(started => toThrow = null);
 			bot.Send(new RummyStartGameReq());
 			Until(() => Hand?.GetNumberOfCardsInHand() == 9);
+			UntilUserTurn(RummyPlayerState.DrawCard);
+			Assert.Equal("", Touch("drawButton"));
+			UntilUserTurn(RummyPlayerState.Discard);
+			Assert.Equal("", Touch("discardButton", Hand._cardsInfo[0]));
+			Until(() => bot.All<RummyPlayerDiscardNoti>().Count(d => d.PlayerDiscardID != bot.User.CydazoId) == 5);
 		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
 }
