@@ -15,6 +15,7 @@ namespace SELRATRA
 		/// </summary>
 		public static Func<bool> isPauseDelegate = () => false;
 		IEnumerator _exeFunc;
+		IEnumerator _runningRoutine = null;
 		public ActionItem _parent = null;
 
 		SequentialActionQueue queueSequentialAction = new SequentialActionQueue();
@@ -37,7 +38,8 @@ namespace SELRATRA
 		{
 			// Runs on the UnityBase singleton, so the item lives only as long as that object keeps
 			// running coroutines.
-			UtilMono.MonoSingleton<UnityBase>.Instance.StartCoroutine((this as IActionItem).Execute(null));
+			_runningRoutine = (this as IActionItem).Execute(null);
+			UtilMono.MonoSingleton<UnityBase>.Instance.StartCoroutine(_runningRoutine);
 		}
 
 		/// <summary>
@@ -147,8 +149,9 @@ namespace SELRATRA
 
 		void IActionControl.Escape()
 		{
-			// This passes a newly created enumerator, not the one that is running.
-			UtilMono.MonoSingleton<UnityBase>.Instance.StopCoroutine((this as IActionItem).Execute(null));
+			// Stops the enumerator that ExecuteStart started.
+			if (_runningRoutine != null)
+				UtilMono.MonoSingleton<UnityBase>.Instance.StopCoroutine(_runningRoutine);
 			_callback();
 		}
 
