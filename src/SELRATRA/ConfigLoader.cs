@@ -248,8 +248,8 @@ namespace SELRATRA
 			if (flag && jsonData != null && jsonData.Keys != null && jsonData.Keys.Contains(GetKey(ConfigKey.ServerIp)) && jsonData.Keys.Contains(GetKey(ConfigKey.ServerPort)))
 			{
 				string text = (string)jsonData[GetKey(ConfigKey.ServerIp)];
-				// ServerDNS is read without a presence check, unlike IP and port.
-				string text2 = (string)jsonData[GetKey(ConfigKey.ServerDNS)];
+				// ServerDNS is optional, and an empty string is used when it is absent.
+				string text2 = (jsonData.Keys.Contains(GetKey(ConfigKey.ServerDNS)) ? ((string)jsonData[GetKey(ConfigKey.ServerDNS)]) : "");
 				if (int.TryParse((string)jsonData[GetKey(ConfigKey.ServerPort)], out var result))
 				{
 					SELRATRAServerInfo.Clear();
