@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 
 namespace SELRATRA
 {
@@ -9,11 +10,18 @@ namespace SELRATRA
 		{
 			// Interleaves one step of each running item per frame, round-robin.
 			int index = 0;
+			// Each item keeps its enumerator across passes, as in SequentialActionQueue.
+			var executes = new Dictionary<IActionItem, IEnumerator>();
 			while (listRunningAction.Count > 0)
 			{
 				var current = listRunningAction[index++ % listRunningAction.Count];
 
-				IEnumerator execute = current.Execute(null);
+				IEnumerator execute;
+				if (!executes.TryGetValue(current, out execute))
+				{
+					execute = current.Execute(null);
+					executes[current] = execute;
+				}
 
 				if (execute != null && execute.MoveNext())
 				{
@@ -25,6 +33,7 @@ namespace SELRATRA
 					// shifts into its slot.
 					index--;
 					listRunningAction.Remove(current);
+					executes.Remove(current);
 				}
 			}
 

@@ -7,13 +7,19 @@ namespace SELRATRA
 		public override IEnumerator Execute()
 		{
 			// Runs items strictly in list order; the head must finish before the next one starts.
+			IEnumerator execute = null;
+			object executing = null;
 			while (listRunningAction.Count > 0)
 			{
 				var current = listRunningAction[0];
 
-				// Each pass calls Execute again and gets a new enumerator, so only its first step
-				// is ever advanced.
-				IEnumerator execute = current.Execute(null);
+				// The enumerator is kept across passes and only made anew when a different item
+				// reaches the head.
+				if (!ReferenceEquals(executing, current))
+				{
+					executing = current;
+					execute = current.Execute(null);
+				}
 
 				if (execute != null && execute.MoveNext())
 				{
@@ -22,6 +28,7 @@ namespace SELRATRA
 				else
 				{
 					listRunningAction.Remove(current);
+					executing = null;
 				}
 			}
 
