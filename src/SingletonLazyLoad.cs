@@ -65,10 +65,18 @@ public class SingletonLazyLoad<T> : BaseBehaviour where T : SingletonLazyLoad<T>
     private static bool applicationIsQuitting = false;
 
     /// <summary>
-    /// Once the object is unloaded, whether by a scene change or a quit, Instance returns null from
-    /// then on.
+    /// Once the application quits, Instance returns null from then on; after a scene change it
+    /// creates a new object.
     /// </summary>
     public void OnDestroy()
+    {
+        if (instance == this)
+        {
+            instance = null;
+        }
+    }
+
+    private void OnApplicationQuit()
     {
         applicationIsQuitting = true;
     }
