@@ -13,7 +13,7 @@ public class SingletonLazyLoadDontDestroy<T> : BaseBehaviour where T : Singleton
     {
         get
         {
-            // After any instance is destroyed, Instance always returns null, so nothing gets
+            // After the live instance is destroyed, Instance always returns null, so nothing gets
             // recreated during shutdown.
             if (applicationIsQuitting)
             {
@@ -66,11 +66,14 @@ public class SingletonLazyLoadDontDestroy<T> : BaseBehaviour where T : Singleton
     private static bool applicationIsQuitting = false;
 
     /// <summary>
-    /// Any destruction, including a copy destroyed in Awake, marks the app as quitting for this
-    /// type.
+    /// Destruction of the live instance marks the app as quitting for this type; a copy destroyed
+    /// in Awake does not.
     /// </summary>
     public void OnDestroy()
     {
-        applicationIsQuitting = true;
+        if (instance == this)
+        {
+            applicationIsQuitting = true;
+        }
     }
 }
