@@ -87,7 +87,10 @@ public class SoundManager : MonoBehaviour
 
 	private void OnDestroy()
 	{
-		instance = null;
+		if (instance == this)
+		{
+			instance = null;
+		}
 		AllStop();
 	}
 
