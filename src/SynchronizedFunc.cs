@@ -47,6 +47,8 @@ public class SynchronizedFunc : MonoBehaviour
 	/// advance.
 	/// </summary>
 	int _waitForCoroutine = 0;
+	private int _waitGeneration = 0;
+	private bool _syncStateRunning = false;
 
 	public virtual void Update()
 	{
@@ -100,7 +102,7 @@ public class SynchronizedFunc : MonoBehaviour
 		if (_waitForCoroutine > 0)
 			return;
 
-		if (IsCustomCoroutineRunning(FuncType.SYNC_ENUMERATOR))
+		if (_syncStateRunning || IsCustomCoroutineRunning(FuncType.SYNC_ENUMERATOR))
 			return;
 
 		if (GetCurrentState() == string.Empty && _listStateChain.Count > 0)
@@ -129,9 +131,10 @@ public class SynchronizedFunc : MonoBehaviour
 		// Clears waiting states and resumes even if the jump below is refused because a
 		// SYNC_ENUMERATOR coroutine is still running.
 		_waitForCoroutine = 0;
+		_waitGeneration++;
 		Resume();
 
-		if (IsCustomCoroutineRunning(FuncType.SYNC_ENUMERATOR))
+		if (_syncStateRunning || IsCustomCoroutineRunning(FuncType.SYNC_ENUMERATOR))
 			return;
 		
 		if (_listStateChain.Contains(state))
@@ -175,6 +178,7 @@ public class SynchronizedFunc : MonoBehaviour
 					case FuncType.WAITFORCOROUTINE: // Pause 걸지 않고 기다립니다. 실행시간을 기다릴 필요가 있는 경우에 사용합니다.
 						{
 							//모든 기능이 멈추지는 않습니다.
+							int generation = _waitGeneration;
 							_waitForCoroutine++;
 							// The target must be bound as ASYNC_ENUMERATOR. For any other target
 							// IsASyncStateFinished returns false and this loop does not end.
@@ -182,7 +186,8 @@ public class SynchronizedFunc : MonoBehaviour
 							{
 								yield return null;
 							}
-							_waitForCoroutine--;
+							if (generation == _waitGeneration)
+								_waitForCoroutine--;
 						}
 						break;
 					case FuncType.NORMAL: // 조건 없이 바로 실행 됩니다.
@@ -204,6 +209,7 @@ public class SynchronizedFunc : MonoBehaviour
 						break;
 					case FuncType.SYNC_ENUMERATOR: // Enumerator 함수. 코루틴이끝날 때까지 기다림
 						{
+							_syncStateRunning = true;
 							foreach (string coroutineName in el._coroutineList)
 							{
 								// CustomCoroutine registers the name before its first yield, so
@@ -215,6 +221,7 @@ public class SynchronizedFunc : MonoBehaviour
 									yield return null;
 								}
 							}
+							_syncStateRunning = false;
 						}
 						break;
 					case FuncType.ASYNC_ENUMERATOR: // Enumerator 함수. 코루틴 끝날 때까지 기다리지 않음
