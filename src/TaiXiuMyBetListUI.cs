@@ -67,14 +67,14 @@ public class TaiXiuMyBetListUI : MonoBehaviour
     }
 
     /// <summary>
-    /// Nulls the list, so Show after Hide fails in MakeMyBetHistoryBoxList until SetInfo runs
+    /// Resets the list to empty, so Show after Hide shows the empty placeholder until SetInfo runs
     /// again.
     /// </summary>
     public void Hide()
     {
         gameObject.SetActive(false);
         infiniteList.Clear();
-        myHistoryBoxItemList = null;
+        myHistoryBoxItemList = new List<MyBetListItemInfo>();
     }
 
     /// <summary>
