@@ -24,6 +24,7 @@ public class TaiXiuObject : MonoBehaviour
     private int y;
     private int z;
     private bool isShowResult = false;
+    private Coroutine m_countDownCoroutine;
 
     private long MAX_BET_CONFIG = 1000000;
     private const int NUMBER_TAIXIU = 11;
@@ -83,9 +84,9 @@ public class TaiXiuObject : MonoBehaviour
     {
         // Each state message restarts the countdown, so the old coroutine must stop first or two
         // timers would write the label and toggle the dice together.
-        StopAllCoroutines();
+        if (m_countDownCoroutine != null) StopCoroutine(m_countDownCoroutine);
         var result = infoToC;
-        StartCoroutine(CountDown(result.TimeCount, result.CurrentState));
+        m_countDownCoroutine = StartCoroutine(CountDown(result.TimeCount, result.CurrentState));
         if (result.CurrentState == 300)
         {
             // isShowResult keeps repeated 300 messages in one round from re-rolling the dice and

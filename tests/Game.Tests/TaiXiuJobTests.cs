@@ -14,7 +14,8 @@ public class TaiXiuJobTests
 	// message; the bet is raised and lowered; at the reveal the dice show and each one's money
 	// changes as the server computed, the cover drops over the dice and the side's icon shows once
 	// the user drags it off; my bet history and the game history show the round; the bot's mini
-	// chat line shows and the user's reaches the bot; the next round starts without the cover.
+	// chat line shows and the user's reaches the bot; the popup closed and opened again at the result
+	// keeps the lobby's gold refresh; the next round starts without the cover.
 	[Fact]
 	public void TaiXiuRoundFromTheLobbyWidgetToTheHistories()
 	{
@@ -65,6 +66,9 @@ public class TaiXiuJobTests
 				Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDrag _cover 0,300"));
 				Assert.Equal("", Player.Execute("call DiaNanTaiXiu.onDragEnd _cover"));
 				Until(() => Player.Show("PopupTaiXiu").Contains("_resultIcon [icon_" + (sum >= 11 ? "tai" : "xiu") + "]"));
+				// closed and opened again at once from the widget: its answer keeps the lobby's gold refresh
+				Assert.Equal("", Player.Execute("call PopupTaiXiu.OnBtnClose"));
+				Assert.Equal("", Player.Execute("call TaiXiuObject.OnBtnTaixiuPopup"));
 
 				Assert.Equal("", Player.Execute("call PopupTaiXiu.OnBtnMyHistory"));
 				Until(() => Regex.IsMatch(Player.Show("_myBetList"), "_lbGameNo \"#" + game + "\"[^#]*_lbChangeMoney \"" + shown + "\""));
@@ -78,11 +82,12 @@ public class TaiXiuJobTests
 				Assert.Equal("", Player.Execute("call PopupChatting.OnBtnSend"));
 				Until(() => bot.All<Common.ChatMiniMessageToC>().Any(line => line.Message == "tai nhe" && line.Nickname == "Guest1"));
 
-				// The lobby widget shows the side that won, and the gold the server holds after the round.
+				// The lobby widget shows the side that won, and before the next round the gold the server
+				// holds after this one.
 				Until(() => Player.Show("TaiXiuObject").Contains("[icon_lobby_" + (sum >= 11 ? "tai" : "xiu") + "]"));
-				Until(() => Player.Show("userInfoUI").Contains("goldText \"" + (100000 + mine).ToMoneyString() + "\""));
 				Until(() => bot.All<Common.GameInfoToC>().Any(info => info.GameNo == game + 1));
-				Until(() => !Player.Show("PopupTaiXiu").Contains("_resultIcon") && cover.transform.localPosition.y == 5000);
+				Assert.Contains("goldText \"" + (100000 + mine).ToMoneyString() + "\"", Player.Show("userInfoUI"));
+				Until(() => !Player.Show("PopupTaiXiu").Contains("_resultIcon") && Object.FindObjectOfType<DiaNanTaiXiu>().transform.localPosition.y == 5000);
 			});
 		}
 		finally
