@@ -74,9 +74,9 @@ public class TaiXiuUserBettingListUI : MonoBehaviour
 	{
 		gameObject.SetActive(false);
         infiniteList.Clear();
-        // After Hide, Show and ClearBetList dereference a null list until SetInfo or a short-list
+        // After Hide, Show displays an empty list until SetInfo or a short-list
         // add sets it again.
-        myUserBettingItemList = null;
+        myUserBettingItemList = new List<UserBetting>();
     }
 
     /// <summary>
