@@ -68,9 +68,9 @@ public class TaiXiuUserItem : MonoBehaviour
 
         textBet = type == Com.Evlerel.Cydazo.Protocol.Common.BettingType.Under ? "xiu" : "tai";
         spIconBet.spriteName = "icon_" + textBet + versionName;
-        // The time shown is the current UTC time in milliseconds since year 1, never 0, so the
+        // The time shown is the current UTC time in seconds since year 1, never 0, so the
         // label is always visible.
-        time = System.DateTimeOffset.UtcNow.Ticks / 10000;
+        time = System.DateTimeOffset.UtcNow.Ticks / System.TimeSpan.TicksPerSecond;
        
         lbMoney.text = PKUtil.ToMoneyString(money);
         lbName.text = name;
