@@ -163,9 +163,13 @@ public class TienlenBossDecideManager : MonoBehaviour
 
         // Rebuilds _cardList so its index matches the slot number the server uses, not the deal
         // order.
-        for (int i = 0; i < tempCardList.Count; i++)
+        for (int slot = 0; slot < orderIndexList.Count; slot++)
         {
-            _cardList.Add(tempCardList[orderIndexList[i]]);
+            int i = orderIndexList.IndexOf(slot);
+            if (i < tempCardList.Count)
+            {
+                _cardList.Add(tempCardList[i]);
+            }
         }
 
         // Cards now live in _cardList, so they are cleared from here to avoid ending their use
