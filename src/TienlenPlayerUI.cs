@@ -615,10 +615,10 @@ public class TienlenPlayerUI : PlayerUI
 
 		// A seat whose hand holds fewer UI cards than the reveal list gets pooled cards added
 		// above the others.
-		if(_cardList.Count <= index)
+		while(_cardList.Count <= index)
 		{
 			CardUI freeCard = CardManager._instance.GetFreeCard(_cardParent.transform);
-			freeCard.SetLocalPosition(GetCardPosition(index));
+			freeCard.SetLocalPosition(GetCardPosition(_cardList.Count));
 			freeCard.SetDepth(GetUpperCardDepth() + 1);
 			_cardList.Add(freeCard);
 		}
