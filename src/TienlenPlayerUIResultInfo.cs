@@ -33,7 +33,7 @@ public class TienlenPlayerUIResultInfo : PlayerUIResultInfo
         Dictionary<int, List<GameObject>> goList = new Dictionary<int, List<GameObject>>();
 		int lineIndex = -1;
 		List<GameObject> lineGoList = null;
-        // A set bigger than the line limit never fits, so the loop would never end.
+        // A set bigger than the line limit is placed alone on an otherwise empty line.
         while (0 < cardSet.Count)
 		{
 			// 샄편 줄수 가져오기 
@@ -62,7 +62,7 @@ public class TienlenPlayerUIResultInfo : PlayerUIResultInfo
                 for(int i = 0; i < cardSet.Count; ++i)
                 {
                     List<CardData> list = cardSet[i];
-                    if(currentCardCount + list.Count <= lineCardCount)
+                    if(currentCardCount + list.Count <= lineCardCount || (currentCardCount == 0 && list.Count > CardCountPerLine))
                     {
                         tempCardSet.Add(list);
                         currentCardCount += list.Count;
