@@ -74,6 +74,7 @@ public class TienlenSelectCardInfo : RecycleMono
         _bossMark.transform.parent = transform;
         PKUtil.SetLocalPosition(_bossMark, _bossMarkInitPos);
         _bossMark.gameObject.SetActive(false);
+        _bg.gameObject.SetActive(false);
     }
 
     /// <summary>
