@@ -878,7 +878,7 @@ public class TienlenUserAddUI : UserAddUI
         GetCardThrow(stageCardList, cards, out comboCards, out canThrowCards, out specialComboCards);
 
         int minOneCard = int.MaxValue;
-        List<CardData> bestSolution = new List<CardData>();
+        List<CardData> bestSolution = null;
 
         //현재 카드 리스트들의 우선순위를 정해준다 (낼려고하는 카드중 가질 수 있는 카드 중에 카드 가장 낮은것을 고른?)
         canThrowCards = canThrowCards.OrderBy(e => e.Min(o => PKUtil.TienlenCardNumPower(o._number)) + e.Count).ToList(); //메이드 콤보가 존재하니까 멀티카드를 항상 우선적으로 빌드하도록 처리.
@@ -899,8 +899,7 @@ public class TienlenUserAddUI : UserAddUI
             }
         }
 
-        // Returns an empty list, not null, when nothing can be thrown, so the callers' null checks
-        // still pass and an empty throw is sent.
+        // Returns null when nothing can be thrown, so the callers' null checks fall through to a pass.
         return bestSolution;
     }
 
