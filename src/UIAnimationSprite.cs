@@ -55,10 +55,11 @@ public class UIAnimationSprite : MonoBehaviour
 
         if (_completeCallback != null)
         {
-            _completeCallback(this);
-            // The callback is cleared after it runs so a later ShowAnimation without a callback
+            Action<UIAnimationSprite> callback = _completeCallback;
+            // The callback is cleared before it runs so a later ShowAnimation without a callback
             // cannot fire it again.
             _completeCallback = null;
+            callback(this);
         }
     }
 
