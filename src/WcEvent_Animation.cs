@@ -29,12 +29,13 @@ public class WcEvent_Animation : MonoBehaviour
 	}
     
     /// <summary>
-    /// On resume a second PlayEffect coroutine starts without the first being stopped, so loops can
-    /// stack.
+    /// On resume the running PlayEffect coroutine is stopped before a new one starts, so only one
+    /// loop runs.
     /// </summary>
     void OnApplicationPause( bool pause )    {
         if (pause == false)
         {
+            StopCoroutine("PlayEffect");
             Reset();
             StartCoroutine("PlayEffect");
         }
