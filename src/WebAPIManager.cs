@@ -600,7 +600,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Error("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();
@@ -666,7 +666,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Error("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();
@@ -740,7 +740,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Error("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();
@@ -791,7 +791,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Error("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();
@@ -859,7 +859,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Error("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();
@@ -906,7 +906,7 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 				callback(eWepAPIResult.Fail, null);
 			}
 		}
-		else if (request.isNetworkError)
+		else if (request.isNetworkError || request.isHttpError)
 		{
 			Logger.Log("RequestWepAPI fail / URL = " + requestURL + " / error = " + request.error + " / text = " + request.downloadHandler.text);
 			request.Dispose();

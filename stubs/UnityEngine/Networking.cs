@@ -68,6 +68,7 @@ namespace UnityEngine.Networking
 		public Result result { get; private set; }
 		public bool isDone { get { return operation != null && operation.isDone; } }
 		public bool isNetworkError { get { return result == Result.ConnectionError; } }
+		public bool isHttpError { get { return result == Result.ProtocolError; } }
 
 		public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET", new DownloadHandlerBuffer(), null); }
 		public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)
