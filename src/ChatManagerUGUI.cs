@@ -122,7 +122,7 @@ public class ChatManagerUGUI : Singleton<ChatManagerUGUI>
 			BtnBg.SetActive(false);
 			chatArena.SetActive(true);
 
-			VerticalLayoutGroup vlg = ChatLog.GetComponent<VerticalLayoutGroup>() as VerticalLayoutGroup;
+			VerticalLayoutGroup vlg = ChatLog.GetComponent<VerticalLayoutGroup>();
 			// Turning force-expand off and then on again makes the layout group rebuild the log as
 			// the arena opens.
 			vlg.childForceExpandHeight = false;

@@ -124,7 +124,7 @@ public class LobbyMission : SingletonDontDestroy<LobbyMission>
         string title = "@Mission_TiltePopupReciverGold".Translate();
         // The reward is shown for the single claimed mission; the currency info is then forwarded
         // so the lobby gold can refresh.
-        string message = string.Format("@Mission_ContentPopupReciverGold".Translate(), PKUtil.ToMoneyString((long)msg.ClaimedMission.RewardGold));
+        string message = string.Format("@Mission_ContentPopupReciverGold".Translate(), PKUtil.ToMoneyString(msg.ClaimedMission.RewardGold));
         PopupUtil.ShowPopup<PopupMessage>().SetData(title, message, PopupMessage.ButtonType.ONE,"@Popup_Close".Translate());
 
         LobbySceneManager.Instance.RcvUserCurrencyInfo(user, msg.CurrencyInfo);
@@ -161,7 +161,7 @@ public class LobbyMission : SingletonDontDestroy<LobbyMission>
         }
 
         string title = "@Mission_TiltePopupReciverGold".Translate();
-        string message = string.Format("@Mission_ContentPopupReciverGold".Translate(), PKUtil.ToMoneyString((long)sumReward));
+        string message = string.Format("@Mission_ContentPopupReciverGold".Translate(), PKUtil.ToMoneyString(sumReward));
         PopupUtil.ShowPopup<PopupMessage>().SetData(title, message, PopupMessage.ButtonType.ONE, "@Popup_Close".Translate());
 
         LobbySceneManager.Instance.RcvUserCurrencyInfo(user, msg.CurrencyInfo);

@@ -43,7 +43,7 @@ public class NoticeManager : MonoBehaviour
 
 	public void ShowNotice<T>(string message) where T : NoticeToast
 	{
-		NoticeToast noticeToast = (NoticeToast)GetFreeNotice<T>();
+		NoticeToast noticeToast = GetFreeNotice<T>();
 		noticeToast.Show(message, GetUpperNoticeDepth(noticeToast) + 1);
 	}
 

@@ -135,7 +135,7 @@ public class PlayerInfoNetworkReceiver : MonoBehaviour
         Indicator.Instance.Hide("RcvSendMail");
         // Codes not listed fall through with no popup, although the indicator has already been
         // hidden.
-        switch ((Com.Evlerel.Cydazo.Protocol.Common.SendMailReply.Types.eRetCode)(message as SendMailReply).RetCode)
+        switch ((message as SendMailReply).RetCode)
         {
             case SendMailReply.Types.eRetCode.RetOk:
                 // On success the popup depends on the category of the last request; other

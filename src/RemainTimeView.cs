@@ -39,7 +39,7 @@ public class RemainTimeView : MonoBehaviour
         int min = 60;
         int tSec = (sec/min);
         int tMin = tSec/60;
-        int tSec2 =(int)tSec % 60;
+        int tSec2 =tSec % 60;
         string  x;
         if( tMin < 10) x = "0" + tMin;
         else x =  tMin + "";

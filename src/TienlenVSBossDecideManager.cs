@@ -55,14 +55,14 @@ public class TienlenVSBossDecideManager : TienlenBossDecideManager
     protected override void SetSelectCardInfo(CardUI card, PlayerUI player)
     {
         // One selection per client index; a second pick by the same player is logged and ignored.
-        if (false == _selectPlayerList.ContainsKey((int)player._clientIndex))
+        if (false == _selectPlayerList.ContainsKey(player._clientIndex))
         {
 
             TienlenSelectCardInfo info = _selectEffectPool.GetFreeObject<TienlenSelectCardInfo>(transform);
             info.transform.position = card.transform.position;
             info.ShowVS(player._bUser, card._maxDepth + 1);
 
-            _selectPlayerList.Add((int)player._clientIndex, info);
+            _selectPlayerList.Add(player._clientIndex, info);
 
             if(player._bUser)
             {
@@ -70,7 +70,7 @@ public class TienlenVSBossDecideManager : TienlenBossDecideManager
             }
         }
         else
-            SELRATRA.Logger.Error("Boss Decide FlipCard player Select multiCard playerClient : " + ((int)player._clientIndex).ToString());
+            SELRATRA.Logger.Error("Boss Decide FlipCard player Select multiCard playerClient : " + player._clientIndex.ToString());
     }
 
     public override IEnumerator ShowBoss(TienlenPlayerUI player)

@@ -128,11 +128,11 @@ public class TienlenVSPenaltyManager : MonoBehaviour
         _moneyParent.gameObject.SetActive(true);
         PKUtil.SetLocalPosition(_moneyParent, _loseParent[losePlayer._clientIndex].transform.localPosition);
         _lbSeedMoney.text   = PKUtil.ToMoneyString(_seedMoney);
-        ((WidgetLabelSet)_moneyIconSort).SortPosition(_lbSeedMoney);
+        _moneyIconSort.SortPosition(_lbSeedMoney);
 
         // Background width comes from the moved widget's left edge distance from zero, plus 10
         // padding.
-        float sortPosition_x = ((WidgetLabelSet)_moneyIconSort)._moveWidget.transform.localPosition.x - ((WidgetLabelSet)_moneyIconSort)._moveWidget.width * 0.5f;
+        float sortPosition_x = _moneyIconSort._moveWidget.transform.localPosition.x - _moneyIconSort._moveWidget.width * 0.5f;
         _seedMoneyBG.width = Mathf.Abs((int)sortPosition_x) + 10;
         _lbMultiple.text    = PKUtil.ToCommaString(_multiple);
         _lbLoserMoney.text  = PKUtil.ToCommaString(_loserMoney);

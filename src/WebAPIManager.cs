@@ -890,8 +890,8 @@ public class WebAPIManager : MonoSingleton<WebAPIManager>
 	{
 		UnityWebRequest request = new UnityWebRequest(requestURL, "POST");
 		byte[] bodyRaw = new System.Text.UTF8Encoding().GetBytes(body);
-		request.uploadHandler = (UploadHandler)new UploadHandlerRaw(bodyRaw);
-		request.downloadHandler = (DownloadHandler)new DownloadHandlerBuffer();
+		request.uploadHandler = new UploadHandlerRaw(bodyRaw);
+		request.downloadHandler = new DownloadHandlerBuffer();
 		request.SetRequestHeader("Content-Type", "application/json");
 		request.timeout = timeout;
 
