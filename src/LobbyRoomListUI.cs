@@ -239,33 +239,33 @@ public class LobbyRoomListUI : MonoBehaviour
 		// The insert position is the first room whose number is at least the new one, so the list
 		// stays sorted by RoomNo; -1 means append. For example, adding room 7 to rooms 3, 5, 9
 		// inserts it at index 2.
-		int num = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo >= info.RoomNo);
-		if (num < 0)
+		int index = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo >= info.RoomNo);
+		if (index < 0)
 		{
-			num = roomItemList.Count;
+			index = roomItemList.Count;
 		}
-		Logger.Log("AddRoom / RoomNo = " + info.RoomNo.ToString() + " / index = " + num);
+		Logger.Log("AddRoom / RoomNo = " + info.RoomNo.ToString() + " / index = " + index);
 		List<RoomItemInfo> filterRoomList = GetFilterRoomList();
-		RoomItemInfo item = ConvertRoomInfo(info, num);
-		roomItemList.Insert(num, item);
+		RoomItemInfo item = ConvertRoomInfo(info, index);
+		roomItemList.Insert(index, item);
 		if (IsFilterMode())
 		{
 			if (IsFilterRoom(info))
 			{
-				num = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo >= info.RoomNo);
-				if (num < 0)
+				index = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo >= info.RoomNo);
+				if (index < 0)
 				{
-					num = filterRoomList.Count;
+					index = filterRoomList.Count;
 				}
-				item = ConvertRoomInfo(info, num);
-				filterRoomList.Insert(num, item);
+				item = ConvertRoomInfo(info, index);
+				filterRoomList.Insert(index, item);
 				if (filterRoomList.Count == 1)
 				{
 					MakeRoomList(filterRoomList);
 				}
 				else
 				{
-					infiniteList.AddData(num, item);
+					infiniteList.AddData(index, item);
 				}
 			}
 		}
@@ -278,64 +278,64 @@ public class LobbyRoomListUI : MonoBehaviour
 				MakeRoomList();
 				return;
 			}
-			infiniteList.AddData(num, item);
+			infiniteList.AddData(index, item);
 		}
 	}
 
 	private void UpdateRoom(ChannelRoomInfo info)
 	{
 		// Rooms not already known are ignored, so an update never adds a row.
-		int num = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
-		if (num < 0)
+		int index = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
+		if (index < 0)
 		{
 			return;
 		}
 		Logger.Log("UpdateRoom / RoomNo = " + info.RoomNo.ToString());
 		List<RoomItemInfo> filterRoomList = GetFilterRoomList();
-		RoomItemInfo item = ConvertRoomInfo(info, num);
-		roomItemList[num] = item;
+		RoomItemInfo item = ConvertRoomInfo(info, index);
+		roomItemList[index] = item;
 		if (IsFilterMode())
 		{
-			num = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
-			if (num < 0)
+			index = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
+			if (index < 0)
 			{
-				for (num = 0; num < infiniteList.dataList.Count && (infiniteList.dataList[num] as RoomItemInfo).roomNo != info.RoomNo; num++)
+				for (index = 0; index < infiniteList.dataList.Count && (infiniteList.dataList[index] as RoomItemInfo).roomNo != info.RoomNo; index++)
 				{
 				}
 			}
-			item = ConvertRoomInfo(info, num);
+			item = ConvertRoomInfo(info, index);
 		}
 		// Only rows that exist in the displayed table are touched.
-		if (infiniteList.dataList.Count != 0 && num < infiniteList.dataList.Count)
+		if (infiniteList.dataList.Count != 0 && index < infiniteList.dataList.Count)
 		{
-			infiniteList.UpdateData(num, item);
+			infiniteList.UpdateData(index, item);
 		}
 	}
 
 	private void RemoveRoom(ChannelRoomInfo info)
 	{
 		// An unknown room number is ignored, so a repeated removal does nothing.
-		int num = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
-		if (num < 0)
+		int index = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
+		if (index < 0)
 		{
 			return;
 		}
-		Logger.Log("RemoveRoom / RoomNo = " + roomItemList[num].roomNo.ToString() + " index = " + num);
+		Logger.Log("RemoveRoom / RoomNo = " + roomItemList[index].roomNo.ToString() + " index = " + index);
 		List<RoomItemInfo> filterRoomList = GetFilterRoomList();
-		roomItemList.RemoveAt(num);
+		roomItemList.RemoveAt(index);
 		if (IsFilterMode())
 		{
-			num = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
-			if (num < 0)
+			index = filterRoomList.FindIndex((RoomItemInfo temp) => temp.roomNo == info.RoomNo);
+			if (index < 0)
 			{
-				for (num = 0; num < infiniteList.dataList.Count && (infiniteList.dataList[num] as RoomItemInfo).roomNo != info.RoomNo; num++)
+				for (index = 0; index < infiniteList.dataList.Count && (infiniteList.dataList[index] as RoomItemInfo).roomNo != info.RoomNo; index++)
 				{
 				}
 			}
 		}
-		if (infiniteList.dataList.Count != 0 && num < infiniteList.dataList.Count)
+		if (infiniteList.dataList.Count != 0 && index < infiniteList.dataList.Count)
 		{
-			infiniteList.RemoveData(num);
+			infiniteList.RemoveData(index);
 			// Passes the removed room's id so the player-list view can hide itself if it belongs
 			// to that room.
 			roomPlayerListUI.CheckHide(info.RoomId);
@@ -488,11 +488,11 @@ public class LobbyRoomListUI : MonoBehaviour
 
 	private List<RoomItemInfo> ConvertRoomInfos(List<ChannelRoomInfo> roomInfos)
 	{
-		int num = 0;
+		int index = 0;
 		List<RoomItemInfo> list = new List<RoomItemInfo>();
 		foreach (ChannelRoomInfo roomInfo in roomInfos)
 		{
-			RoomItemInfo item = ConvertRoomInfo(roomInfo, num++);
+			RoomItemInfo item = ConvertRoomInfo(roomInfo, index++);
 			list.Add(item);
 		}
 		return list;
@@ -514,19 +514,19 @@ public class LobbyRoomListUI : MonoBehaviour
 		roomItemInfo.isC = info.IsC;
 		roomItemInfo.numViewer = info.NumViewer;
 		roomItemInfo.enableViewer = info.EnableView;
-		foreach (ChannelRoomPlayerInfo item in info.RoomUserInfo)
+		foreach (ChannelRoomPlayerInfo userInfo in info.RoomUserInfo)
 		{
-			ProfilePhotoInfo item2 = new ProfilePhotoInfo(item.Sex, item.PhotoPath, item.IsC);
-			roomItemInfo.photoInfos.Add(item2);
-			LobbyRoomPlayerInfo item3 = new LobbyRoomPlayerInfo
+			ProfilePhotoInfo photoInfo = new ProfilePhotoInfo(userInfo.Sex, userInfo.PhotoPath, userInfo.IsC);
+			roomItemInfo.photoInfos.Add(photoInfo);
+			LobbyRoomPlayerInfo playerInfo = new LobbyRoomPlayerInfo
 			{
-				nickname = item.Nickname,
-				money = item.GameMoney,
-				vipType = item.VipType,
-				level = item.Level,
-				isC = item.IsC
+				nickname = userInfo.Nickname,
+				money = userInfo.GameMoney,
+				vipType = userInfo.VipType,
+				level = userInfo.Level,
+				isC = userInfo.IsC
 			};
-			roomItemInfo.playerInfos.Add(item3);
+			roomItemInfo.playerInfos.Add(playerInfo);
 		}
 		return roomItemInfo;
 	}
@@ -539,43 +539,43 @@ public class LobbyRoomListUI : MonoBehaviour
 	/// </summary>
 	private void RefreshRoomList(List<ChannelRoomInfo> newRoomList)
 	{
-		List<ChannelRoomInfo> list = new List<ChannelRoomInfo>();
-		List<ChannelRoomInfo> list2 = new List<ChannelRoomInfo>();
+		List<ChannelRoomInfo> knownRooms = new List<ChannelRoomInfo>();
+		List<ChannelRoomInfo> newRooms = new List<ChannelRoomInfo>();
 		foreach (ChannelRoomInfo roomInfo in newRoomList)
 		{
-			int num = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == roomInfo.RoomNo);
-			if (num < 0)
+			int index = roomItemList.FindIndex((RoomItemInfo temp) => temp.roomNo == roomInfo.RoomNo);
+			if (index < 0)
 			{
-				list2.Add(roomInfo);
+				newRooms.Add(roomInfo);
 			}
 			else
 			{
-				list.Add(roomInfo);
+				knownRooms.Add(roomInfo);
 			}
 		}
-		List<ChannelRoomInfo> list3 = new List<ChannelRoomInfo>();
+		List<ChannelRoomInfo> goneRooms = new List<ChannelRoomInfo>();
 		foreach (RoomItemInfo itemInfo in roomItemList)
 		{
-			int num2 = newRoomList.FindIndex((ChannelRoomInfo temp) => temp.RoomNo == itemInfo.roomNo);
-			if (num2 < 0)
+			int index = newRoomList.FindIndex((ChannelRoomInfo temp) => temp.RoomNo == itemInfo.roomNo);
+			if (index < 0)
 			{
-				ChannelRoomInfo channelRoomInfo = new ChannelRoomInfo();
-				channelRoomInfo.RoomNo = itemInfo.roomNo;
-				channelRoomInfo.RoomId = itemInfo.roomID;
-				list3.Add(channelRoomInfo);
+				ChannelRoomInfo goneRoom = new ChannelRoomInfo();
+				goneRoom.RoomNo = itemInfo.roomNo;
+				goneRoom.RoomId = itemInfo.roomID;
+				goneRooms.Add(goneRoom);
 			}
 		}
-		foreach (ChannelRoomInfo item in list)
+		foreach (ChannelRoomInfo room in knownRooms)
 		{
-			UpdateRoom(item);
+			UpdateRoom(room);
 		}
-		foreach (ChannelRoomInfo item2 in list2)
+		foreach (ChannelRoomInfo room in newRooms)
 		{
-			AddRoom(item2);
+			AddRoom(room);
 		}
-		foreach (ChannelRoomInfo item3 in list3)
+		foreach (ChannelRoomInfo room in goneRooms)
 		{
-			RemoveRoom(item3);
+			RemoveRoom(room);
 		}
 	}
 
@@ -610,8 +610,8 @@ public class LobbyRoomListUI : MonoBehaviour
 		// Quick play first looks for a room with the selected stake, the selected type (always 3
 		// for TienlenVS) and a free seat. If there is none but any room exists, it takes the first
 		// room's stake and still returns true.
-		List<RoomItemInfo> list3 = list.FindAll((RoomItemInfo temp) => temp.seedMoney == currentSeedMoneys[quickSetting_SeedMoney]).FindAll((RoomItemInfo temp) => temp.roomType == ((GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType)).FindAll((RoomItemInfo temp) => temp.photoInfos.Count < temp.maxPlayer);
-		if (list3.Count > 0)
+		List<RoomItemInfo> matchingRooms = list.FindAll((RoomItemInfo temp) => temp.seedMoney == currentSeedMoneys[quickSetting_SeedMoney]).FindAll((RoomItemInfo temp) => temp.roomType == ((GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType)).FindAll((RoomItemInfo temp) => temp.photoInfos.Count < temp.maxPlayer);
+		if (matchingRooms.Count > 0)
 		{
 			return true;
 		}
@@ -677,16 +677,16 @@ public class LobbyRoomListUI : MonoBehaviour
 		currentSeedMoney = 0L;
 		Reset();
 		// Seat count for the auto-created room: 4 by default, 5 for Xito, 2 for TienlenVS.
-		int num = 4;
+		int maxUser = 4;
 		if (GameModeManager._instance.CurrentGameType == GameType.Xito)
 		{
-			num = 5;
+			maxUser = 5;
 		}
 		if (GameModeManager._instance.CurrentGameType == GameType.TienlenVS)
 		{
-			num = 2;
+			maxUser = 2;
 		}
-		LobbySceneManager.Instance.ReqCreateRoom(currentSeedMoney, (GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType, quickSetting_BettingType, num, "", 0L, isDiscardMode: false);
+		LobbySceneManager.Instance.ReqCreateRoom(currentSeedMoney, (GameModeManager._instance.CurrentGameType == GameType.TienlenVS) ? 3 : quickSetting_GameType, quickSetting_BettingType, maxUser, "", 0L, isDiscardMode: false);
 	}
 
 	public void OnBtnRoomOptionSetting()
