@@ -606,7 +606,6 @@ public class LobbyRoomListUI : MonoBehaviour
 	{
 		List<RoomItemInfo> list = new List<RoomItemInfo>();
 		list.AddRange(roomItemList.ToArray());
-		List<RoomItemInfo> list2 = list;
 		// Quick play first looks for a room with the selected stake, the selected type (always 3
 		// for TienlenVS) and a free seat. If there is none but any room exists, it takes the first
 		// room's stake and still returns true.
@@ -615,9 +614,9 @@ public class LobbyRoomListUI : MonoBehaviour
 		{
 			return true;
 		}
-		if (list2.Count > 0)
+		if (list.Count > 0)
 		{
-			currentSeedMoney = list2[0].seedMoney;
+			currentSeedMoney = list[0].seedMoney;
 			return true;
 		}
 		return false;
