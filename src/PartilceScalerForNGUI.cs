@@ -17,38 +17,38 @@ public class PartilceScalerForNGUI : MonoBehaviour
 		ParticleSystem.VelocityOverLifetimeModule velocityOverLifetime = component.velocityOverLifetime;
 		// For example, with a manualHeight of 720 and an activeHeight of 1080, every value is
 		// scaled by about 0.667.
-		float num = (float)uIRoot.manualHeight / (float)uIRoot.activeHeight;
-		shape.radius *= num;
-		shape.scale *= num;
+		float scaleFactor = (float)uIRoot.manualHeight / (float)uIRoot.activeHeight;
+		shape.radius *= scaleFactor;
+		shape.scale *= scaleFactor;
 		// Curve modes keep their curve shapes and scale only the multiplier.
 		switch (main.startSize.mode)
 		{
 		case ParticleSystemCurveMode.Constant:
-			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constant * num);
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constant * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.TwoConstants:
-			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constantMin * num, main.startSize.constantMax * num);
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.constantMin * scaleFactor, main.startSize.constantMax * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.Curve:
-			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * num, main.startSize.curve);
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * scaleFactor, main.startSize.curve);
 			break;
 		case ParticleSystemCurveMode.TwoCurves:
-			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * num, main.startSize.curveMin, main.startSize.curveMax);
+			main.startSize = new ParticleSystem.MinMaxCurve(main.startSize.curveMultiplier * scaleFactor, main.startSize.curveMin, main.startSize.curveMax);
 			break;
 		}
 		switch (main.gravityModifier.mode)
 		{
 		case ParticleSystemCurveMode.Constant:
-			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constant * num);
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constant * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.TwoConstants:
-			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constantMin * num, main.gravityModifier.constantMax * num);
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.constantMin * scaleFactor, main.gravityModifier.constantMax * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.Curve:
-			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * num, main.gravityModifier.curve);
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * scaleFactor, main.gravityModifier.curve);
 			break;
 		case ParticleSystemCurveMode.TwoCurves:
-			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * num, main.gravityModifier.curveMin, main.gravityModifier.curveMax);
+			main.gravityModifier = new ParticleSystem.MinMaxCurve(main.gravityModifier.curveMultiplier * scaleFactor, main.gravityModifier.curveMin, main.gravityModifier.curveMax);
 			break;
 		}
 		// The mode of the x axis decides how both x and y are rebuilt, so y is assumed to use the
@@ -56,20 +56,20 @@ public class PartilceScalerForNGUI : MonoBehaviour
 		switch (velocityOverLifetime.x.mode)
 		{
 		case ParticleSystemCurveMode.Constant:
-			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constant * num);
-			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constant * num);
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constant * scaleFactor);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constant * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.TwoConstants:
-			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constantMin * num, velocityOverLifetime.x.constantMax * num);
-			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constantMin * num, velocityOverLifetime.y.constantMax * num);
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.constantMin * scaleFactor, velocityOverLifetime.x.constantMax * scaleFactor);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.constantMin * scaleFactor, velocityOverLifetime.y.constantMax * scaleFactor);
 			break;
 		case ParticleSystemCurveMode.Curve:
-			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * num, velocityOverLifetime.x.curve);
-			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * num, velocityOverLifetime.y.curve);
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * scaleFactor, velocityOverLifetime.x.curve);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * scaleFactor, velocityOverLifetime.y.curve);
 			break;
 		case ParticleSystemCurveMode.TwoCurves:
-			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * num, velocityOverLifetime.x.curveMin, velocityOverLifetime.x.curveMax);
-			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * num, velocityOverLifetime.y.curveMin, velocityOverLifetime.y.curveMax);
+			velocityOverLifetime.x = new ParticleSystem.MinMaxCurve(velocityOverLifetime.x.curveMultiplier * scaleFactor, velocityOverLifetime.x.curveMin, velocityOverLifetime.x.curveMax);
+			velocityOverLifetime.y = new ParticleSystem.MinMaxCurve(velocityOverLifetime.y.curveMultiplier * scaleFactor, velocityOverLifetime.y.curveMin, velocityOverLifetime.y.curveMax);
 			break;
 		}
 	}
