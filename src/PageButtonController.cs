@@ -71,20 +71,20 @@ public class PageButtonController : MonoBehaviour
 	{
 		// First page of the group minus one. For example, with selectPage 23 and pageCount 10, the
 		// group starts after 20, shows pages 21 to 30, or fewer on the last group.
-		int num = (selectPage - 1) / pageCount * pageCount;
-		int num2 = maxPageCount - num;
-		num2 = System.Math.Min(num2, pageCount);
-		Vector2 startPosition = GetStartPosition(num2);
-		for (int i = 1; i <= num2; i++)
+		int pageOffset = (selectPage - 1) / pageCount * pageCount;
+		int buttonCount = maxPageCount - pageOffset;
+		buttonCount = System.Math.Min(buttonCount, pageCount);
+		Vector2 startPosition = GetStartPosition(buttonCount);
+		for (int i = 1; i <= buttonCount; i++)
 		{
 			GameObject obj = UnityEngine.Object.Instantiate(pageButtonPrefab);
 			obj.transform.parent = pageRoot.transform;
 			obj.transform.localScale = Vector3.one;
 			obj.transform.localPosition = startPosition;
 			obj.SetActive(value: true);
-			int num3 = num + i;
-			PageButtonCompnent.ePageButtonState state = ((selectPage == num3) ? PageButtonCompnent.ePageButtonState.Select : PageButtonCompnent.ePageButtonState.None);
-			obj.GetComponent<PageButtonCompnent>().SetButtonInfo(num3, state, OnBtnPage);
+			int pageNumber = pageOffset + i;
+			PageButtonCompnent.ePageButtonState state = ((selectPage == pageNumber) ? PageButtonCompnent.ePageButtonState.Select : PageButtonCompnent.ePageButtonState.None);
+			obj.GetComponent<PageButtonCompnent>().SetButtonInfo(pageNumber, state, OnBtnPage);
 			startPosition = GetNextPosition(startPosition);
 		}
 		UpdateArrowButton();
@@ -254,10 +254,10 @@ public class PageButtonController : MonoBehaviour
 		}
 		// Last page of the current group. For example, with selectPage 23 and pageCount 10 it is
 		// 30, so the jump goes to 31.
-		int num = ((selectPage - 1) / pageCount + 1) * pageCount;
-		if (maxPageCount > num)
+		int groupLastPage = ((selectPage - 1) / pageCount + 1) * pageCount;
+		if (maxPageCount > groupLastPage)
 		{
-			selectPage = num + 1;
+			selectPage = groupLastPage + 1;
 			UpdateCallback(selectPage);
 			DestroyPageItem();
 			CreatePageItem();
