@@ -53,9 +53,9 @@ public class RummyDeckController : BaseControllerSingleTon<RummyDeckController>
         DeckView.SetRemainCardDeck(remainCards);
     }
 
-    public void SetGlowEffect(bool flag)
+    public void SetGlowEffect(bool isOn)
     {
-        DeckView.SetGlowEffect(flag);
+        DeckView.SetGlowEffect(isOn);
     }
 
     public RummyCardUI CreateCardUI(RummyCard info)

@@ -43,15 +43,15 @@ public class RummyMenuPanel : Singleton<RummyMenuPanel>
     {
 
     }
-    public void SetVisibleInviteButton(bool flag, bool willDismissGameObject = false)
+    public void SetVisibleInviteButton(bool visible, bool willDismissGameObject = false)
     {
         if (!inviteButton)
             return;
 
-        inviteButton.interactable = flag;
+        inviteButton.interactable = visible;
         // Without willDismissGameObject only interactability changes and the button stays visible.
         if (willDismissGameObject)
-            inviteButton.gameObject.SetActive(flag);
+            inviteButton.gameObject.SetActive(visible);
     }
 
     public void OnTouchInviteButton()

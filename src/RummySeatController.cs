@@ -104,25 +104,25 @@ public class RummySeatController : MonoBehaviour
         return timer.GetCurrentTime();
     }
 
-    public void SetIsTurn(bool flag)
+    public void SetIsTurn(bool hasTurn)
     {
-        isTurn = flag;
-        turnMark.SetActive(flag);
+        isTurn = hasTurn;
+        turnMark.SetActive(hasTurn);
     }
 
-    public void SetIsStarter(bool flag)
+    public void SetIsStarter(bool isStarter)
     {
-        playerUI.SetStarter(flag);
+        playerUI.SetStarter(isStarter);
     }
 
-    public void SetIsHost(bool flag)
+    public void SetIsHost(bool isHost)
     {
-        playerUI.SetHost(flag);
+        playerUI.SetHost(isHost);
     }
 
-    public void SetIsDisconnected(bool flag)
+    public void SetIsDisconnected(bool isDisconnected)
     {
-        playerUI.SetDisconnect(flag);
+        playerUI.SetDisconnect(isDisconnected);
     }
 
     public void UpdateHandcardState(RummyPlayerHandCardState state)

@@ -302,9 +302,9 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
         this.View<RummyTableView>().SetHostMarkAtSeat(this.GetSeatPosOnTable(hostIndex));
     }
 
-    public void UpdateDisconnectMark(int seatIndex, bool flag)
+    public void UpdateDisconnectMark(int seatIndex, bool isDisconnected)
     {
-        this.GetSeatOnTable(seatIndex).SetIsDisconnected(flag);
+        this.GetSeatOnTable(seatIndex).SetIsDisconnected(isDisconnected);
     }
 
     public void UpdateSeatTurnMark(string seatID)
