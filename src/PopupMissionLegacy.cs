@@ -20,27 +20,27 @@ public class PopupMissionLegacy : MonoBehaviour
 		List<CydazoMissionInfo> value = datas;
 		// This sorts the caller's list in place.
 		datas.Sort((CydazoMissionInfo x, CydazoMissionInfo y) => x.Order.CompareTo(y.Order));
-		List<CydazoMissionInfo> list = new List<CydazoMissionInfo>();
-		List<CydazoMissionInfo> list2 = new List<CydazoMissionInfo>();
-		List<CydazoMissionInfo> list3 = new List<CydazoMissionInfo>();
+		List<CydazoMissionInfo> claimableMissions = new List<CydazoMissionInfo>();
+		List<CydazoMissionInfo> inProgressMissions = new List<CydazoMissionInfo>();
+		List<CydazoMissionInfo> doneMissions = new List<CydazoMissionInfo>();
 		foreach (CydazoMissionInfo item in value)
 		{
 			if (item.Status == 2 && !item.IsMaxLevel)
 			{
-				list.Add(item);
+				claimableMissions.Add(item);
 			}
 			if (item.Status == 1 && !item.IsMaxLevel)
 			{
-				list2.Add(item);
+				inProgressMissions.Add(item);
 			}
 			if (item.Status == 3 || item.IsMaxLevel)
 			{
-				list3.Add(item);
+				doneMissions.Add(item);
 			}
 		}
-		_listMission.InsertRange(0, list);
-		_listMission.InsertRange(_listMission.Count, list2);
-		_listMission.InsertRange(_listMission.Count, list3);
+		_listMission.InsertRange(0, claimableMissions);
+		_listMission.InsertRange(_listMission.Count, inProgressMissions);
+		_listMission.InsertRange(_listMission.Count, doneMissions);
 		InfiniteList.Clear();
 		InfiniteList.InitTableView(_listMission, 0);
 	}
