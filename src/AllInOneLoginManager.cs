@@ -113,7 +113,7 @@ public class AllInOneLoginManager : LoginSceneManager
 		// A successful login resets the retry budget for the next failure.
 		retryConnect = 0;
 		LoginResult loginResultNullParams = null;
-		bool flag = false;
+		bool isParsed = false;
 		try
 		{
 			byte[] bytes = new byte[0];
@@ -124,14 +124,14 @@ public class AllInOneLoginManager : LoginSceneManager
 			loginResultNullParams = LoginResult.Parser.ParseFrom(payload.getPacket(typeof(LoginResult).Name).GetBytes());
 			if (loginResultNullParams != null)
 			{
-				flag = true;
+				isParsed = true;
 			}
 		}
 		catch
 		{
-			flag = false;
+			isParsed = false;
 		}
-		if (flag)
+		if (isParsed)
 		{
 			PKUtil.ShowMessageLogStoC(loginResultNullParams);
 			if (loginResultNullParams.UserId != null)
