@@ -162,9 +162,9 @@ public class LobbyTopBottomUI : MonoBehaviour
     {
         // The badge counts both daily and legacy missions that are complete; the sum is also
         // stored on MyInfo.
-        int num = LobbyMission.Instance.NumberDailyMissionComplete + LobbyMission.Instance.NumberLegacyMissionComplete;
-		MyInfo.Instance.CheckMissionCount = num;
-        missionSprite.SetActive(num > 0);
+        int completedMissionCount = LobbyMission.Instance.NumberDailyMissionComplete + LobbyMission.Instance.NumberLegacyMissionComplete;
+		MyInfo.Instance.CheckMissionCount = completedMissionCount;
+        missionSprite.SetActive(completedMissionCount > 0);
     }
 	#region callback event
 
