@@ -307,11 +307,11 @@ public class PopupShopAIO : SELRATRA.PopupBase, IEscapeSignalReceiver
     /// </summary>
     public void SetPopupInfo(bool isEnable)
     {
-        bool flag = false;
-        flag = true;
+        bool isEventEnable = false;
+        isEventEnable = true;
         lbTitlePopupShop.text = @"@PopupShop_BuyGold".Translate();
-        // flag is always true here, so the result depends only on isAutoOpenGold.
-        if (flag && isAutoOpenGold)
+        // isEventEnable is always true here, so the result depends only on isAutoOpenGold.
+        if (isEventEnable && isAutoOpenGold)
         {
             SELRATRA.Logger.Log("<Color=red> isEventEnable && isAutoOpenGold true</Color>", "UnityConsole", LogType.Log);
             isAutoOpenGold = false;
@@ -323,7 +323,7 @@ public class PopupShopAIO : SELRATRA.PopupBase, IEscapeSignalReceiver
             contents2.SetActive(false);
             return;
         }
-        SELRATRA.Logger.Log("<Color=red> isEventEnable " + flag + " isAutoOpenGold " + isAutoOpenGold + "</Color>", "UnityConsole", LogType.Log);
+        SELRATRA.Logger.Log("<Color=red> isEventEnable " + isEventEnable + " isAutoOpenGold " + isAutoOpenGold + "</Color>", "UnityConsole", LogType.Log);
         contents2.SetActive(true);
         creditItems.SetActive(true);
         if (shopType == 2)
