@@ -43,10 +43,10 @@ public class NoticeFlow : NoticeToast
 		// Starts the text 10 units past the background's right half-width. For example, with a
 		// width of 400 and text 300 wide, it travels 720 units in 3.6 seconds.
 		PKUtil.SetLocalPosition(_text.gameObject, (float)_bg.width * 0.5f + 10f);
-		float num = (float)_bg.width + 20f + (float)_text.width;
-		float time = num * 0.005f;
+		float distance = (float)_bg.width + 20f + (float)_text.width;
+		float time = distance * 0.005f;
 		Vector3 localPosition = _text.transform.localPosition;
-		localPosition.x -= num;
+		localPosition.x -= distance;
 		PKUtil.Position(_text.gameObject, localPosition, time, OnEndTextFlow);
 	}
 
