@@ -98,11 +98,11 @@ public class NGUILableStyleManager : MonoBehaviour
 	{
 		// Reaches every receiver under each UIRoot, including inactive ones, so each re-reads the
 		// current gameType.
-		foreach (UIRoot item in UIRoot.list)
+		foreach (UIRoot root in UIRoot.list)
 		{
-			foreach (IChangeGameTypeReceiver item2 in item.GetComponentsInChildren<IChangeGameTypeReceiver>())
+			foreach (IChangeGameTypeReceiver receiver in root.GetComponentsInChildren<IChangeGameTypeReceiver>())
 			{
-				item2.ChangeGameType(gameType);
+				receiver.ChangeGameType(gameType);
 			}
 		}
 	}
