@@ -122,13 +122,13 @@ public class FriendRequestGiftBoxChecker : SingletonDontDestroy<FriendRequestGif
         {
             return false;
         }
-        DateTime dateTime = PKUtil.VietnamNow();
+        DateTime now = PKUtil.VietnamNow();
         // The register date is built with offset 7 to match the Vietnam-time "now". Example:
         // registered 5 s ago gives 5 < 6.9, so it shows; at 7 s it does not.
-        DateTime dateTime2 = PKUtil.MakeDateTime(mail.RegisterDate, 7);
-        long num = dateTime.Ticks - dateTime2.Ticks;
-        TimeSpan timeSpan = new TimeSpan(num);
-        return timeSpan.TotalSeconds < (double)this.REQUEST_INTERVAL && mail.Sender.Nickname.Length > 0;
+        DateTime registeredAt = PKUtil.MakeDateTime(mail.RegisterDate, 7);
+        long elapsedTicks = now.Ticks - registeredAt.Ticks;
+        TimeSpan elapsed = new TimeSpan(elapsedTicks);
+        return elapsed.TotalSeconds < (double)this.REQUEST_INTERVAL && mail.Sender.Nickname.Length > 0;
     }
 
     private void ShowFriendRequestSlider(MailInfo mail)
