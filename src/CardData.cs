@@ -72,9 +72,9 @@ public class CardData
         return Equal(cardData._type, cardData._number);
     }
 
-    public bool Equal(CardShape type, CardNumber num)
+    public bool Equal(CardShape type, CardNumber number)
     {
-        return this._type == type && this._number == num;
+        return this._type == type && this._number == number;
     }
 
     public int GetServerData()
