@@ -1737,10 +1737,10 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
        {
          Logger.Log("RcvAutoJoinRoom redirect to RcvCreateRoom");
          CreateRoomResult roomResult = null;
-         Packet roomPacket2 = payload.getPacket(nameof(CreateRoomResult));
-         if (roomPacket2 != null)
+         Packet createRoomPacket = payload.getPacket(nameof(CreateRoomResult));
+         if (createRoomPacket != null)
          {
-           bytes = roomPacket2.GetBytes();
+           bytes = createRoomPacket.GetBytes();
          }
 
          roomResult = CreateRoomResult.Parser.ParseFrom(bytes);
