@@ -128,23 +128,23 @@ public class TopPopupManager : SingletonLazyLoadDontDestroy<TopPopupManager>
 					// reset check.
 					var lastRestTime = System.DateTime.Parse (PlayerPrefs.GetString(lastRestTimePrefs + _currentWindowTarget.ToString(),""));
 					
-					var timeSpan = System.DateTime.Now - lastRestTime;
+					var sinceLastReset = System.DateTime.Now - lastRestTime;
 					
 					// restTime is in minutes; within that span of the last reset the reply is
 					// discarded and nothing is shown.
-					if (timeSpan.TotalMinutes < Tp.restTime)
+					if (sinceLastReset.TotalMinutes < Tp.restTime)
 					{
 						return;
 					}
 					
 					var resetTime = System.DateTime.Parse(resetTimeStr);
 					
-					var timespan2 = DateTime.Now - resetTime;
+					var sinceServerReset = DateTime.Now - resetTime;
 					
 					// Resets once the server reset time has passed, but only if the last local
 					// reset came before it. Example: a reset at 10:00, a last reset at 08:00 and
 					// now 11:00 gives 180 > 60, so the queue resets.
-					if (timespan2.TotalMinutes > 0 && timeSpan.TotalMinutes > timespan2.TotalMinutes)
+					if (sinceServerReset.TotalMinutes > 0 && sinceLastReset.TotalMinutes > sinceServerReset.TotalMinutes)
 					{
 						ResetQueue();
 					}
