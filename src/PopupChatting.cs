@@ -233,17 +233,17 @@ public class PopupChatting : PopupBase, IEscapeSignalReceiver
         }
         else // 테스트 모드 : 나에게만 보낸다
         {
-            var message2 = new ChannelChatMessageToC();
-            message2.Nickname = Util.Singleton<MyInfo>.Instance.NIckname;
-            message2.Message = VPokerConfigData.Instance.CheckForbiddenWords(message);
-            message2.IsImage = isImage;
+            var echoMessage = new ChannelChatMessageToC();
+            echoMessage.Nickname = Util.Singleton<MyInfo>.Instance.NIckname;
+            echoMessage.Message = VPokerConfigData.Instance.CheckForbiddenWords(message);
+            echoMessage.IsImage = isImage;
             if (isImage)
             {
                 if (TimeTrack.Instance.CanSendIcon())
                 {
-                    message2.ImageName = message;
+                    echoMessage.ImageName = message;
                     TimeTrack.Instance.OnSendChatIcon();
-                    RcvChatMessage(new UserAgent(), message2);
+                    RcvChatMessage(new UserAgent(), echoMessage);
                 }
                 else
                 {
@@ -252,8 +252,8 @@ public class PopupChatting : PopupBase, IEscapeSignalReceiver
             }
             else
             {
-                message2.Message = VPokerConfigData.Instance.CheckForbiddenWords(message);
-                RcvChatMessage(new UserAgent(), message2);
+                echoMessage.Message = VPokerConfigData.Instance.CheckForbiddenWords(message);
+                RcvChatMessage(new UserAgent(), echoMessage);
             }
         }
     }
