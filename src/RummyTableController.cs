@@ -477,10 +477,10 @@ public class RummyTableController : BaseControllerSingleTon<RummyTableController
         {
             return i.PlayerID.Equals(currentPlayerID);
         });
-        var i2 = allPlayingPlayerInfos.IndexOf(currentPlayer);
-        if (i2 <= -1)
+        var currentIndex = allPlayingPlayerInfos.IndexOf(currentPlayer);
+        if (currentIndex <= -1)
             return null;
-        var prevIndex = (i2 + 1) % allPlayingPlayerInfos.Count;
+        var prevIndex = (currentIndex + 1) % allPlayingPlayerInfos.Count;
         return this.GetSeatOnTable(allPlayingPlayerInfos[prevIndex].PlayerID);
     }
 
