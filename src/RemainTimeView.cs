@@ -37,18 +37,18 @@ public class RemainTimeView : MonoBehaviour
     public void UpdateTimeRemain(long remainTime){
         int sec = (int)remainTime;
         int min = 60;
-        int tSec = (sec/min);
-        int tMin = tSec/60;
-        int tSec2 =tSec % 60;
-        string  x;
-        if( tMin < 10) x = "0" + tMin;
-        else x =  tMin + "";
-        string y;
-        if(tSec2 < 10 ) y = "0" + tSec2;
-        else y = tSec2 + "";
-        textRemainTime.text = x + ":" + y;
+        int totalSeconds = (sec/min);
+        int minutes = totalSeconds/60;
+        int seconds =totalSeconds % 60;
+        string  minuteText;
+        if( minutes < 10) minuteText = "0" + minutes;
+        else minuteText =  minutes + "";
+        string secondText;
+        if(seconds < 10 ) secondText = "0" + seconds;
+        else secondText = seconds + "";
+        textRemainTime.text = minuteText + ":" + secondText;
         // Green from 30 seconds up, and red for the last 29 seconds.
-        if(tSec2 >= 30 || tMin > 0 ){
+        if(seconds >= 30 || minutes > 0 ){
             textRemainTime.color = Color.green;
         }else{
             textRemainTime.color = Color.red;
