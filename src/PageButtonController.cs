@@ -92,10 +92,10 @@ public class PageButtonController : MonoBehaviour
 
 	private void DestroyPageItem()
 	{
-		PageButtonCompnent[] componentsInChildren = pageRoot.GetComponentsInChildren<PageButtonCompnent>(includeInactive: true);
-		for (int i = 0; i < componentsInChildren.Length; i++)
+		PageButtonCompnent[] pageButtons = pageRoot.GetComponentsInChildren<PageButtonCompnent>(includeInactive: true);
+		for (int i = 0; i < pageButtons.Length; i++)
 		{
-			UnityEngine.Object.DestroyImmediate(componentsInChildren[i].gameObject);
+			UnityEngine.Object.DestroyImmediate(pageButtons[i].gameObject);
 		}
 	}
 
@@ -115,8 +115,8 @@ public class PageButtonController : MonoBehaviour
 
 	private void UpdatePageButton()
 	{
-		PageButtonCompnent[] componentsInChildren = pageRoot.GetComponentsInChildren<PageButtonCompnent>(includeInactive: true);
-		foreach (PageButtonCompnent pageButtonCompnent in componentsInChildren)
+		PageButtonCompnent[] pageButtons = pageRoot.GetComponentsInChildren<PageButtonCompnent>(includeInactive: true);
+		foreach (PageButtonCompnent pageButtonCompnent in pageButtons)
 		{
 			pageButtonCompnent.SetState((pageButtonCompnent.GetPage() != selectPage) ? PageButtonCompnent.ePageButtonState.None : PageButtonCompnent.ePageButtonState.Select);
 		}
