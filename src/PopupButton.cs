@@ -54,10 +54,10 @@ public class PopupButton : UIEventTrigger
 		// 1, and the 0.1 second duration is used for the tween.
 		if (selectScale != Vector2.one)
 		{
-			UIButtonScale uIButtonScale = base.gameObject.AddComponent<UIButtonScale>();
-			uIButtonScale.hover = Vector3.one;
-			uIButtonScale.pressed = selectScale;
-			uIButtonScale.duration = 0.1f;
+			UIButtonScale buttonScale = base.gameObject.AddComponent<UIButtonScale>();
+			buttonScale.hover = Vector3.one;
+			buttonScale.pressed = selectScale;
+			buttonScale.duration = 0.1f;
 		}
 		isInitialized = true;
 		SetState(buttonState);
@@ -116,10 +116,10 @@ public class PopupButton : UIEventTrigger
 
 	public void ChangeButtonText(string text)
 	{
-		UILabel[] componentsInChildren = GetComponentsInChildren<UILabel>(includeInactive: true);
-		foreach (UILabel uILabel in componentsInChildren)
+		UILabel[] labels = GetComponentsInChildren<UILabel>(includeInactive: true);
+		foreach (UILabel label in labels)
 		{
-			uILabel.text = text;
+			label.text = text;
 		}
 	}
 
