@@ -40,20 +40,20 @@ public class NGUILableStyleManager : MonoBehaviour
 	{
 		// Each child label's own text is its style name, so an empty text or a repeated name is
 		// logged and skipped; the first label with a given name wins.
-		UILabel[] componentsInChildren = GetComponentsInChildren<UILabel>(includeInactive: true);
-		foreach (UILabel uILabel in componentsInChildren)
+		UILabel[] labels = GetComponentsInChildren<UILabel>(includeInactive: true);
+		foreach (UILabel label in labels)
 		{
-			if (string.IsNullOrEmpty(uILabel.text))
+			if (string.IsNullOrEmpty(label.text))
 			{
 				SELRATRA.Logger.Error("LoadLabelStyle error : style name is null");
 			}
-			else if (labelStyleTemplates.ContainsKey(uILabel.text))
+			else if (labelStyleTemplates.ContainsKey(label.text))
 			{
-				SELRATRA.Logger.Error("LoadLabelStyle error : duplicate style name = " + uILabel.text);
+				SELRATRA.Logger.Error("LoadLabelStyle error : duplicate style name = " + label.text);
 			}
 			else
 			{
-				labelStyleTemplates.Add(uILabel.text, uILabel);
+				labelStyleTemplates.Add(label.text, label);
 			}
 		}
 	}

@@ -32,8 +32,8 @@ public class PopupChannel_UserList : SELRATRA.PopupBase, IEscapeSignalReceiver
         {
             foreach (WidgetLabelSet item in GetComponentsInChildren<WidgetLabelSet>(true))
             {
-                UILabel uILabel = item.GetComponent<UILabel>();
-                if (uILabel != null) item.SortPosition(uILabel);
+                UILabel label = item.GetComponent<UILabel>();
+                if (label != null) item.SortPosition(label);
             }
         }
         );
