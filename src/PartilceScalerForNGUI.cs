@@ -10,14 +10,14 @@ public class PartilceScalerForNGUI : MonoBehaviour
 	private void Awake()
 	{
 		// Needs at least one UIRoot to exist before this Awake runs.
-		UIRoot uIRoot = UIRoot.list[0];
-		ParticleSystem component = GetComponent<ParticleSystem>();
-		ParticleSystem.MainModule main = component.main;
-		ParticleSystem.ShapeModule shape = component.shape;
-		ParticleSystem.VelocityOverLifetimeModule velocityOverLifetime = component.velocityOverLifetime;
+		UIRoot uiRoot = UIRoot.list[0];
+		ParticleSystem particles = GetComponent<ParticleSystem>();
+		ParticleSystem.MainModule main = particles.main;
+		ParticleSystem.ShapeModule shape = particles.shape;
+		ParticleSystem.VelocityOverLifetimeModule velocityOverLifetime = particles.velocityOverLifetime;
 		// For example, with a manualHeight of 720 and an activeHeight of 1080, every value is
 		// scaled by about 0.667.
-		float scaleFactor = (float)uIRoot.manualHeight / (float)uIRoot.activeHeight;
+		float scaleFactor = (float)uiRoot.manualHeight / (float)uiRoot.activeHeight;
 		shape.radius *= scaleFactor;
 		shape.scale *= scaleFactor;
 		// Curve modes keep their curve shapes and scale only the multiplier.
