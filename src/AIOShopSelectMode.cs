@@ -42,16 +42,16 @@ public class AIOShopSelectMode : MonoBehaviour, IGameSelectMode
 		if(grid && grid.transform.childCount <= _fitItem) 
             return;
 
-		var max_item = 0f;
-		// Last valid start index despite the name: 7 children with 3 visible gives 4.
-		var min_item = grid.transform.childCount - _fitItem;
-		var value = max_item;
+		var firstStartIndex = 0f;
+		// Last valid start index: 7 children with 3 visible gives 4.
+		var lastStartIndex = grid.transform.childCount - _fitItem;
+		var startIndex = firstStartIndex;
 		// Index of the leftmost visible cell, taken from the panel offset: x = -240 with cellWidth
 		// 100 gives 2.
-		value = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
+		startIndex = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
 		// Next stays enabled only below the last start index, and Previous only above 0.
-		_moveNext.SetState(value < min_item ? GameButton.State.Normal : GameButton.State.Disable);
-		_movePrevious.SetState(value > max_item ? GameButton.State.Normal : GameButton.State.Disable);
+		_moveNext.SetState(startIndex < lastStartIndex ? GameButton.State.Normal : GameButton.State.Disable);
+		_movePrevious.SetState(startIndex > firstStartIndex ? GameButton.State.Normal : GameButton.State.Disable);
 	}
 
 	[ContextMenu("enable")]
@@ -60,16 +60,16 @@ public class AIOShopSelectMode : MonoBehaviour, IGameSelectMode
 		if(grid && grid.transform.childCount <= _fitItem) 
             return;
 
-		var max_item = 0f;
-		var min_item = grid.transform.childCount - _fitItem;
-		var value = max_item;
-		value = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
+		var firstStartIndex = 0f;
+		var lastStartIndex = grid.transform.childCount - _fitItem;
+		var startIndex = firstStartIndex;
+		startIndex = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
 
-		value += 1;
+		startIndex += 1;
 		// Keeps the target between 0 and the last start index so the panel never scrolls past
 		// either end.
-		value = Mathf.Clamp(value, max_item, min_item);
-		var _pos = new Vector3(-grid.cellWidth * value, 0, 0);
+		startIndex = Mathf.Clamp(startIndex, firstStartIndex, lastStartIndex);
+		var _pos = new Vector3(-grid.cellWidth * startIndex, 0, 0);
 		SpringPanel.Begin(scrollview.panel.cachedGameObject, _pos, 8f).onFinished += FinishDrag;;
 	}
 
@@ -78,14 +78,14 @@ public class AIOShopSelectMode : MonoBehaviour, IGameSelectMode
 		if(grid && grid.transform.childCount <= _fitItem) 
             return;
 
-		var max_item = 0f;
-		var min_item = grid.transform.childCount - _fitItem;
-		var value = max_item;
-		value = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
+		var firstStartIndex = 0f;
+		var lastStartIndex = grid.transform.childCount - _fitItem;
+		var startIndex = firstStartIndex;
+		startIndex = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
 
-		value -= 1;
-		value = Mathf.Clamp(value, max_item, min_item);
-		var _pos = new Vector3(-grid.cellWidth * value, 0, 0);
+		startIndex -= 1;
+		startIndex = Mathf.Clamp(startIndex, firstStartIndex, lastStartIndex);
+		var _pos = new Vector3(-grid.cellWidth * startIndex, 0, 0);
 		SpringPanel.Begin(scrollview.panel.cachedGameObject, _pos, 8f).onFinished += FinishDrag;;
 	}
 
@@ -94,12 +94,12 @@ public class AIOShopSelectMode : MonoBehaviour, IGameSelectMode
 		if(grid && grid.transform.childCount <= _fitItem) 
             return;
 
-		var max_item = 0f;
-		var min_item = grid.transform.childCount - _fitItem;
-		var value = max_item;
+		var firstStartIndex = 0f;
+		var lastStartIndex = grid.transform.childCount - _fitItem;
+		var startIndex = firstStartIndex;
 		// Snaps to the nearest whole cell after a drag, then refreshes the button states.
-		value = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
-		var _pos = new Vector3(-grid.cellWidth * value, 0, 0);
+		startIndex = Mathf.RoundToInt(-scrollview.panel.cachedGameObject.transform.localPosition.x / grid.cellWidth);
+		var _pos = new Vector3(-grid.cellWidth * startIndex, 0, 0);
 
 		SpringPanel.Begin(scrollview.panel.cachedGameObject, _pos, 8f);
 
