@@ -2566,9 +2566,9 @@ public override void RcvEnterSafeMoneyService(UserAgent user, IMessage message)
   private void Start()
   {
 	  if(shopBonusGold){
-		  string tmp = (string)VPokerConfigData.Instance.GetClientSetting("shopBonusGold");
-		  if(!string.IsNullOrEmpty(tmp)){
-			  shopBonusGold.text = "+"+tmp+"%";
+		  string bonusPercent = (string)VPokerConfigData.Instance.GetClientSetting("shopBonusGold");
+		  if(!string.IsNullOrEmpty(bonusPercent)){
+			  shopBonusGold.text = "+"+bonusPercent+"%";
 			  bubble1.gameObject.SetActive(true);
 			  bubble2.gameObject.SetActive(true);
 		  }
