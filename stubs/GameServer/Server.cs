@@ -78,8 +78,8 @@ namespace GameServer
 	static class Program
 	{
 		/// <summary>
-		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port), --admins USERID,... (L41 moderation),
-		/// --vips USERID,... (L40 VIP accounts)
+		/// --host 127.0.0.1 --http-port 18080 --game-port 18081 (0 = a free port), --admins USERID,... (moderation),
+		/// --vips USERID,... (VIP accounts)
 		/// </summary>
 		static void Main(string[] args)
 		{
@@ -91,7 +91,7 @@ namespace GameServer
 			Server server = Server.Start(settings["--host"], int.Parse(settings["--http-port"]), int.Parse(settings["--game-port"]));
 			server.Users.Admins.UnionWith(settings["--admins"].Split(',', StringSplitOptions.RemoveEmptyEntries));
 			server.Users.Vips.UnionWith(settings["--vips"].Split(',', StringSplitOptions.RemoveEmptyEntries));
-			// --version VERSION, --maintenance FROM,TO: what the config tells the login (L8)
+			// --version VERSION, --maintenance FROM,TO: what the config tells the login
 			if (settings.TryGetValue("--version", out string version))
 				server.Version = version;
 			if (settings.TryGetValue("--maintenance", out string window))

@@ -258,7 +258,7 @@ namespace GameServer
 				table.Push(new ExpressFeelingToC { FromSeatIndex = seat, ToSeatIndex = request.ToSeatIndex, FeelingType = request.FeelingType, IsViewer = seat < 0 });
 				return null;
 			});
-			// L40: a VIP (or an admin) puts a player of the table out: the player is told and leaves now,
+			// A VIP (or an admin) puts a player of the table out: the player is told and leaves now,
 			// or at the hand's end (exit reserved); 4: put out.
 			On<AIOKickOutToS>((session, table, request) =>
 			{

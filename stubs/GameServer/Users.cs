@@ -24,9 +24,9 @@ namespace GameServer
 	public class Users
 	{
 		public long StartMoney = 100000;
-		// Setting: the user ids of the admins (L41 moderation)
+		// Setting: the user ids of the admins (moderation)
 		public readonly HashSet<string> Admins = new HashSet<string>();
-		// Setting: the user ids of the VIP accounts (L40, at least Silver)
+		// Setting: the user ids of the VIP accounts (at least Silver)
 		public readonly HashSet<string> Vips = new HashSet<string>();
 		readonly Dictionary<string, User> _byId = new Dictionary<string, User>();
 		readonly Dictionary<string, User> _byDevice = new Dictionary<string, User>();

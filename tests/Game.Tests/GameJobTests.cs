@@ -17,7 +17,7 @@ using TL = Com.Evlerel.Cydazo.Protocol.Tienlen;
 [Collection("Player")]
 public class GameJobTests
 {
-	// T1, T2, T3, T9: the user creates a Tienlen table, the bot sits down, the user starts, both draw
+	// The user creates a Tienlen table, the bot sits down, the user starts, both draw
 	// for the first turn, and auto-play throws for the user a set the bot sees.
 	[Fact]
 	public void TienlenAutoPlayThrowsForTheUser()

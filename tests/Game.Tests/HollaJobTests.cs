@@ -47,7 +47,7 @@ public class HollaJobTests
 		Until(() => Game.IsUserTurn() && Game.userState == state);
 	}
 
-	// H1-H8, H10, H11, H14: seeded deal (the bot starts with 3h; the user holds 3c 3s). The user takes
+	// Seeded deal (the bot starts with 3h; the user holds 3c 3s). The user takes
 	// the bot's 3h into a set, discards and draws; laying down before the last round and discarding
 	// before drawing are refused; in the last round the user lays down three melds, lays off Qd and
 	// declares Holla with an empty hand; the result shows the money; the hand sorts by rank and by
@@ -128,7 +128,7 @@ public class HollaJobTests
 		}, new Common.JoinRoomInfo { GameType = Common.GameType.Holla, SeedMoney = 1000 });
 	}
 
-	// H12, H11 on points: the bot's chat line, emoticon and feeling show on the user's screen
+	// The bot's chat line, emoticon and feeling show on the user's screen
 	// amid the hand and the user's line reaches the bot; both draw and throw for the four
 	// rounds, the hand ends on points and its board shows; the next hand deals the user's cards,
 	// and a card tapped as the last hand ended is let go: the user draws and discards one card.

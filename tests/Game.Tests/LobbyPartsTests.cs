@@ -9,7 +9,7 @@ using static GameJobTests;
 [Collection("Player")]
 public class LobbyPartsTests
 {
-	// L9, L14, L18, L20: an icon effect of the user's panel plays; entering the channel lists the
+	// An icon effect of the user's panel plays; entering the channel lists the
 	// rooms two other clients made before, each with its stake, the locked one with its lock; the
 	// stake filter keeps the 1,000 room; its player list shows who sits there; a client in the
 	// channel at no table shows in its bubbles, as does one coming later until he leaves; the
@@ -57,7 +57,7 @@ public class LobbyPartsTests
 		});
 	}
 
-	// L66, L67: a volume set in the settings is shown there again after a fresh start; the login
+	// A volume set in the settings is shown there again after a fresh start; the login
 	// screen's switch turns the language to English for the lobby that follows.
 	[Fact]
 	public void VolumeOutlastsAFreshStartAndTheLoginSwitchesLanguage()
@@ -83,7 +83,7 @@ public class LobbyPartsTests
 		});
 	}
 
-	// L30: a message from another client opens with its buttons and sends him a friend request.
+	// A message from another client opens with its buttons and sends him a friend request.
 	[Fact]
 	public void AMessageOpensWithItsButtons()
 	{
@@ -101,7 +101,7 @@ public class LobbyPartsTests
 		});
 	}
 
-	// X4, V9: the Xito create button's discard-mode form makes a discard-mode room; at a 1-vs-1
+	// The Xito create button's discard-mode form makes a discard-mode room; at a 1-vs-1
 	// table the help opens.
 	[Fact]
 	public void DiscardModeRoomIsCreatedAndTheOneVsOneHelpOpens()
@@ -131,7 +131,7 @@ public class LobbyPartsTests
 		});
 	}
 
-	// S4, S5: the lucky wheel spins to a segment and shows its reward; back closes its popup.
+	// The lucky wheel spins to a segment and shows its reward; back closes its popup.
 	[Fact]
 	public void TheLuckyWheelSpins()
 	{

@@ -13,7 +13,7 @@ public class LobbyTests
 {
 	const string Channel = "TIENLEN:FreeAll";
 
-	// L9, L10, L13, L14, L15, L17: in the Tien Len channel a room another client makes with a
+	// In the Tien Len channel a room another client makes with a
 	// password shows in the list; the wrong password is refused with the client's message, the
 	// right one opens the game scene.
 	[Fact]
@@ -39,7 +39,7 @@ public class LobbyTests
 		});
 	}
 
-	// L9, L10, L11, L13: the user taps each game's tile on the hub: its lobby shows (its background,
+	// The user taps each game's tile on the hub: its lobby shows (its background,
 	// the free channel), the free channel opens with the game's room filter; back twice returns to
 	// the hub.
 	[Fact]
@@ -63,7 +63,7 @@ public class LobbyTests
 		});
 	}
 
-	// L16: after the quick-play settings (5,000 tapped in the stake drop-down by a player whose
+	// After the quick-play settings (5,000 tapped in the stake drop-down by a player whose
 	// 8,000 gold keeps that pick), quick play joins the open room of that stake another client made.
 	[Fact]
 	public void QuickPlayJoinsAnOpenRoom()
@@ -83,7 +83,7 @@ public class LobbyTests
 		});
 	}
 
-	// L20, L21: another client in a room invites the user; the invitation shows in the channel and
+	// Another client in a room invites the user; the invitation shows in the channel and
 	// accepting it seats the user at that table.
 	[Fact]
 	public void InvitationFromAnotherClientsRoomIsAccepted()
@@ -102,7 +102,7 @@ public class LobbyTests
 		});
 	}
 
-	// L17 input check: a stake of 100 or less makes an open five-seat room whatever the form says
+	// Input check: a stake of 100 or less makes an open five-seat room whatever the form says
 	// (AllInOneLobbySceneManager.ReqCreateRoom); a stake over the user's gold is refused with the least
 	// gold that room needs.
 	[Fact]
@@ -122,7 +122,7 @@ public class LobbyTests
 		});
 	}
 
-	// L23: a channel chat line from the other client shows in the chat popup; the user's line
+	// A channel chat line from the other client shows in the chat popup; the user's line
 	// reaches the other client.
 	[Fact]
 	public void ChannelChatGoesBothWays()
@@ -139,7 +139,7 @@ public class LobbyTests
 		});
 	}
 
-	// L66, L67, L70, L68: from the settings popup, English relabels the channel and the free-gold
+	// From the settings popup, English relabels the channel and the free-gold
 	// label, and back; the tutorial pages turn; the client refuses an old password under 8
 	// characters without asking.
 	[Fact]
@@ -171,7 +171,7 @@ public class LobbyTests
 		});
 	}
 
-	// L1: a start with the stored token after quitting in a channel (a relogin to the lobby) shows
+	// A start with the stored token after quitting in a channel (a relogin to the lobby) shows
 	// the game's lobby with no exception: the user info comes before the lobby, which reads it.
 	[Fact]
 	public void AStoredTokenStartAfterQuittingInAChannelShowsTheLobby()
@@ -199,7 +199,7 @@ public class LobbyTests
 		});
 	}
 
-	// L71, L73: a broadcast notice and a message's toast show; the same account logging in
+	// A broadcast notice and a message's toast show; the same account logging in
 	// elsewhere shows the forced-logout notice.
 	[Fact]
 	public void NoticesToastsAndForcedLogoutShow()
@@ -217,7 +217,7 @@ public class LobbyTests
 		});
 	}
 
-	// L72, L66, L69: after the server drops the session the client reconnects and shows the lobby
+	// After the server drops the session the client reconnects and shows the lobby
 	// again; a setting is changed; logging out clears the saved login (all local settings with it)
 	// and quits; after a fresh start the guest logs in again and the server's setting is kept.
 	[Fact]

@@ -8,7 +8,7 @@ using static GameJobTests;
 [Collection("Player")]
 public class LoginTests
 {
-	// L1 by way of L3: a guest signs in on the web API, the session connects, authenticates and
+	// A guest signs in on the web API, the session connects, authenticates and
 	// logs in to AIO:SPACE, and the lobby shows the nickname and money the server holds.
 	[Fact]
 	public void GuestLogsInAndTheLobbyShowsNicknameAndMoney()
@@ -25,7 +25,7 @@ public class LoginTests
 		});
 	}
 
-	// L8: a config with a newer version (1.0.10 over the client's 1.0.4), or in maintenance, stops
+	// A config with a newer version (1.0.10 over the client's 1.0.4), or in maintenance, stops
 	// the login at the client's notice with the version or the window.
 	[Fact]
 	public void NewerVersionOrMaintenanceShowsTheNotice()
@@ -40,7 +40,7 @@ public class LoginTests
 		});
 	}
 
-	// L4: an account's user name and password log in; a wrong password is refused with the client's message.
+	// An account's user name and password log in; a wrong password is refused with the client's message.
 	[Fact]
 	public void UserNameAndPasswordLogIn()
 	{
@@ -55,7 +55,7 @@ public class LoginTests
 		});
 	}
 
-	// L5: a new account registered on the login screen is asked for a nickname on its first login,
+	// A new account registered on the login screen is asked for a nickname on its first login,
 	// and the lobby shows it.
 	[Fact]
 	public void FirstLoginAsksForTheNickname()
@@ -81,7 +81,7 @@ public class LoginTests
 		});
 	}
 
-	// L7: signing in while the account is logged in elsewhere offers the take-over, which moves the
+	// Signing in while the account is logged in elsewhere offers the take-over, which moves the
 	// account to this client.
 	[Fact]
 	public void LoginElsewhereIsTakenOver()
@@ -101,7 +101,7 @@ public class LoginTests
 		});
 	}
 
-	// L68: alice's settings give her e-mail (the popup turns to the password change) and reset the
+	// Alice's settings give her e-mail (the popup turns to the password change) and reset the
 	// password of that e-mail; a wrong old password is refused; after the change and a logout the
 	// old password is refused and the new one signs in.
 	[Fact]
@@ -146,7 +146,7 @@ public class LoginTests
 		});
 	}
 
-	// L2: an e-mail sign-in through Web3Auth signs the server's challenge; the server checks the
+	// An e-mail sign-in through Web3Auth signs the server's challenge; the server checks the
 	// signature and the account logs in.
 	[Fact]
 	public void EmailSignInSignsTheServersChallenge()

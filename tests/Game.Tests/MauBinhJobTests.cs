@@ -13,7 +13,7 @@ public class MauBinhJobTests
 	const string Panel = "MBArrangeCardController";
 	const string MySeat = "MBSeatController3";
 
-	// M1-M7, M9: the panel shows each hand's rank; a tap on two cards, the middle-bottom swap and each
+	// The panel shows each hand's rank; a tap on two cards, the middle-bottom swap and each
 	// sort change them; both submit, and the user's seat shows each chi won or lost and the money;
 	// the winner's hand ends: the bot's chips fly to the user and the table clears; the bot leaves
 	// and its seat shows no one.
@@ -54,7 +54,7 @@ public class MauBinhJobTests
 		});
 	}
 
-	// M8: an admin (the bot) forces a natural on the user's next hand, which the seed alone would not
+	// An admin (the bot) forces a natural on the user's next hand, which the seed alone would not
 	// deal; the panel offers it, the user declares it and wins all three chi.
 	[Fact]
 	public void ForcedNaturalIsDealtAndDeclared()
@@ -75,7 +75,7 @@ public class MauBinhJobTests
 		});
 	}
 
-	// M13: the time-left button shows the seconds the server has left for the hand.
+	// The time-left button shows the seconds the server has left for the hand.
 	[Fact]
 	public void TimeLeftShowsTheServersSeconds()
 	{

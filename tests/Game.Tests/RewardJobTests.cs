@@ -9,7 +9,7 @@ using static SocialTests;
 [Collection("Player")]
 public class RewardJobTests
 {
-	// L43: a gold gift another user sent waits in the gift box: it is listed and claimed, a second
+	// A gold gift another user sent waits in the gift box: it is listed and claimed, a second
 	// tap before the notice closes gets nothing, and the gold rises once.
 	[Fact]
 	public void AGiftIsClaimedFromTheGiftBoxOnce()
@@ -34,7 +34,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L44: with the starting 100,000 gold three gold missions are done: one is claimed from its
+	// With the starting 100,000 gold three gold missions are done: one is claimed from its
 	// row, claim-all claims the other two, and the shown gold rises by each reward.
 	[Fact]
 	public void AFinishedMissionIsClaimedAndClaimAllClaimsTheRest()
@@ -61,7 +61,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L45, L47: the VIP popup shows the level, points and progress the server holds; the gold
+	// The VIP popup shows the level, points and progress the server holds; the gold
 	// board ranks by the server's gold, the level board by level.
 	[Fact]
 	public void VipAndLeaderboardsShowTheServersData()
@@ -99,7 +99,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L49 input check: under level 20 the client refuses a gift code with its notice, from the
+	// Input check: under level 20 the client refuses a gift code with its notice, from the
 	// leaderboard's code button; nothing is redeemed.
 	[Fact]
 	public void AGiftCodeUnderLevel20IsRefused()
@@ -128,7 +128,7 @@ public class RewardJobTests
 		}
 	}
 
-	// L50, L51: another user gives out lucky money: the grab buttons light up, the user grabs a
+	// Another user gives out lucky money: the grab buttons light up, the user grabs a
 	// share (the gold rises) and a second grab gets nothing; the user gives out lucky money in
 	// turn and the other user grabs a share of it.
 	[Fact]
@@ -162,7 +162,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L52: the play time the server has left for the user shows beside the user's panel.
+	// The play time the server has left for the user shows beside the user's panel.
 	[Fact]
 	public void TheRemainingPlayTimeShows()
 	{
@@ -182,7 +182,7 @@ public class RewardJobTests
 		}
 	}
 
-	// L49, L50 and the operator's lines: the level line makes the user level 20, a gift code the
+	// The operator's lines: the level line makes the user level 20, a gift code the
 	// operator adds redeems once with its reward shown and is refused the second time; the gold
 	// line's 100,000,000 shows and the lucky-money form offers it.
 	[Fact]
@@ -219,7 +219,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L45, the operator's vip line: the points raise the user to Silver: the level-up notice shows with Silver's icon,
+	// The operator's vip line: the points raise the user to Silver: the level-up notice shows with Silver's icon,
 	// closing it shows the VIP reward notice, and the panel's VIP icon becomes Silver's.
 	[Fact]
 	public void VipPointsSetByTheOperatorShowTheLevelChange()
@@ -237,7 +237,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L58: the safe's rows above its free tier are locked: one asks to buy its tier's upgrade
+	// The safe's rows above its free tier are locked: one asks to buy its tier's upgrade
 	// product, and the purchase is answered unpaid: the safe stays free and the row locked.
 	[Fact]
 	public void ALockedSafeTierAsksForItsUpgradeWhichStaysUnpaid()
@@ -260,7 +260,7 @@ public class RewardJobTests
 		});
 	}
 
-	// L60, L63: the top popups the operator adds (one leading to the shop, one to a page) show at the
+	// The top popups the operator adds (one leading to the shop, one to a page) show at the
 	// next login; "not today" keeps the page's from showing again; a tap on the shop's opens the shop,
 	// whose web button opens the shop address the config gives, on this server's web host.
 	[Fact]

@@ -8,7 +8,7 @@ using Common = Com.Evlerel.Cydazo.Protocol.Common;
 [Collection("Player")]
 public class SocialJobTests
 {
-	// L25, L41: my panel shows my data; a new status message is saved and a fresh start with the
+	// My panel shows my data; a new status message is saved and a fresh start with the
 	// saved login shows it in my panel and my profile. Once the server's settings mark me admin,
 	// the fresh start gives me the moderation buttons, and the server takes my ban.
 	[Fact]
@@ -42,7 +42,7 @@ public class SocialJobTests
 		});
 	}
 
-	// L27, L29, L31, L32: a found player's profile opens and is reported; a message reaches him on
+	// A found player's profile opens and is reported; a message reaches him on
 	// his client; gold over what I hold is refused by the client and nothing is sent.
 	[Fact]
 	public void AFoundPlayerIsReportedAndMessagedAndGoldOverMineIsRefused()
@@ -75,7 +75,7 @@ public class SocialJobTests
 		});
 	}
 
-	// L26: the avatar shop lists the server's pictures; the one picked shows on my panel and in my
+	// The avatar shop lists the server's pictures; the one picked shows on my panel and in my
 	// profile as the web API gives it to others.
 	[Fact]
 	public void APickedAvatarShowsOnMyPanelAndProfile()
@@ -96,7 +96,7 @@ public class SocialJobTests
 		});
 	}
 
-	// L32: chips given from a found player's profile leave my balance and reach his, and his
+	// Chips given from a found player's profile leave my balance and reach his, and his
 	// client is told.
 	[Fact]
 	public void ChipsGivenReachTheFoundPlayer()
@@ -123,7 +123,7 @@ public class SocialJobTests
 		});
 	}
 
-	// L41: an admin's ban drops me; the client's reconnect is refused and ends at the login with the
+	// An admin's ban drops me; the client's reconnect is refused and ends at the login with the
 	// ban notice, and a new guest login is refused too.
 	[Fact]
 	public void ABannedUserStaysOut()
@@ -144,7 +144,7 @@ public class SocialJobTests
 		});
 	}
 
-	// L40: my kick from the table, no VIP, is refused on my client, the bot's on the server; once
+	// My kick from the table, no VIP, is refused on my client, the bot's on the server; once
 	// the settings name the bot VIP, its kick puts me out of the room, and the channel tells me so.
 	[Fact]
 	public void AVipKicksAPlayerOutOfTheRoomAndANonVipIsRefused()

@@ -10,7 +10,7 @@ using static GameJobTests;
 [Collection("Player")]
 public class SocialTests
 {
-	// L42, L49: free gold raises the gold once and a second claim is refused; a gift code is
+	// Free gold raises the gold once and a second claim is refused; a gift code is
 	// redeemed once, a code over 15 characters is ignored by the client.
 	[Fact]
 	public void FreeGoldAndAGiftCodeAreGivenOnce()
@@ -44,7 +44,7 @@ public class SocialTests
 		Assert.Equal(gold + 12000, Gold());
 	}
 
-	// L54-L56: the first visit creates the safe's password, a deposit and a withdrawal move gold
+	// The first visit creates the safe's password, a deposit and a withdrawal move gold
 	// between hand and safe, withdrawing more than it holds is refused with the client's message;
 	// after a password change the old password is refused with its toast and the new one opens the safe.
 	[Fact]
@@ -100,7 +100,7 @@ public class SocialTests
 		Player.Execute("call PopupSafe.OnReceiveEscape");
 	}
 
-	// L61, L62: the shop opens, its Oncash tab lists the server's products; a scratch card picked from
+	// The shop opens, its Oncash tab lists the server's products; a scratch card picked from
 	// the type and value lists that the server does not hold is refused with the client's message and the gold stays.
 	[Fact]
 	public void ShopRefusesAScratchCardTheServerDoesNotHold()
@@ -130,7 +130,7 @@ public class SocialTests
 		Player.Execute("call PopupShopAIO.OnBtnBack");
 	}
 
-	// L27, L28, L32, L71: a player found by nickname shows his profile, is liked once (a second
+	// A player found by nickname shows his profile, is liked once (a second
 	// like is refused) and gets a gold gift (my gold goes down, his gift box holds it); his like
 	// and gift back show their notices.
 	[Fact]
@@ -170,7 +170,7 @@ public class SocialTests
 		Until(() => Shown("_text \"" + friend.Nickname + " tặng bạn vàng\""));
 	}
 
-	// L50 input check: lucky money under 100,000,000 (here: more than the hand holds) is refused
+	// Input check: lucky money under 100,000,000 (here: more than the hand holds) is refused
 	// by the client with its notice and nothing is given out.
 	[Fact]
 	public void LuckyMoneyUnderTheMinimumIsRefused()
@@ -189,7 +189,7 @@ public class SocialTests
 		Player.Execute("call PopupPhatLoc.OnReceiveEscape");
 	}
 
-	// L30, L34, L35: a friend request from another client shows in my inbox; accepting it puts
+	// A friend request from another client shows in my inbox; accepting it puts
 	// each in the other's friend list.
 	[Fact]
 	public void AnAcceptedFriendRequestMakesFriends()
@@ -213,7 +213,7 @@ public class SocialTests
 		Player.Execute("call PopupFriend.OnBtnBack");
 	}
 
-	// L36: a friend blocked from the friend list shows in the block list; unblocking him
+	// A friend blocked from the friend list shows in the block list; unblocking him
 	// empties it.
 	[Fact]
 	public void ABlockedFriendIsListedUntilUnblocked()
@@ -245,7 +245,7 @@ public class SocialTests
 		Player.Execute("call PopupFriend.OnBtnBack");
 	}
 
-	// L37: in a game lobby, the gold ranking among my friends puts the richer friend above me
+	// In a game lobby, the gold ranking among my friends puts the richer friend above me
 	// and the poorer below.
 	[Fact]
 	public void FriendsGoldRankingOrdersByGold()
@@ -270,7 +270,7 @@ public class SocialTests
 		Player.Wait(0.5f);
 	}
 
-	// L33: the ranking's daily gift reaches the friend's gift box once; a repeat the same day gets
+	// The ranking's daily gift reaches the friend's gift box once; a repeat the same day gets
 	// the client's already-sent notice.
 	[Fact]
 	public void TheRankingsDailyGiftReachesTheFriendOnce()
@@ -298,7 +298,7 @@ public class SocialTests
 		Player.Wait(0.5f);
 	}
 
-	// L38: a player whose new profile names me as referrer shows in my referral list, and my
+	// A player whose new profile names me as referrer shows in my referral list, and my
 	// referral link is copied.
 	[Fact]
 	public void AReferredPlayerIsListedAndMyLinkCopied()
@@ -315,7 +315,7 @@ public class SocialTests
 		Player.Execute("call PopupOption.OnReceiveEscape");
 	}
 
-	// L39: the invitation popup opens with today's invitations (players who named me as referrer
+	// The invitation popup opens with today's invitations (players who named me as referrer
 	// today), and the reward of one invitation is claimed.
 	[Fact]
 	public void AnInvitationRewardIsClaimed()

@@ -9,7 +9,7 @@ using static GameJobTests;
 [Collection("Player")]
 public class TaiXiuJobTests
 {
-	// D1-D7, D11: the lobby widget counts the round down; from it the user opens the popup, raises
+	// The lobby widget counts the round down; from it the user opens the popup, raises
 	// the stake and bets over while the bot bets under; betting under too is refused with its
 	// message; the bet is raised and lowered; at the reveal the dice show and each one's money
 	// changes as the server computed, the cover drops over the dice and the side's icon shows once

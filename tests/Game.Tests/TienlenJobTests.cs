@@ -12,7 +12,7 @@ using static GameJobTests;
 [Collection("Player")]
 public class TienlenJobTests
 {
-	// T1-T7, T10, T13: the owner starts, both draw for the first turn, each gets 13 cards, Sort
+	// The owner starts, both draw for the first turn, each gets 13 cards, Sort
 	// orders them by suit, the hand's mission (one card, x3) shows; the user leads a card the bot
 	// sees, which takes the mission, a lower card on the bot's answer is refused by the client's own
 	// check, the user passes to the end, the bot's last single holds the mission and is paid for it,
@@ -60,7 +60,7 @@ public class TienlenJobTests
 		});
 	}
 
-	// V1-V6, V8, V11: a 1-vs-1 table from its own lobby plays the same hand; the loser's money is
+	// A 1-vs-1 table from its own lobby plays the same hand; the loser's money is
 	// the seed times the multipliers the client compounds (12 cards left, one 2 at x2, the winning
 	// bot's mission, Win x3); the user leaves to the lobby.
 	[Fact]
@@ -83,7 +83,7 @@ public class TienlenJobTests
 		});
 	}
 
-	// T8: at a table of three the user passes holding four pairs in a row; Reserve comes on, and
+	// At a table of three the user passes holding four pairs in a row; Reserve comes on, and
 	// its tap brings the user back into the round with the turn.
 	[Fact]
 	public void TienlenPassedUserResumesWithFourPairs()
@@ -111,8 +111,8 @@ public class TienlenJobTests
 		});
 	}
 
-	// T11 (the tables' chat, as V10 and X10): the bot's line, emoticon and feeling show on the
-	// user's screen and the user's line reaches the bot; T5 by taps: the user taps the third card
+	// The tables' chat: the bot's line, emoticon and feeling show on the
+	// user's screen and the user's line reaches the bot; by taps, the user taps the third card
 	// of the hand and throws it.
 	[Fact]
 	public void TienlenTableTalkAndTappedCards()

@@ -10,9 +10,9 @@ using static GameJobTests;
 [Collection("Player")]
 public class XitoJobTests
 {
-	// X1-X9, S2: the owner starts, each opens a card the others see (the viewer without a hand),
+	// The owner starts, each opens a card the others see (the viewer without a hand),
 	// the user raises, the bot calls, a further card comes, the bot dies and the pot makes the
-	// user's money; the hand-rank help opens; a luck draw at the table answers. T13: back at the
+	// user's money; the hand-rank help opens; a luck draw at the table answers. Back at the
 	// table as a viewer, the user is taken to the lobby by his leave and by the last player's.
 	[Fact]
 	public void XitoHandFromTheOpenCardToThePot()
@@ -93,7 +93,7 @@ public class XitoJobTests
 		});
 	}
 
-	// X6, X7, M8: an admin (the bot) forces two pairs on the user's next hand, dealt 9, 6, K, 9, K
+	// An admin (the bot) forces two pairs on the user's next hand, dealt 9, 6, K, 9, K
 	// (seed 44, the 9 opened); the user goes all-in and the bot calls; each later card comes after
 	// the automatic bets both clients show and answer, to the result, where the user's hand shows
 	// as the kings' two pairs.
