@@ -107,22 +107,22 @@ namespace SELRATRA
 		/// </summary>
 		private void SetSELRATRATargetServer()
 		{
-			string text = "";
+			string targetServer = "";
 			if (ConfigLocalLoader.HaveLocalConfig)
 			{
-				text = ConfigJsonComponent.Instance.configJson.targetServer.ToString();
-				Logger.Info("ConfigLoader.SetSELRATRATargetServer by LocalSetting =" + text, "ConfigLoader");
+				targetServer = ConfigJsonComponent.Instance.configJson.targetServer.ToString();
+				Logger.Info("ConfigLoader.SetSELRATRATargetServer by LocalSetting =" + targetServer, "ConfigLoader");
 			}
-			else if (ConfigAppLoader.Instance.HaveEnvironment(GetKey(ConfigKey.Environment), ref text))
+			else if (ConfigAppLoader.Instance.HaveEnvironment(GetKey(ConfigKey.Environment), ref targetServer))
 			{
-				Logger.Info("ConfigLoader.SetSELRATRATargetServer by ConfigApp =" + text, "ConfigLoader");
+				Logger.Info("ConfigLoader.SetSELRATRATargetServer by ConfigApp =" + targetServer, "ConfigLoader");
 			}
 			else
 			{
-				text = SELRATRACoreInspector.Instance.targetServer.ToString();
-				Logger.Info("ConfigLoader.SetSELRATRATargetServer by SELRATRACoreInspector =" + text, "ConfigLoader");
+				targetServer = SELRATRACoreInspector.Instance.targetServer.ToString();
+				Logger.Info("ConfigLoader.SetSELRATRATargetServer by SELRATRACoreInspector =" + targetServer, "ConfigLoader");
 			}
-			SELRATRACoreInspector.Instance.SetTargetServer(text);
+			SELRATRACoreInspector.Instance.SetTargetServer(targetServer);
 		}
 
 		/// <summary>
@@ -240,20 +240,20 @@ namespace SELRATRA
 				return;
 			}
 			JsonData jsonData = JsonMapper.ToObject(jsonString);
-			bool flag = false;
+			bool forceUseServer = false;
 			if (jsonData.Keys != null && jsonData.Keys.Contains(GetKey(ConfigKey.ForceUseServer)))
 			{
-				flag = (bool)jsonData[GetKey(ConfigKey.ForceUseServer)];
+				forceUseServer = (bool)jsonData[GetKey(ConfigKey.ForceUseServer)];
 			}
-			if (flag && jsonData != null && jsonData.Keys != null && jsonData.Keys.Contains(GetKey(ConfigKey.ServerIp)) && jsonData.Keys.Contains(GetKey(ConfigKey.ServerPort)))
+			if (forceUseServer && jsonData != null && jsonData.Keys != null && jsonData.Keys.Contains(GetKey(ConfigKey.ServerIp)) && jsonData.Keys.Contains(GetKey(ConfigKey.ServerPort)))
 			{
-				string text = (string)jsonData[GetKey(ConfigKey.ServerIp)];
+				string ip = (string)jsonData[GetKey(ConfigKey.ServerIp)];
 				// ServerDNS is optional, and an empty string is used when it is absent.
-				string text2 = (jsonData.Keys.Contains(GetKey(ConfigKey.ServerDNS)) ? ((string)jsonData[GetKey(ConfigKey.ServerDNS)]) : "");
-				if (int.TryParse((string)jsonData[GetKey(ConfigKey.ServerPort)], out var result))
+				string dns = (jsonData.Keys.Contains(GetKey(ConfigKey.ServerDNS)) ? ((string)jsonData[GetKey(ConfigKey.ServerDNS)]) : "");
+				if (int.TryParse((string)jsonData[GetKey(ConfigKey.ServerPort)], out var port))
 				{
 					SELRATRAServerInfo.Clear();
-					SELRATRAServerInfo.AddIPandPort(text, text2, result);
+					SELRATRAServerInfo.AddIPandPort(ip, dns, port);
 				}
 			}
 		}
@@ -268,16 +268,16 @@ namespace SELRATRA
 			{
 				Logger.Info("[UpdateJson] => " + jsonString, "ConfigLoader");
 				JsonData jsonData = JsonMapper.ToObject(jsonString);
-				bool flag = false;
+				bool forceUseServer = false;
 				if (jsonData.Keys != null && jsonData.Keys.Contains(GetKey(ConfigKey.ForceUseServer)))
 				{
-					flag = (bool)jsonData[GetKey(ConfigKey.ForceUseServer)];
+					forceUseServer = (bool)jsonData[GetKey(ConfigKey.ForceUseServer)];
 				}
 				foreach (string key in jsonData.Keys)
 				{
 					// Without ForceUseServer in this same payload, ServerIp and ServerPort are
 					// dropped, so an earlier layer's values stay.
-					if (!(!flag && (key == GetKey(ConfigKey.ServerIp) || key == GetKey(ConfigKey.ServerPort))))
+					if (!(!forceUseServer && (key == GetKey(ConfigKey.ServerIp) || key == GetKey(ConfigKey.ServerPort))))
 					{
 						_jsonData[key] = jsonData[key];
 					}
@@ -369,7 +369,7 @@ namespace SELRATRA
 		{
 			try
 			{
-				string text = "TCP_SOCKET";
+				string connectType = "TCP_SOCKET";
 				List<SessionServer> list = new List<SessionServer>();
 				if (_jsonData.Keys.Contains("session_server"))
 				{
@@ -377,7 +377,7 @@ namespace SELRATRA
 					for (int i = 0; i < count; i++)
 					{
 						SessionServer sessionServer = new SessionServer();
-						sessionServer.connectType = text;
+						sessionServer.connectType = connectType;
 						JsonData jsonData = _jsonData["session_server"][i];
 						sessionServer.name = (string)jsonData["name"];
 						sessionServer.ipAddress = (jsonData.Keys.Contains("ip") ? ((string)jsonData["ip"]) : ((string)jsonData["ipAddress"]));
@@ -385,10 +385,10 @@ namespace SELRATRA
 						sessionServer.userCount = (jsonData.Keys.Contains("sessionCount") ? ((int)jsonData["sessionCount"]) : ((int)jsonData["userCount"]));
 						// Any state other than READY, compared without case, counts as blocking.
 						sessionServer.blocking = (jsonData.Keys.Contains("state") ? (!((string)jsonData["state"]).Equals("READY", StringComparison.OrdinalIgnoreCase)) : ((bool)jsonData["blocking"]));
-						sessionServer.portNo = (jsonData.Keys.Contains("portNo") ? ((int)jsonData["portNo"]) : ((int)jsonData["connectInfoGroups"][text]["port"]));
+						sessionServer.portNo = (jsonData.Keys.Contains("portNo") ? ((int)jsonData["portNo"]) : ((int)jsonData["connectInfoGroups"][connectType]["port"]));
 						if (jsonData.Keys.Contains("connectInfoGroups"))
 						{
-							sessionServer.isUsingSequre = (bool)jsonData["connectInfoGroups"][text]["secure"];
+							sessionServer.isUsingSequre = (bool)jsonData["connectInfoGroups"][connectType]["secure"];
 						}
 						if (!sessionServer.blocking)
 						{
@@ -470,10 +470,10 @@ namespace SELRATRA
 				{
 					// ToJson then stripping quotes turns numbers and strings alike into plain
 					// text, for example 5 gives "5" and "abc" gives "abc".
-					string text = array[i]["KEY"].ToJson().Replace("\"", "");
-					string text2 = array[i]["VALUE"].ToJson().Replace("\"", "");
-					Logger.Info("[" + i.ToString() + "] Key<" + text + "> Value<" + text2 + ">", "ConfigLoader");
-					_jsonData[text] = text2;
+					string key = array[i]["KEY"].ToJson().Replace("\"", "");
+					string value = array[i]["VALUE"].ToJson().Replace("\"", "");
+					Logger.Info("[" + i.ToString() + "] Key<" + key + "> Value<" + value + ">", "ConfigLoader");
+					_jsonData[key] = value;
 				}
 				if (array.Count > 0)
 				{
