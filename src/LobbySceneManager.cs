@@ -2089,11 +2089,11 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             {
                 if (listFriendRank[i].CydazoID.Equals(msg.CydazoIds[y]))
                 {
-                    UserDetailInfo temp = listFriendRank[i].GetGameFriendInfo();
+                    UserDetailInfo friendInfo = listFriendRank[i].GetGameFriendInfo();
                     if(msg.VipTypes == null || msg.VipTypes.Count <= y)
                         break;
-                    temp.vipType = msg.VipTypes[y];
-                    listFriendRank[i].SetGameFriendInfo(temp);
+                    friendInfo.vipType = msg.VipTypes[y];
+                    listFriendRank[i].SetGameFriendInfo(friendInfo);
                 }
             }
         }
@@ -2112,7 +2112,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
     {
         Indicator.Instance.Hide("ReceiveFriendList");
 
-        List<UserDetailInfo> temp = (List<UserDetailInfo>)data;
+        List<UserDetailInfo> friends = (List<UserDetailInfo>)data;
         List<string> list = new List<string>();
 
         if (result == eWepAPIResult.SUCCESS)
@@ -2120,9 +2120,9 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             // The ranking is rebuilt from scratch on every successful fetch.
             listFriendRank.Clear();
 
-            if (temp.Count > 0)
+            if (friends.Count > 0)
             {
-                foreach (var item in temp)
+                foreach (var item in friends)
                 {
                     FriendInfo newInfo = new FriendInfo();
                     newInfo.SetGameFriendInfo(item);
@@ -2144,7 +2144,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
                 // the user higher. For example, with golds 900, 500 and 300 and own gold 500, the
                 // index is 1 and the rank is 2. If nobody has less or equal gold, the entry is
                 // appended and the rank equals the new count.
-                int indexToInsert = listFriendRank.FindIndex(temp => temp.Gold <= myInfo.Gold);
+                int indexToInsert = listFriendRank.FindIndex(friend => friend.Gold <= myInfo.Gold);
 
                 if (indexToInsert == -1)
                 {
@@ -2188,12 +2188,12 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             Logger.Error("ReceiveFriendList fail");
 
             // On failure, only the user's own entry is shown. listFriendRank is left unchanged.
-            List<FriendInfo> list1 = new List<FriendInfo>();
+            List<FriendInfo> myEntryList = new List<FriendInfo>();
 
             FriendInfo myInfo = Util.Singleton<MyInfo>.Instance.MakeFriendInfo();
-            list1.Add(myInfo);
+            myEntryList.Add(myInfo);
 
-            goldRankingUI.SetInfo(list1);
+            goldRankingUI.SetInfo(myEntryList);
             goldRankingUI.Show();
 
             if (!giftBoxUI.gameObject.activeInHierarchy)
@@ -2235,7 +2235,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
     {
         Indicator.Instance.Hide("ReceiveUserDetailInfo");
 
-        UserDetailInfo temp = (UserDetailInfo)data;
+        UserDetailInfo userDetailInfo = (UserDetailInfo)data;
 
         if (result == eWepAPIResult.SUCCESS)
         {
@@ -2245,7 +2245,7 @@ public class LobbySceneManager : MonoBehaviour, IEscapeSignalReceiver
             {
                 popupPlayerInfo = PopupUtil.ShowPopup<PopupPlayerInfo>();
             }
-            popupPlayerInfo.SetPopupInfo(temp);
+            popupPlayerInfo.SetPopupInfo(userDetailInfo);
         }
         else
         {
