@@ -95,15 +95,15 @@ public class RummyDeckView : BaseView
         return result;
     }
 
-    public void SetGlowEffect(bool flag)
+    public void SetGlowEffect(bool isOn)
     {
         if (!glowEffect)
         {
             return;
         }
         
-        glowEffect.gameObject.SetActive(flag);
-        if (flag)
+        glowEffect.gameObject.SetActive(isOn);
+        if (isOn)
         {
             // Killing earlier tweens first keeps repeated calls from stacking pulses on the same
             // image.
