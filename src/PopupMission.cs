@@ -230,13 +230,13 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 	/// </summary>
 	public void CheckNotifyClaim()
 	{
-		CydazoMissionInfo cydazoMissionInfo = _data.MissionDaily.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
-		NotifyDaily.SetActive(cydazoMissionInfo != null);
-		CydazoMissionInfo cydazoMissionInfo2 = _data.MissionLegacy.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
-		NotifyLegacy.SetActive(cydazoMissionInfo2 != null);
+		CydazoMissionInfo claimableDaily = _data.MissionDaily.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
+		NotifyDaily.SetActive(claimableDaily != null);
+		CydazoMissionInfo claimableLegacy = _data.MissionLegacy.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
+		NotifyLegacy.SetActive(claimableLegacy != null);
 		if (_currentTab == 0)
 		{
-			if (cydazoMissionInfo == null)
+			if (claimableDaily == null)
 			{
 				// With nothing to claim, the collider is disabled so the greyed button cannot send
 				// a request.
@@ -254,7 +254,7 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 		}
 		if (_currentTab == 1)
 		{
-			if (cydazoMissionInfo2 == null)
+			if (claimableLegacy == null)
 			{
 				GoClaimAll.GetComponent<BoxCollider>().enabled = false;
 				BgBtnClaimAll.spriteName = "Btn_Gray_P";
