@@ -51,13 +51,13 @@ public class LobbyRoomOptionFilter : MonoBehaviour
 
         // The discard filter is only redrawn for Xito; for other game types its buttons keep
         // whatever active state they already had.
-        foreach (eRoomOptionFilterType b in Enum.GetValues(typeof(eRoomOptionFilterType)))
+        foreach (eRoomOptionFilterType filterType in Enum.GetValues(typeof(eRoomOptionFilterType)))
         {
-            if (b == eRoomOptionFilterType.DiscardMode && GameModeManager._instance.CurrentGameType != GameType.Xito)
+            if (filterType == eRoomOptionFilterType.DiscardMode && GameModeManager._instance.CurrentGameType != GameType.Xito)
             {
                 continue;
             }
-            SetButton(b);
+            SetButton(filterType);
         }
     }
 
