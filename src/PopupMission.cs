@@ -230,9 +230,9 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 	/// </summary>
 	public void CheckNotifyClaim()
 	{
-		CydazoMissionInfo claimableDaily = _data.MissionDaily.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
+		CydazoMissionInfo claimableDaily = _data.MissionDaily.ToList().Find((CydazoMissionInfo x) => x.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED);
 		NotifyDaily.SetActive(claimableDaily != null);
-		CydazoMissionInfo claimableLegacy = _data.MissionLegacy.ToList().Find((CydazoMissionInfo x) => x.Status == 2);
+		CydazoMissionInfo claimableLegacy = _data.MissionLegacy.ToList().Find((CydazoMissionInfo x) => x.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED);
 		NotifyLegacy.SetActive(claimableLegacy != null);
 		if (_currentTab == 0)
 		{
@@ -301,8 +301,8 @@ public class PopupMission : PopupBase, IEscapeSignalReceiver
 	/// </summary>
 	public void CheckNumberMissionComplete()
 	{
-		SingletonDontDestroy<LobbyMission>.Instance.NumberDailyMissionComplete = _data.MissionDaily.ToList().FindAll((CydazoMissionInfo x) => x.Status == 2).Count;
-		SingletonDontDestroy<LobbyMission>.Instance.NumberLegacyMissionComplete = _data.MissionLegacy.ToList().FindAll((CydazoMissionInfo x) => x.Status == 2).Count;
+		SingletonDontDestroy<LobbyMission>.Instance.NumberDailyMissionComplete = _data.MissionDaily.ToList().FindAll((CydazoMissionInfo x) => x.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED).Count;
+		SingletonDontDestroy<LobbyMission>.Instance.NumberLegacyMissionComplete = _data.MissionLegacy.ToList().FindAll((CydazoMissionInfo x) => x.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED).Count;
 		SingletonDontDestroy<LobbyMission>.Instance.AcMissionComplete.Invoke();
 	}
 
