@@ -17,13 +17,12 @@ public class PopupMissionLegacy : MonoBehaviour
 	public void ShowMissionLegacy(List<CydazoMissionInfo> datas)
 	{
 		_listMission.Clear();
-		List<CydazoMissionInfo> value = datas;
 		// This sorts the caller's list in place.
 		datas.Sort((CydazoMissionInfo x, CydazoMissionInfo y) => x.Order.CompareTo(y.Order));
 		List<CydazoMissionInfo> claimableMissions = new List<CydazoMissionInfo>();
 		List<CydazoMissionInfo> inProgressMissions = new List<CydazoMissionInfo>();
 		List<CydazoMissionInfo> doneMissions = new List<CydazoMissionInfo>();
-		foreach (CydazoMissionInfo item in value)
+		foreach (CydazoMissionInfo item in datas)
 		{
 			if (item.Status == 2 && !item.IsMaxLevel)
 			{
