@@ -24,15 +24,15 @@ public class PopupMissionDaily : MonoBehaviour
 		List<CydazoMissionInfo> doneMissions = new List<CydazoMissionInfo>();
 		foreach (CydazoMissionInfo item in datas)
 		{
-			if (item.Status == 2 && !item.IsMaxLevel)
+			if (item.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED && !item.IsMaxLevel)
 			{
 				claimableMissions.Add(item);
 			}
-			if (item.Status == 1 && !item.IsMaxLevel)
+			if (item.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_IN_PROGRESS && !item.IsMaxLevel)
 			{
 				inProgressMissions.Add(item);
 			}
-			if (item.Status == 3 || item.IsMaxLevel)
+			if (item.Status == (int)LobbyMission.MissionStatus.MISSION_STATUS_BONUS_CLAIMED || item.IsMaxLevel)
 			{
 				doneMissions.Add(item);
 			}
