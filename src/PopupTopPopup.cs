@@ -35,7 +35,6 @@ public class PopupTopPopup : SELRATRA.PopupBase, IEscapeSignalReceiver
 	/// </summary>
 	public void SetInfo(ToppopupItemData itemData)
 	{
-		this.item = new ToppopupItemData();
 		this.item = itemData;
 		if (this.item.showAgain == 1)
 		{
