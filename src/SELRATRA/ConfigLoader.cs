@@ -90,7 +90,7 @@ namespace SELRATRA
 		public virtual void Start()
 		{
 			Logger.Info("ConfigLoader Start", "ConfigLoader");
-			if ((bool)GameObject.Find("SELRATRACoreInspector"))
+			if (GameObject.Find("SELRATRACoreInspector"))
 			{
 				base.transform.parent = GameObject.Find("SELRATRACoreInspector").transform;
 			}
