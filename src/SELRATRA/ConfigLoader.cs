@@ -157,7 +157,7 @@ namespace SELRATRA
 				if (callback != null)
 				{
 					isError = true;
-					callback(ConfigLoaderResult.LoadError, ConfigWebLoader.version, "", arg4: false, "", "");
+					callback(ConfigLoaderResult.LoadError, ConfigWebLoader.version, "", false, "", "");
 				}
 			}, delegate
 			{
@@ -165,14 +165,14 @@ namespace SELRATRA
 				if (callback != null)
 				{
 					isError = true;
-					callback(ConfigLoaderResult.Timeout, ConfigWebLoader.version, "", arg4: false, "", "");
+					callback(ConfigLoaderResult.Timeout, ConfigWebLoader.version, "", false, "", "");
 				}
 			}, delegate(string version, string url)
 			{
 				if (callback != null)
 				{
 					isError = true;
-					callback(ConfigLoaderResult.NewVersion, version, url, arg4: false, "", "");
+					callback(ConfigLoaderResult.NewVersion, version, url, false, "", "");
 				}
 			}, delegate(bool isMaintenance, string fromDate, string toDate)
 			{
@@ -210,7 +210,7 @@ namespace SELRATRA
 				// debug mode wins.
 				LoadConnectionSetting();
 				isFinished = true;
-				callback?.Invoke(ConfigLoaderResult.Success, ConfigWebLoader.version, "", arg4: false, "", "");
+				callback?.Invoke(ConfigLoaderResult.Success, ConfigWebLoader.version, "", false, "", "");
 				// Class info is requested after the Success callback, so _listClassInfo may still
 				// be empty when the caller continues.
 				MonoSingleton<WebAPIManager>.Instance.GetClassInfo(SetClassInfoConfig);
