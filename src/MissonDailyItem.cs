@@ -98,10 +98,7 @@ public class MissonDailyItem : InfiniteItemBehavior
         // mission gets the requirement value.
         if (data.Parameters != null && data.Parameters.Count >= 2 && data.Category == (int)ServerGameId.MISSION_CATEGORY_HOLLA)
         {
-            if (data.Category == (int)ServerGameId.MISSION_CATEGORY_HOLLA)
-            {
-                ContentMisstion.text = string.Format(CompactExtend.Translate(_idMissionContent[data.RequirementType]), data.Parameters[0], data.Parameters[1]);
-            }
+            ContentMisstion.text = string.Format(CompactExtend.Translate(_idMissionContent[data.RequirementType]), data.Parameters[0], data.Parameters[1]);
         }
         else
         {
