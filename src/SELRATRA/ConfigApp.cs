@@ -38,9 +38,8 @@ namespace SELRATRA
 
 		void Start ()
 		{
-			// preference is left null here, so every later call that uses it needs an assigned
-			// INativePreference.
-			preference = null;
+			// The same PlayerPrefs-backed store that ConfigAppLoader reads.
+			preference = new DefaultPreference();
 
 			LoadLastestSetting ();
 		}
