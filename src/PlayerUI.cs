@@ -370,13 +370,13 @@ public class PlayerUI : MonoBehaviour
 		}
 		
 		_timerGauge.gameObject.SetActive(false);
+        // The handle is cleared before the callback, so a StartTimer called from the callback
+        // keeps its own handle.
+        _timerCo = null;
         if (null != endCallback)
         {
             endCallback();
         }
-        // The handle is cleared after the callback, so a StartTimer called from the callback has
-        // its handle overwritten with null.
-        _timerCo = null;
 		yield return null;
 	}
 
