@@ -4,8 +4,7 @@ using LitJson;
 using UnityEngine;
 
 /// <summary>
-/// Orders products by ascending ExtraData order. It never returns 0, so equal orders fall back to
-/// -1 whichever argument comes first.
+/// Orders products by ascending ExtraData order; equal orders compare as 0.
 /// </summary>
 public class ShopProductComparer : IComparer<ShopProductInfo>
 {
@@ -15,9 +14,10 @@ public class ShopProductComparer : IComparer<ShopProductInfo>
         {
             return 1;
         }
-        else
+        else if (JsonMapper.ToObject<ShopProductExtraData>(x.ExtraData).order < JsonMapper.ToObject<ShopProductExtraData>(y.ExtraData).order)
         {
             return -1;
         }
+        return 0;
     }
 }
