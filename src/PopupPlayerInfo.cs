@@ -316,8 +316,9 @@ public class PopupPlayerInfo : PopupBase, IEscapeSignalReceiver
     //Recieved friend list
     public void RcvGameFriendList(UserAgent user, FriendListReply msg)
     {
-        // Reads only the first entry, so the reply must carry at least one VIP type or this
-        // throws.
+        // Reads only the first entry; an empty VIP type list leaves the VIP image as it is.
+        if (msg.VipTypes.Count == 0)
+            return;
         var vipType = msg.VipTypes[0];
         SingletonDontDestroy<LobbyVIP>.Instance.SetImgVip(_vipAvatar, vipType);
     }
