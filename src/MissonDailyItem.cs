@@ -59,6 +59,8 @@ public class MissonDailyItem : InfiniteItemBehavior
     };
     public int _idMission;
     CydazoMissionInfo _itemInfo;
+    string _claimText;
+    Color _claimColor;
 
     /// <summary>
     /// Values of CydazoMissionInfo.Category as sent by the server; only HOLLA is checked here.
@@ -70,6 +72,13 @@ public class MissonDailyItem : InfiniteItemBehavior
         MISSION_CATEGORY_XITO = 3,
         MISSION_CATEGORY_TIENLEN = 4,
         MISSION_CATEGORY_ALL_GAME = 0
+    }
+
+    void Awake()
+    {
+        // The claim label's own text and colour, put back when a reused row is not yet claimed.
+        _claimText = TxtClaim.text;
+        _claimColor = TxtClaim.color;
     }
 
     public void BtnClaim()
@@ -117,6 +126,7 @@ public class MissonDailyItem : InfiniteItemBehavior
                 // Only the in-progress branch resets the background sprite; a recycled row showing
                 // another status keeps the previous background.
                 case (int)LobbyMission.MissionStatus.MISSION_STATUS_IN_PROGRESS:
+                    TxtClaim.text = _claimText;
                     TxtClaim.color = new Color(0.28235295f, 0.28235295f, 0.28235295f);
                     TxtClaim.effectColor = new Color(0.62352943f, 0.62352943f, 0.62352943f);
                     BtnClaimSprite.spriteName = _spriteIdDisableMissionFinsih;
@@ -127,6 +137,8 @@ public class MissonDailyItem : InfiniteItemBehavior
                 // Completed turns the button orange and enables the collider so BtnClaim can be
                 // pressed.
                 case (int)LobbyMission.MissionStatus.MISSION_STATUS_COMPLETED:
+                    TxtClaim.text = _claimText;
+                    TxtClaim.color = _claimColor;
                     BtnClaimSprite.spriteName = _spriteIdClaimMissionFinsih;
                     TxtClaim.effectColor = new Color(0.7764706f, 0.4f, 0.06666667f);
                     BtnClaimCollider.enabled = true;
