@@ -753,6 +753,7 @@ public class RummyGameManager : SingletonDontDestroy<RummyGameManager>, IChatReq
                 if (currentDiscardCard == null)
                 {
                     PKUtil.Log(this, "[RummyGameManager] : ERROR this card does not in the table");
+                    finish();
                     return;
                 }
             }

@@ -162,6 +162,11 @@ public class HollaJobTests
 			for (int round = 0; round < 4; round++)
 			{
 				UntilUserTurn(RummyPlayerState.DrawCard);
+				if (round == 0)
+				{
+					// a steal of a card on no discard zone (one the bot holds) is let go: the draw still shows
+					GameServer.Tables.ById.Values.First().Push(new RummyPlayerStealCardNoti { StolenCard = bot.Got<RummyGameStartedNoti>().MyCards.Last(), ThiefID = bot.User.CydazoId });
+				}
 				Assert.Equal("", Touch("drawButton"));
 				UntilUserTurn(RummyPlayerState.Discard);
 				Assert.Equal("", Touch("discardButton", Hand._cardsInfo[0]));
