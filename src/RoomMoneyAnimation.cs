@@ -50,15 +50,14 @@ public class RoomMoneyAnimation : RecycleMono
         // 캐릭터들은 가운데 정렬한 상태에서 시작.
         float posX = -totalWidth * 0.5f;
 
-        // Each character is placed at its own centre; widths 10, 20, 10 give centres -10, 5, 20
+        // Each character is placed at its own centre; widths 10, 20, 10 give centres -15, 0, 15
         // from a start of -20.
         for (int i = 0; i < _moneyList.Count; i++)
         {
             RoomMoneyText moneyText = _moneyList[i];
             float charWidth = moneyText._width * 0.5f;
 
-            if (0 < i)
-                posX += charWidth;
+            posX += charWidth;
 
             moneyText.Show(posX);
             posX += charWidth;

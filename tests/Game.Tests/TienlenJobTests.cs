@@ -50,6 +50,10 @@ public class TienlenJobTests
 			TienlenMissionManager mission = UnityEngine.Object.FindObjectOfType<TienlenMissionManager>();
 			Until(() => UnityEngine.Object.FindObjectOfType<TienlenMissionEffect>()?.transform.parent == mission._missionPosition[UnityEngine.Object.FindObjectOfType<TienlenPlayerManager>().GetTienlenPlayerUI(1)._clientIndex]);
 			Until(() => User()._lbMoney.text == money.ToMoneyString());
+			// the result's money characters are centred on the result
+			RoomMoneyText[] chars = User()._result._moneyAnimation.GetComponentsInChildren<RoomMoneyText>();
+			Assert.Equal(PKUtil.ToCommaString(money - 100000).Length, chars.Length);
+			Assert.Equal(0f, chars.Sum(c => c.transform.localPosition.x));
 			Until(() => GameServer.Tables.ById.Values.First().Ready.Contains(0));
 
 			// the bot leaves: its emptied seat shows no name (the shared seat of Tienlen, 1-vs-1 and Xito)
