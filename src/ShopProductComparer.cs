@@ -10,11 +10,13 @@ public class ShopProductComparer : IComparer<ShopProductInfo>
 {
     int IComparer<ShopProductInfo>.Compare(ShopProductInfo x, ShopProductInfo y)
     {
-        if (JsonMapper.ToObject<ShopProductExtraData>(x.ExtraData).order > JsonMapper.ToObject<ShopProductExtraData>(y.ExtraData).order)
+        int xOrder = JsonMapper.ToObject<ShopProductExtraData>(x.ExtraData).order;
+        int yOrder = JsonMapper.ToObject<ShopProductExtraData>(y.ExtraData).order;
+        if (xOrder > yOrder)
         {
             return 1;
         }
-        else if (JsonMapper.ToObject<ShopProductExtraData>(x.ExtraData).order < JsonMapper.ToObject<ShopProductExtraData>(y.ExtraData).order)
+        else if (xOrder < yOrder)
         {
             return -1;
         }
